@@ -1,0 +1,19 @@
+using UnityEngine;
+
+public class Bullet_doomCactus : Bullet_pierce
+{
+	/// <summary>
+	/// Replaces the pierce base's penetration timing; the base version is not called.
+	/// </summary>
+	protected override void SetPenetrationTime()
+	{
+	}
+
+	protected override void HitZombie(Zombie zombie)
+	{
+	}
+
+	public override void HitLand()
+	{
+	}
+}

@@ -1,0 +1,23 @@
+using UnityEngine;
+
+public class Bullet_doom_throw : Bullet
+{
+	/// <summary>
+	/// Does not call base.Update, so the base bullet's per-frame logic never runs.
+	/// </summary>
+	protected override void Update()
+	{
+	}
+
+	protected override void HitZombie(Zombie zombie)
+	{
+	}
+
+	public override void HitLand()
+	{
+	}
+
+	private void Explode()
+	{
+	}
+}

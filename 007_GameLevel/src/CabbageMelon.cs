@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class CabbageMelon : Cabbage
+{
+    /// <summary>
+    /// Keeps Cabbage behaviour but swaps its projectile for the melon.
+    /// </summary>
+    protected override BulletType GetBulletType()
+    {
+        return BulletType.Melon;
+    }
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class CabbagePuff : Thrower
+{
+    /// <summary>
+    /// Same lobbing behaviour as Cabbage, but throws the puff projectile.
+    /// </summary>
+    protected override BulletType GetBulletType()
+    {
+        return BulletType.Puff;
+    }
+}

@@ -1,0 +1,19 @@
+public enum FunctionCardType
+{
+    Default,
+    Extract_single,
+    Extract_ten,
+    BuyStep,
+    PlayerExtractBuff,
+    PlayerUpgrade,
+    BuyExperience,
+    ElementChaosCard,
+    ElementUpgradeCard,
+    ElementDefenceCard,
+    ElementBuffCard,
+    StarDamageCard,
+    StarHealthCard,
+    RandomPlacePlantCard,
+    RandomPlaceZombieCard,
+    ActionCard
+}

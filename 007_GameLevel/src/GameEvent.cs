@@ -1,0 +1,20 @@
+public enum GameEvent
+{
+    BoardWaveAdd,
+    PlantZeroHealth,
+    ZombieDeath,
+    SpawnOver,
+    OnPlantMix,
+    OnZombieTakeDamage,
+    OnPlantShoot,
+    OnPlantClick,
+    OnPlantCreate,
+    OnMouseClick,
+    PutPlantOnPlant,
+    BeforeBoardAwake,
+    AfterBoardAwake,
+    OnZombieDoge,
+    OnZombieSpawn,
+    OnPlantInjured,
+    OnPlantRecover
+}

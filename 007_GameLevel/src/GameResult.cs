@@ -1,0 +1,11 @@
+using System;
+
+[Serializable]
+public enum GameResult
+{
+    None,
+    Victory,
+    Defeat,
+    Surrender,
+    Timeout
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class GloomShroom : Shooter
+{
+	public GameObject center;
+
+	public float range;
+
+	public int maxRow;
+}

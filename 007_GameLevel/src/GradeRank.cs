@@ -1,0 +1,10 @@
+using System;
+
+[Serializable]
+public enum GradeRank
+{
+    C,
+    B,
+    A,
+    S
+}

@@ -1,0 +1,6 @@
+public enum GraveType
+{
+    Default,
+    Sunflower,
+    Sunshroom
+}

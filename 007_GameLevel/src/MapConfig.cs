@@ -1,0 +1,63 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using TMPro;
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+
+public partial class MapConfig : MonoBehaviour
+{
+	private void Awake()
+	{
+		this.CalculateDistance(26f);
+	}
+
+	public Vector3 GetPosition(float _time)
+	{
+		int num = 0;
+		float num2 = 0f;
+		// The sum starts at zero, so the result is an offset from the first waypoint.
+		Vector3 vector = new Vector3(0f, 0f, 0f);
+		// Each segment is taken as minDistance / speed seconds: with 2 and 4, a _time of 1.2
+		// covers two whole segments plus 0.8 units of the third.
+		while (num2 < _time)
+		{
+			float num3 = this.minDistance / this.speed;
+			float num4 = _time - num2;
+			// _time must stay within the route, since waypoint num + 1 is read.
+			Vector3 vector2 = this.pathPointList[num + 1] - this.pathPointList[num];
+			float num5;
+			if (num4 / num3 > 1f)
+			{
+				num5 = vector2.magnitude;
+			}
+			else
+			{
+				num5 = num4 * this.speed;
+			}
+			num++;
+			num2 += num3;
+			vector += vector2.normalized * num5;
+		}
+		return vector;
+	}
+
+	public void InitMapConfig()
+	{
+		this.CalculateDistance(this.speed * Time.deltaTime);
+	}
+
+	public static MapConfig Instance;
+
+	public List<Vector3> pathPointList;
+
+	public float minDistance;
+
+	public float EndPoint { private set; get; }
+}

@@ -1,0 +1,7 @@
+public enum MaterialType
+{
+    Default,
+    Ice,
+    Gray,
+    Wheat
+}

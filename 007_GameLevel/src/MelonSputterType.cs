@@ -1,0 +1,10 @@
+public enum MelonSputterType
+{
+    Default,
+    Butter,
+    Garlic,
+    Jala,
+    Freeze,
+    RealJala,
+    Hypno
+}

@@ -1,0 +1,6 @@
+public enum MissionResult
+{
+    Nothing,
+    First,
+    Second
+}

@@ -1,0 +1,8 @@
+public enum MowerType
+{
+    LawnMower,
+    PoolMower,
+    Cleaner,
+    LawnShooter,
+    SolarMower
+}

@@ -1,0 +1,15 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using UnityEngine;
+
+/// <summary>
+/// Only the interop pointer constructor; no state callbacks are overridden here.
+/// </summary>
+public class Paper_beAngry : StateMachineBehaviour
+{
+	public Paper_beAngry(IntPtr pointer) : base(pointer)
+	{
+	}
+}

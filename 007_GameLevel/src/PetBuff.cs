@@ -1,0 +1,4 @@
+public enum PetBuff
+{
+    DamageAdder
+}

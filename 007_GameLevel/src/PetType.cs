@@ -1,0 +1,8 @@
+public enum PetType
+{
+    PetGargantuar,
+    PetFootball,
+    PetSnowBoss,
+    PetJackbox,
+    PetDrown
+}

@@ -1,0 +1,5 @@
+public enum PlantDieReason
+{
+    Default = 0,
+    ByMix = 2
+}

@@ -1,0 +1,7 @@
+public enum PlantLoadout
+{
+    Default,
+    Fly,
+    Pumpkin,
+    Pot
+}

@@ -1,0 +1,6 @@
+public enum PlantSpeedAdder
+{
+    Jigsaw_Speed,
+    LotusFastShoot,
+    CherryFastShoot
+}

@@ -1,0 +1,8 @@
+public enum QuestAward {
+    Sun,
+    Money,
+    PlantCard,
+    Plant,
+    AdvBuff,
+    UltiBuff,
+}

@@ -1,0 +1,6 @@
+public enum QuestTarget {
+    GetSun,
+    GetMoney,
+    KillZombie,
+    SetPlant,
+}

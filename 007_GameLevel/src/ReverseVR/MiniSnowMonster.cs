@@ -1,0 +1,18 @@
+using UnityEngine;
+
+namespace ReverseVR
+{
+    public class MiniSnowMonster : Zombie
+    {
+		public override void OnTriggerStay2D(Collider2D collision)
+		{
+		}
+
+		/// <summary>
+		/// Overrides damage handling without calling the Zombie version.
+		/// </summary>
+		public override void TakeDamage(DmgType dmgType, int dmg, PlantType plantType = PlantType.None, bool force = false)
+		{
+		}
+	}
+}

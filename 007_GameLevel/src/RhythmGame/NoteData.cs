@@ -1,0 +1,138 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+
+namespace RhythmGame;
+
+[Serializable]
+public class NoteData : Il2CppSystem.Object
+{
+	public unsafe float duration
+	{
+		[CallerCount(1)]
+		[CachedScanResults(RefRangeStart = 207122, RefRangeEnd = 207123, XrefRangeStart = 207122, XrefRangeEnd = 207122, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		get
+		{
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NoteData.NativeMethodInfoPtr_get_duration_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
+			// The native getter hands back its float boxed, and the value is read out of that box.
+			// The exception check above must run first, because a failed call leaves no result to
+			// unbox.
+			return *(float*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_time;
+
+	private static readonly IntPtr NativeFieldInfoPtr_track;
+
+	private static readonly IntPtr NativeFieldInfoPtr_type;
+
+	private static readonly IntPtr NativeFieldInfoPtr_spawned;
+
+	private static readonly IntPtr NativeFieldInfoPtr_endTime;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_duration_Public_get_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	/// <summary>
+	/// Each field is reached as the object's address plus the offset the runtime reports for that
+	/// field. The offset is looked up on every access. Reads and writes go straight to native
+	/// memory and run no game code. The same holds for the properties below.
+	/// </summary>
+	public unsafe float time
+	{
+		get
+		{
+			return *(float*)((IntPtr)((Il2CppSystem.Object)this).Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NoteData.NativeFieldInfoPtr_time));
+		}
+		set
+		{
+			*(float*)((IntPtr)((Il2CppSystem.Object)this).Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NoteData.NativeFieldInfoPtr_time)) = value;
+		}
+	}
+
+	public unsafe int track
+	{
+		get
+		{
+			return *(int*)((IntPtr)((Il2CppSystem.Object)this).Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NoteData.NativeFieldInfoPtr_track));
+		}
+		set
+		{
+			*(int*)((IntPtr)((Il2CppSystem.Object)this).Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NoteData.NativeFieldInfoPtr_track)) = value;
+		}
+	}
+
+	public unsafe NoteType type
+	{
+		get
+		{
+			return *(NoteType*)((IntPtr)((Il2CppSystem.Object)this).Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NoteData.NativeFieldInfoPtr_type));
+		}
+		set
+		{
+			*(NoteType*)((IntPtr)((Il2CppSystem.Object)this).Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NoteData.NativeFieldInfoPtr_type)) = value;
+		}
+	}
+
+	public unsafe bool spawned
+	{
+		get
+		{
+			// The native bool occupies a single byte, so only that byte is read. Any nonzero value
+			// counts as true, and the setter stores exactly 1 or 0.
+			return *(sbyte*)((IntPtr)((Il2CppSystem.Object)this).Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NoteData.NativeFieldInfoPtr_spawned)) != 0;
+		}
+		set
+		{
+			*(sbyte*)((IntPtr)((Il2CppSystem.Object)this).Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NoteData.NativeFieldInfoPtr_spawned)) = (sbyte)(value ? 1 : 0);
+		}
+	}
+
+	public unsafe float endTime
+	{
+		get
+		{
+			return *(float*)((IntPtr)((Il2CppSystem.Object)this).Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NoteData.NativeFieldInfoPtr_endTime));
+		}
+		set
+		{
+			*(float*)((IntPtr)((Il2CppSystem.Object)this).Pointer + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NoteData.NativeFieldInfoPtr_endTime)) = value;
+		}
+	}
+
+	[CallerCount(1268)]
+	[CachedScanResults(RefRangeStart = 61, RefRangeEnd = 1329, XrefRangeStart = 61, XrefRangeEnd = 1329, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe NoteData()
+		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<RhythmGame.NoteData>.NativeClassPtr))
+	{
+		// il2cpp_object_new only allocates memory. The native constructor runs here so that its
+		// own setup happens before the object is used.
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NoteData.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
+	}
+
+	static NoteData()
+	{
+		// The class pointer is resolved and the class initialised first, because every field and
+		// method lookup below takes it. The field names must match the native fields exactly.
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<RhythmGame.NoteData>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "RhythmGame", "NoteData");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<RhythmGame.NoteData>.NativeClassPtr);
+		NoteData.NativeFieldInfoPtr_time = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RhythmGame.NoteData>.NativeClassPtr, "time");
+		NoteData.NativeFieldInfoPtr_track = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RhythmGame.NoteData>.NativeClassPtr, "track");
+		NoteData.NativeFieldInfoPtr_type = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RhythmGame.NoteData>.NativeClassPtr, "type");
+		NoteData.NativeFieldInfoPtr_spawned = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RhythmGame.NoteData>.NativeClassPtr, "spawned");
+		NoteData.NativeFieldInfoPtr_endTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RhythmGame.NoteData>.NativeClassPtr, "endTime");
+		NoteData.NativeMethodInfoPtr_get_duration_Public_get_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<RhythmGame.NoteData>.NativeClassPtr, 100677481);
+		NoteData.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<RhythmGame.NoteData>.NativeClassPtr, 100677482);
+	}
+
+	/// <summary>
+	/// Wraps an existing native object without allocating one or running its constructor.
+	/// </summary>
+	public NoteData(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+public class ScaryPot2 : ScaryPotLevel
+{
+    public override string Name => base.Name;
+
+    protected override ChallengeLevel Level => base.Level;
+
+    /// <summary>
+    /// Six of the twelve columns start empty, leaving six; the row count comes from the base stage.
+    /// </summary>
+    public override int EmptyColumns => 6;
+
+    public override int NumberOfColumns => 12;
+
+    public override int NumberOfRows => base.NumberOfRows;
+
+    public override int GreenCount => base.GreenCount;
+
+    public override List<PlantType> Plants => base.Plants;
+
+    public override List<ZombieType> Zombies => base.Zombies;
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Declares no members, so all behaviour comes from MoneyZombie.
+/// </summary>
+public class StoneDancer : MoneyZombie
+{
+}

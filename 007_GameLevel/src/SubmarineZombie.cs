@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class SubmarineZombie : Zombie
+{
+	/// <summary>
+	/// Private and unserialized, so it reads Vector3.zero until code assigns it.
+	/// </summary>
+	private Vector3 startPos;
+}

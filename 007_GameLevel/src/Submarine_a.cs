@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Adds no members and behaves exactly as Zombie; only its type differs.
+/// </summary>
+public class Submarine_a : Zombie
+{
+}
