@@ -3,16 +3,12 @@ using System.Runtime.CompilerServices;
 using BepInEx;
 using BepInEx.Logging;
 using BepInEx.Unity.IL2CPP;
-using BepInEx.Unity.IL2CPP.Utils;
 using HarmonyLib;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Microsoft.VisualBasic;
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using UnityEngine.UI;
-using Utils = BepInEx.Unity.IL2CPP.Utils.Utils;
 
 namespace BarleyNuts;
 
@@ -52,8 +48,6 @@ public partial class Plugin : BasePlugin
                 {
                     mixNutPlants.Add(plantType2);
                 }
-                // A result found from several base plants is added once per pairing, so the lists
-                // may hold duplicates.
                 allMixNutPlants.Add(plantType2);
             }
         }
@@ -68,6 +62,12 @@ public partial class Plugin : BasePlugin
         uMixNutPlants.Add(PlantType.FatCucumber);
         allMixNutPlants.Add(PlantType.BulbPlant);
         uMixNutPlants.Add(PlantType.BulbPlant);
+        // A result found from several base plants is added once per pairing: keep its first entry.
+        foreach (List<PlantType> list in new[] { mixNutPlants, uMixNutPlants, allMixNutPlants })
+        {
+            HashSet<PlantType> seen = new();
+            list.RemoveAll(plant => !seen.Add(plant));
+        }
     }
     public static AssetBundle LoadAssetBundle(string base64String, string path = "")
     {

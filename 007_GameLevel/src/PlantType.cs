@@ -1,0 +1,13 @@
+public enum PlantType
+{
+    Nothing,
+    TallNut,
+    Pumpkin,
+    Walnut,
+    Hickory,
+    Coconut,
+    Skyfruit,
+    Starnut,
+    FatCucumber,
+    BulbPlant
+}

@@ -1,0 +1,70 @@
+// Stand-in for BepInEx 6's IL2CPP loader: the plug-in attribute, the base class the loader creates
+// and calls Load on, and the log source each plug-in gets (it writes to the console).
+using System;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Text;
+using BepInEx.Core.Logging.Interpolation;
+
+namespace BepInEx
+{
+    [AttributeUsage(AttributeTargets.Class)]
+    public class BepInPlugin : Attribute
+    {
+        public BepInPlugin(string GUID, string Name, string Version)
+        {
+            this.GUID = GUID;
+            this.Name = Name;
+            this.Version = Version;
+        }
+
+        public string GUID { get; }
+
+        public string Name { get; }
+
+        public string Version { get; }
+    }
+}
+
+namespace BepInEx.Logging
+{
+    public class ManualLogSource
+    {
+        public ManualLogSource(string sourceName) => SourceName = sourceName;
+
+        public string SourceName { get; }
+
+        public void LogInfo(object data) => Console.WriteLine($"[Info   :{SourceName}] {data}");
+
+        public void LogInfo(BepInExInfoLogInterpolatedStringHandler logHandler) => LogInfo(logHandler.ToString());
+    }
+}
+
+namespace BepInEx.Core.Logging.Interpolation
+{
+    [InterpolatedStringHandler]
+    public struct BepInExInfoLogInterpolatedStringHandler
+    {
+        private readonly StringBuilder text;
+
+        public BepInExInfoLogInterpolatedStringHandler(int literalLength, int formattedCount) => text = new StringBuilder(literalLength);
+
+        public void AppendLiteral(string s) => text.Append(s);
+
+        public void AppendFormatted<T>(T t) => text.Append(t);
+
+        public override string ToString() => text.ToString();
+    }
+}
+
+namespace BepInEx.Unity.IL2CPP
+{
+    public abstract class BasePlugin
+    {
+        protected BasePlugin() => Log = new BepInEx.Logging.ManualLogSource(GetType().GetCustomAttribute<BepInPlugin>()?.Name ?? GetType().Name);
+
+        public BepInEx.Logging.ManualLogSource Log { get; }
+
+        public abstract void Load();
+    }
+}

@@ -1,0 +1,141 @@
+// Stand-in for the IL2CPP runtime as Il2CppInterop exposes it (Il2CppInterop.Runtime.IL2CPP).
+// There is no native game code here: this is a small in-process "native side" that hands out
+// stable class, field and method handles, allocates zeroed object blocks with a slot per field,
+// keeps static fields in blocks of their own, and runs no game method.
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace Il2CppInterop.Runtime;
+
+public static unsafe class IL2CPP
+{
+    // Bytes kept for each field, so that no two fields of one object overlap whatever their type.
+    private const int FieldSlot = 64;
+    // Room past the last offset handed out, for fields that are resolved after an object is made.
+    private const int ObjectSlack = 64 * 1024;
+    // The static fields read and written so far hold object references: the setter is handed the
+    // object pointer itself, and the getter copies that pointer out.
+    private const int StaticFieldSize = 8;
+
+    private static readonly object Gate = new();
+    private static readonly Dictionary<string, IntPtr> Handles = new();
+    private static readonly Dictionary<IntPtr, uint> FieldOffsets = new();
+    private static readonly Dictionary<IntPtr, IntPtr> StaticBlocks = new();
+    private static readonly Dictionary<IntPtr, IntPtr> ObjectClasses = new();
+    private static readonly IntPtr ZeroBlock = (IntPtr)NativeMemory.AllocZeroed(FieldSlot);
+    // Offsets start past a two-pointer object header.
+    private static uint nextOffset = 16;
+
+    private static IntPtr Handle(string key)
+    {
+        lock (Gate)
+        {
+            if (!Handles.TryGetValue(key, out IntPtr handle))
+            {
+                handle = (IntPtr)NativeMemory.AllocZeroed(16);
+                Handles[key] = handle;
+            }
+            return handle;
+        }
+    }
+
+    public static IntPtr GetIl2CppClass(string assemblyName, string namespaze, string className)
+        => Handle($"class|{assemblyName}|{namespaze}|{className}");
+
+    public static IntPtr GetIl2CppNestedType(IntPtr enclosingType, string nestedTypeName)
+        => Handle($"nested|{enclosingType}|{nestedTypeName}");
+
+    public static IntPtr GetIl2CppField(IntPtr clazz, string fieldName)
+    {
+        IntPtr field = Handle($"field|{clazz}|{fieldName}");
+        lock (Gate)
+        {
+            if (!FieldOffsets.ContainsKey(field))
+            {
+                FieldOffsets[field] = nextOffset;
+                nextOffset += FieldSlot;
+            }
+        }
+        return field;
+    }
+
+    public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token)
+        => Handle($"token|{clazz}|{token}");
+
+    public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
+        => Handle($"method|{clazz}|{isGeneric}|{methodName}|{returnTypeName}|{string.Join(",", argTypes)}");
+
+    public static uint il2cpp_field_get_offset(IntPtr field)
+    {
+        lock (Gate)
+        {
+            if (!FieldOffsets.TryGetValue(field, out uint offset))
+                throw new ArgumentException("not a field handle", nameof(field));
+            return offset;
+        }
+    }
+
+    public static void il2cpp_runtime_class_init(IntPtr klass)
+    {
+    }
+
+    public static IntPtr il2cpp_object_new(IntPtr klass)
+    {
+        if (klass == IntPtr.Zero)
+            throw new ArgumentException("no class: the type is not known to the IL2CPP runtime", nameof(klass));
+        lock (Gate)
+        {
+            IntPtr obj = (IntPtr)NativeMemory.AllocZeroed((nuint)(nextOffset + ObjectSlack));
+            ObjectClasses[obj] = klass;
+            return obj;
+        }
+    }
+
+    public static void il2cpp_field_static_get_value(IntPtr field, void* value)
+        => Buffer.MemoryCopy((void*)StaticBlock(field), value, StaticFieldSize, StaticFieldSize);
+
+    public static void il2cpp_field_static_set_value(IntPtr field, void* value)
+        => Buffer.MemoryCopy(&value, (void*)StaticBlock(field), StaticFieldSize, StaticFieldSize);
+
+    private static IntPtr StaticBlock(IntPtr field)
+    {
+        lock (Gate)
+        {
+            if (!StaticBlocks.TryGetValue(field, out IntPtr block))
+            {
+                block = (IntPtr)NativeMemory.AllocZeroed(FieldSlot);
+                StaticBlocks[field] = block;
+            }
+            return block;
+        }
+    }
+
+    public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr value)
+        => *(IntPtr*)targetAddress = value;
+
+    public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;
+
+    // No game code runs: the exception slot stays zero and no result object comes back. The files
+    // pass the slot both as `out` and as `ref`; the extra optional parameter keeps the two apart.
+    public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, ref IntPtr exc)
+    {
+        exc = IntPtr.Zero;
+        return IntPtr.Zero;
+    }
+
+    public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc, int unused = 0)
+    {
+        exc = IntPtr.Zero;
+        return IntPtr.Zero;
+    }
+
+    // A missing result object unboxes to a zeroed block, so a value reads as its default.
+    public static IntPtr il2cpp_object_unbox(IntPtr obj) => obj == IntPtr.Zero ? ZeroBlock : obj + 16;
+
+    public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
+
+    public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj)
+        => obj?.Pointer ?? throw new NullReferenceException();
+}

@@ -1,0 +1,73 @@
+// Stand-in for Il2CppInterop's object layer: the managed wrapper base class, the pool that maps a
+// native pointer back to its wrapper, the per-type class pointer store and the native exception.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace Il2CppInterop.Runtime.InteropTypes
+{
+    public class Il2CppObjectBase
+    {
+        public IntPtr Pointer { get; }
+
+        public Il2CppObjectBase(IntPtr pointer)
+        {
+            Pointer = pointer;
+            Runtime.Il2CppObjectPool.Remember(this);
+        }
+    }
+}
+
+namespace Il2CppInterop.Runtime.Runtime
+{
+    public static class Il2CppObjectPool
+    {
+        private static readonly Dictionary<IntPtr, Il2CppObjectBase> Wrappers = new();
+
+        internal static void Remember(Il2CppObjectBase obj)
+        {
+            if (obj.Pointer == IntPtr.Zero) return;
+            lock (Wrappers) Wrappers[obj.Pointer] = obj;
+        }
+
+        // The wrapper already made for the pointer, so managed state survives a trip through a
+        // native field; otherwise a new one from T's (IntPtr) constructor.
+        public static T Get<T>(IntPtr ptr) where T : Il2CppObjectBase
+        {
+            if (ptr == IntPtr.Zero) return null;
+            lock (Wrappers)
+            {
+                if (Wrappers.TryGetValue(ptr, out Il2CppObjectBase known) && known is T wrapper) return wrapper;
+            }
+            try
+            {
+                return (T)Activator.CreateInstance(typeof(T), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { ptr }, null);
+            }
+            catch (TargetInvocationException e) when (e.InnerException != null)
+            {
+                throw e.InnerException;
+            }
+        }
+    }
+}
+
+namespace Il2CppInterop.Runtime
+{
+    public static class Il2CppClassPointerStore<T>
+    {
+        public static IntPtr NativeClassPtr;
+    }
+
+    public class Il2CppException : Exception
+    {
+        public Il2CppException(IntPtr exception) : base($"IL2CPP exception at 0x{exception:x}")
+        {
+        }
+
+        public static void RaiseExceptionIfNecessary(IntPtr returnedException)
+        {
+            if (returnedException != IntPtr.Zero) throw new Il2CppException(returnedException);
+        }
+    }
+}

@@ -1,0 +1,52 @@
+// Stand-in for Il2Cppmscorlib's generic collections: each wrapper keeps its items on managed
+// storage behind the native object that the IL2CPP runtime stand-in allocates for it.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem.Collections.Generic;
+
+public class List<T> : Object
+{
+    private readonly System.Collections.Generic.List<T> items = new();
+
+    static List()
+    {
+        Il2CppClassPointerStore<List<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "List`1");
+    }
+
+    public List(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public List() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<List<T>>.NativeClassPtr))
+    {
+    }
+
+    public void Add(T item) => items.Add(item);
+
+    public System.Collections.Generic.List<T>.Enumerator GetEnumerator() => items.GetEnumerator();
+}
+
+public class Dictionary<TKey, TValue> : Object
+{
+    private readonly System.Collections.Generic.Dictionary<TKey, TValue> entries = new();
+
+    static Dictionary()
+    {
+        Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "Dictionary`2");
+    }
+
+    public Dictionary(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public Dictionary() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr))
+    {
+    }
+
+    public void Add(TKey key, TValue value) => entries.Add(key, value);
+
+    public bool ContainsKey(TKey key) => entries.ContainsKey(key);
+
+    public bool TryGetValue(TKey key, out TValue value) => entries.TryGetValue(key, out value);
+}

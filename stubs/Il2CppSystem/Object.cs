@@ -1,0 +1,74 @@
+// Stand-in for the rest of Il2Cppmscorlib: the base wrappers of the game's object model.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace Il2CppSystem
+{
+    public class Object : Il2CppObjectBase
+    {
+        public Object(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class ValueType : Object
+    {
+        public ValueType(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    // A boxed pair kept on managed storage; two tuples with equal items are equal keys.
+    public sealed class ValueTuple<T1, T2> : ValueType
+    {
+        public T1 Item1;
+        public T2 Item2;
+
+        static ValueTuple()
+        {
+            Il2CppClassPointerStore<ValueTuple<T1, T2>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "ValueTuple`2");
+        }
+
+        public ValueTuple(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public ValueTuple(T1 item1, T2 item2) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ValueTuple<T1, T2>>.NativeClassPtr))
+        {
+            Item1 = item1;
+            Item2 = item2;
+        }
+
+        public override bool Equals(object obj) => obj is ValueTuple<T1, T2> other
+            && System.Collections.Generic.EqualityComparer<T1>.Default.Equals(Item1, other.Item1)
+            && System.Collections.Generic.EqualityComparer<T2>.Default.Equals(Item2, other.Item2);
+
+        public override int GetHashCode() => HashCode.Combine(Item1, Item2);
+    }
+
+    public sealed class Predicate<T> : Object
+    {
+        public Predicate(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
+
+namespace Il2CppSystem.Reflection
+{
+    public class MemberInfo : Object
+    {
+        public MemberInfo(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public enum GenericParameterAttributes
+    {
+    }
+
+    public enum TypeAttributes
+    {
+    }
+}

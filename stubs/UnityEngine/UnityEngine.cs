@@ -1,0 +1,80 @@
+// Stand-in for the Unity engine. Nothing renders: objects are plain wrappers over blocks that the
+// IL2CPP runtime stand-in allocates, and only the members the project's files call are here.
+using System;
+using System.IO;
+using System.Text;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class Object : Il2CppSystem.Object
+    {
+        public Object(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class Component : Object
+    {
+        public Component(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class Behaviour : Component
+    {
+        public Behaviour(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class MonoBehaviour : Behaviour
+    {
+        public MonoBehaviour(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public sealed class GameObject : Object
+    {
+        public GameObject(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public sealed class Sprite : Object
+    {
+        public Sprite(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    // A bundle is had only for data that is an asset bundle: it starts with the "UnityFS" signature.
+    public sealed class AssetBundle : Object
+    {
+        private static readonly byte[] Signature = Encoding.ASCII.GetBytes("UnityFS");
+
+        static AssetBundle()
+        {
+            Il2CppClassPointerStore<AssetBundle>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.AssetBundleModule.dll", "UnityEngine", "AssetBundle");
+        }
+
+        public AssetBundle(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public static AssetBundle LoadFromMemory(byte[] binary)
+        {
+            if (binary == null || binary.Length < Signature.Length || !binary.AsSpan(0, Signature.Length).SequenceEqual(Signature))
+                return null;
+            return new AssetBundle(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AssetBundle>.NativeClassPtr));
+        }
+
+        public static AssetBundle LoadFromFile(string path) => File.Exists(path) ? LoadFromMemory(File.ReadAllBytes(path)) : null;
+    }
+
+    public static class Debug
+    {
+        public static void LogError(object message) => Console.Error.WriteLine(message);
+    }
+}
