@@ -11,18 +11,9 @@ namespace BepInEx
     [AttributeUsage(AttributeTargets.Class)]
     public class BepInPlugin : Attribute
     {
-        public BepInPlugin(string GUID, string Name, string Version)
-        {
-            this.GUID = GUID;
-            this.Name = Name;
-            this.Version = Version;
-        }
-
-        public string GUID { get; }
+        public BepInPlugin(string GUID, string Name, string Version) => this.Name = Name;
 
         public string Name { get; }
-
-        public string Version { get; }
     }
 }
 
@@ -30,11 +21,11 @@ namespace BepInEx.Logging
 {
     public class ManualLogSource
     {
-        public ManualLogSource(string sourceName) => SourceName = sourceName;
+        private readonly string sourceName;
 
-        public string SourceName { get; }
+        public ManualLogSource(string sourceName) => this.sourceName = sourceName;
 
-        public void LogInfo(object data) => Console.WriteLine($"[Info   :{SourceName}] {data}");
+        public void LogInfo(object data) => Console.WriteLine($"[Info   :{sourceName}] {data}");
 
         public void LogInfo(BepInExInfoLogInterpolatedStringHandler logHandler) => LogInfo(logHandler.ToString());
     }

@@ -23,7 +23,6 @@ public static unsafe class IL2CPP
     private static readonly Dictionary<string, IntPtr> Handles = new();
     private static readonly Dictionary<IntPtr, uint> FieldOffsets = new();
     private static readonly Dictionary<IntPtr, IntPtr> StaticBlocks = new();
-    private static readonly Dictionary<IntPtr, IntPtr> ObjectClasses = new();
     private static readonly IntPtr ZeroBlock = (IntPtr)NativeMemory.AllocZeroed(FieldSlot);
     // Offsets start past a two-pointer object header.
     private static uint nextOffset = 16;
@@ -69,12 +68,7 @@ public static unsafe class IL2CPP
 
     public static uint il2cpp_field_get_offset(IntPtr field)
     {
-        lock (Gate)
-        {
-            if (!FieldOffsets.TryGetValue(field, out uint offset))
-                throw new ArgumentException("not a field handle", nameof(field));
-            return offset;
-        }
+        lock (Gate) return FieldOffsets[field];
     }
 
     public static void il2cpp_runtime_class_init(IntPtr klass)
@@ -85,12 +79,7 @@ public static unsafe class IL2CPP
     {
         if (klass == IntPtr.Zero)
             throw new ArgumentException("no class: the type is not known to the IL2CPP runtime", nameof(klass));
-        lock (Gate)
-        {
-            IntPtr obj = (IntPtr)NativeMemory.AllocZeroed((nuint)(nextOffset + ObjectSlack));
-            ObjectClasses[obj] = klass;
-            return obj;
-        }
+        lock (Gate) return (IntPtr)NativeMemory.AllocZeroed((nuint)(nextOffset + ObjectSlack));
     }
 
     public static void il2cpp_field_static_get_value(IntPtr field, void* value)

@@ -2,7 +2,6 @@
 // native pointer back to its wrapper, the per-type class pointer store and the native exception.
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Il2CppInterop.Runtime.InteropTypes
@@ -40,14 +39,7 @@ namespace Il2CppInterop.Runtime.Runtime
             {
                 if (Wrappers.TryGetValue(ptr, out Il2CppObjectBase known) && known is T wrapper) return wrapper;
             }
-            try
-            {
-                return (T)Activator.CreateInstance(typeof(T), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { ptr }, null);
-            }
-            catch (TargetInvocationException e) when (e.InnerException != null)
-            {
-                throw e.InnerException;
-            }
+            return (T)Activator.CreateInstance(typeof(T), ptr);
         }
     }
 }

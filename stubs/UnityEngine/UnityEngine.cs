@@ -14,21 +14,7 @@ namespace UnityEngine
         }
     }
 
-    public class Component : Object
-    {
-        public Component(IntPtr pointer) : base(pointer)
-        {
-        }
-    }
-
-    public class Behaviour : Component
-    {
-        public Behaviour(IntPtr pointer) : base(pointer)
-        {
-        }
-    }
-
-    public class MonoBehaviour : Behaviour
+    public class MonoBehaviour : Object
     {
         public MonoBehaviour(IntPtr pointer) : base(pointer)
         {
