@@ -23,11 +23,14 @@ public static unsafe class IL2CPP
     private static readonly Dictionary<string, IntPtr> Handles = new();
     private static readonly Dictionary<IntPtr, uint> FieldOffsets = new();
     private static readonly Dictionary<IntPtr, IntPtr> StaticBlocks = new();
+    // One reflection object per method handle, and back.
+    private static readonly Dictionary<IntPtr, IntPtr> MethodObjects = new();
+    private static readonly Dictionary<IntPtr, IntPtr> ObjectMethods = new();
     private static readonly IntPtr ZeroBlock = (IntPtr)NativeMemory.AllocZeroed(FieldSlot);
     // Offsets start past a two-pointer object header.
     private static uint nextOffset = 16;
 
-    private static IntPtr Handle(string key)
+    internal static IntPtr Handle(string key)
     {
         lock (Gate)
         {
@@ -65,6 +68,27 @@ public static unsafe class IL2CPP
 
     public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
         => Handle($"method|{clazz}|{isGeneric}|{methodName}|{returnTypeName}|{string.Join(",", argTypes)}");
+
+    public static IntPtr il2cpp_class_get_type(IntPtr klass) => Handle($"type|{klass}");
+
+    public static IntPtr il2cpp_method_get_object(IntPtr method, IntPtr refclass)
+    {
+        lock (Gate)
+        {
+            if (!MethodObjects.TryGetValue(method, out IntPtr obj))
+            {
+                obj = (IntPtr)NativeMemory.AllocZeroed((nuint)(nextOffset + ObjectSlack));
+                MethodObjects[method] = obj;
+                ObjectMethods[obj] = method;
+            }
+            return obj;
+        }
+    }
+
+    public static IntPtr il2cpp_method_get_from_reflection(IntPtr method)
+    {
+        lock (Gate) return ObjectMethods[method];
+    }
 
     public static uint il2cpp_field_get_offset(IntPtr field)
     {

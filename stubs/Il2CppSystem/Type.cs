@@ -39,6 +39,19 @@ public partial class Type
     {
     }
 
+    // One Type object per runtime type handle.
+    private static readonly System.Collections.Generic.Dictionary<IntPtr, Type> ByHandle = new();
+
+    public static Type internal_from_handle(IntPtr handle)
+    {
+        lock (ByHandle)
+        {
+            if (!ByHandle.TryGetValue(handle, out Type type))
+                ByHandle[handle] = type = new Type(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Type>.NativeClassPtr));
+            return type;
+        }
+    }
+
     private static readonly IntPtr NativeMethodInfoPtr_GetAttributeFlagsImpl_Protected_Abstract_Virtual_New_TypeAttributes_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_GetGenericParameterConstraints_Public_Virtual_New_Il2CppReferenceArray_1_Type_0;

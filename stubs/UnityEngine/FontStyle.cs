@@ -1,0 +1,6 @@
+// Stand-in for Unity's UnityEngine.FontStyle.
+namespace UnityEngine;
+
+public enum FontStyle
+{
+}

@@ -1,0 +1,6 @@
+// Stand-in for Unity's UnityEngine.UIElements.Align.
+namespace UnityEngine.UIElements;
+
+public enum Align
+{
+}

@@ -1,0 +1,6 @@
+// Stand-in for Unity's UnityEngine.UIElements.DisplayStyle.
+namespace UnityEngine.UIElements;
+
+public enum DisplayStyle
+{
+}

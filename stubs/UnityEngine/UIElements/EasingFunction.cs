@@ -1,0 +1,6 @@
+// Stand-in for Unity's UnityEngine.UIElements.EasingFunction.
+namespace UnityEngine.UIElements;
+
+public struct EasingFunction
+{
+}

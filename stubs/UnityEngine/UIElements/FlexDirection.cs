@@ -1,0 +1,6 @@
+// Stand-in for Unity's UnityEngine.UIElements.FlexDirection.
+namespace UnityEngine.UIElements;
+
+public enum FlexDirection
+{
+}

@@ -1,0 +1,6 @@
+// Stand-in for Unity's UnityEngine.UIElements.Justify.
+namespace UnityEngine.UIElements;
+
+public enum Justify
+{
+}

@@ -1,0 +1,6 @@
+// Stand-in for Unity's UnityEngine.UIElements.Position.
+namespace UnityEngine.UIElements;
+
+public enum Position
+{
+}

@@ -1,0 +1,6 @@
+// Stand-in for Unity's UnityEngine.UIElements.TimeValue.
+namespace UnityEngine.UIElements;
+
+public struct TimeValue
+{
+}

@@ -1,0 +1,6 @@
+// Stand-in for Unity's UnityEngine.UIElements.Wrap.
+namespace UnityEngine.UIElements;
+
+public enum Wrap
+{
+}
