@@ -1,0 +1,36 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using UnityEngine.UI;
+
+namespace TMPro;
+
+public partial class TMP_InputField : Selectable
+{
+    private static readonly IntPtr NativeMethodInfoPtr_SetToCustomIfContentTypeIsNot_Protected_Void_Il2CppStructArray_1_ContentType_0;
+
+    static TMP_InputField()
+    {
+        Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TMP_InputField");
+        NativeMethodInfoPtr_SetToCustomIfContentTypeIsNot_Protected_Void_Il2CppStructArray_1_ContentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "SetToCustomIfContentTypeIsNot", "System.Void", "TMPro.TMP_InputField.ContentType[]");
+    }
+
+    public TMP_InputField(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    [CallerCount(0)]
+    public unsafe void SetToCustomIfContentTypeIsNot(Il2CppStructArray<TMP_InputField.ContentType> allowedContentTypes)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(allowedContentTypes);
+        IntPtr exc = default;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetToCustomIfContentTypeIsNot_Protected_Void_Il2CppStructArray_1_ContentType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public enum ContentType : int
+    {
+    }
+}

@@ -1,0 +1,20 @@
+// Stand-in for Il2CppInterop's Il2CppStructArray<T>: an IL2CPP array of a value type, its items
+// kept on managed storage behind the native object that the IL2CPP runtime stand-in allocates.
+using System;
+
+namespace Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+public class Il2CppStructArray<T> : Il2CppObjectBase where T : unmanaged
+{
+    private readonly T[] items;
+
+    static Il2CppStructArray()
+    {
+        Il2CppClassPointerStore<Il2CppStructArray<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", typeof(T).Name + "[]");
+    }
+
+    public Il2CppStructArray(T[] arr) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppStructArray<T>>.NativeClassPtr))
+    {
+        items = (T[])arr.Clone();
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for Unity's UnityEngine.Rendering.SortingGroup.
+using System;
+
+namespace UnityEngine.Rendering;
+
+public sealed class SortingGroup : Behaviour
+{
+    public SortingGroup(IntPtr pointer) : base(pointer)
+    {
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for TextMesh Pro's TMPro.TMP_Dropdown.
+using System;
+using UnityEngine.UI;
+
+namespace TMPro;
+
+public class TMP_Dropdown : Selectable
+{
+    public TMP_Dropdown(IntPtr pointer) : base(pointer)
+    {
+    }
+}

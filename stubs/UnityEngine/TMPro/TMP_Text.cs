@@ -1,0 +1,12 @@
+// Stand-in for TextMesh Pro's TMPro.TMP_Text, the base class of its text components.
+using System;
+using UnityEngine.UI;
+
+namespace TMPro;
+
+public class TMP_Text : MaskableGraphic
+{
+    public TMP_Text(IntPtr pointer) : base(pointer)
+    {
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for TextMesh Pro's TMPro.TextMeshPro, the text component of world-space text.
+using System;
+
+namespace TMPro;
+
+public class TextMeshPro : TMP_Text
+{
+    public TextMeshPro(IntPtr pointer) : base(pointer)
+    {
+    }
+}
