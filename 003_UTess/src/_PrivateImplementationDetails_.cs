@@ -59,7 +59,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
   /// Explicit layout with no managed fields keeps the struct's size set by the native type, here a
   /// block of 583 bytes.
   /// </summary>
-  [StructLayout(LayoutKind.Explicit)]
+  [StructLayout(LayoutKind.Explicit, Size = 583)]
   [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=583")]
   public struct ValueTypeNPrivateSealed0
   {
@@ -71,7 +71,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     }
   }
 
-  [StructLayout(LayoutKind.Explicit)]
+  [StructLayout(LayoutKind.Explicit, Size = 1422)]
   [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=1422")]
   public struct ValueTypeNPrivateSealed1
   {

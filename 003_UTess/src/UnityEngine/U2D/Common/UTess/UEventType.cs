@@ -4,10 +4,7 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
-using Unity.Mathematics;
 using UnityEngine;
-using UnityEngine.Scripting;
-using UnityEngineInternal;
 using System.CodeDom.Compiler;
 using Il2CppInterop.Common.Attributes;
 
