@@ -49,6 +49,9 @@ namespace Il2CppInterop.Runtime
     public static class Il2CppClassPointerStore<T>
     {
         public static IntPtr NativeClassPtr;
+
+        // As in the interop library: reading the store runs T's static constructor, which fills it.
+        static Il2CppClassPointerStore() => System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
     }
 
     public class Il2CppException : Exception
