@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System;
 using System.Runtime.CompilerServices;
-using MimicSpace;
 using UnityEngine;
 
 public partial class Board : MonoBehaviour

@@ -11,7 +11,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
 using UnityEngine.EventSystems;
 using SimpleFileBrowser;
-using Scroller;
 
 /// <summary>
 /// Managed view of the native FlagZombie. Every member reads from, writes to or calls into the

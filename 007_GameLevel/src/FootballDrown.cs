@@ -11,7 +11,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
 using UnityEngine.EventSystems;
 using SimpleFileBrowser;
-using Scroller;
 
 /// <summary>
 /// Wrapper for the native FootballDrown, a DrownZombie variant. Head loss and the first armour

@@ -10,7 +10,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
-public class ObsidianPotatoNut : UltimateTallNut
+public class ObsidianPotatoNut : CloneMorePlantsR5.Plants.UltimateTallNut
 {
 	[CallerCount(3)]
 	[CachedScanResults(RefRangeStart = 70166, RefRangeEnd = 70169, XrefRangeStart = 70166, XrefRangeEnd = 70169, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

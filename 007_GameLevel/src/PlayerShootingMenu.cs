@@ -42,7 +42,7 @@ public class PlayerShootingMenu : BaseMenu
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 93659, XrefRangeEnd = 93673, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void SetOption(PlayerShootingWindow window)
+	public unsafe void SetOption(AmongUsFaster.PlayerShootingWindow window)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
@@ -131,7 +131,7 @@ public class PlayerShootingMenu : BaseMenu
 		}
 	}
 
-	public unsafe Il2CppSystem.Collections.Generic.List<PlayerShootingWindow> options
+	public unsafe Il2CppSystem.Collections.Generic.List<AmongUsFaster.PlayerShootingWindow> options
 	{
 		get
 		{
@@ -143,7 +143,7 @@ public class PlayerShootingMenu : BaseMenu
 			{
 				return null;
 			}
-			return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlayerShootingWindow>>(ptr);
+			return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<AmongUsFaster.PlayerShootingWindow>>(ptr);
 		}
 		set
 		{

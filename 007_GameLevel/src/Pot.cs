@@ -5,7 +5,6 @@ using GameAPP = Il2CppPvz.GameAPP;
 using Unity.VisualScripting;
 using UnityEngine;
 using UnityEngine.UI;
-using UltimateSourceGenerator;
 using PlantType = Il2CppPvz.Plants.PlantType;
 using Utils = Il2CppPvz.Utils;
 using Il2CppInterop.Runtime.Attributes;

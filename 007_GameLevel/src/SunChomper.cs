@@ -2,7 +2,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppSunshineMod.Utility;
 using System;
 using System.Collections;
-using TileEditor;
 using UnityEngine;
 
 public class SunChomper : Chomper

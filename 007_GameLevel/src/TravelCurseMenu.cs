@@ -1,5 +1,4 @@
 using UnityEngine;
-using SpotboundCore.Menu;
 
 public class TravelCurseMenu : BaseMenu
 {

@@ -2,14 +2,11 @@ using System;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using RhythmGame;
-using static RhythmGameEditor.RhythmGameSongEditorUcs.MusicController;
 using TMPro;
-using static RhythmGameEditor.RhythmGameSongEditorUcs.LoadSongcs;
 using static RhythmGame.SpriteShape;
 using Cysharp.Threading.Tasks;
 using static RhythmGame.MainGameManager;
 using UnityEngine.UI;
-using static RhythmGame.GameSettingManager;
 
 namespace RhythmGameEditor
 {

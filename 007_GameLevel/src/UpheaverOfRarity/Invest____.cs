@@ -7,7 +7,6 @@ using Basalt.MyEnum;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem.Collections.Generic;
-using MyData;
 using UnityEngine;
 using UpheaverOfRarity;
 using Random = System.Random;

@@ -12,7 +12,6 @@ using Il2CppSystem.Reflection;
 using UnityEngine.SceneManagement;
 using Il2CppCCC.Control;
 using System;
-using Scarlet.Resource;
 using Il2CppScarlet.Resource;
 using Il2CppParticle;
 using Il2CppGridSystem;

@@ -1,20 +1,10 @@
 using System;
-using TorraTra.Assets;
 using Il2CppInterop.Runtime.Injection;
-using TorraTra.ScenarioEvents;
 using Cysharp.Threading.Tasks;
 using UnityEngine;
 using Card = TorraTra.Cards.Card;
 using TorraTra.Cards;
-using TraitData = TorraTra.Cards.TraitData;
-using Skin = TorraTra.Cards.Skin;
-using TorraTra.Debugs;
 using TorraTra.Localize;
-using TorraTra.Blueprint;
-using TorraTra.Utils;
-using TorraTra.Managers;
-using TorraTra.Ui;
-using MapPointType = TorraTra.Missions.MapPointType;
 using UnityEngine.UI;
 using TMPro;
 using ThreeQuestion;
@@ -22,7 +12,6 @@ using UnityEngine.EventSystems;
 
 using Random = System.Random;
 using Rand = System.Random;
-using ThreeQuestion.Patches;
 using Image = UnityEngine.UI.Image;
 using Toggle = UnityEngine.UI.Toggle;
 using HarmonyLib;
