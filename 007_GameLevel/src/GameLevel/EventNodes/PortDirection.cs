@@ -1,0 +1,5 @@
+namespace GameLevel.EventNodes;
+
+public enum PortDirection
+{
+}

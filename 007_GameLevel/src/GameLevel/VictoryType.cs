@@ -1,0 +1,5 @@
+namespace GameLevel;
+
+public enum VictoryType
+{
+}

@@ -1,0 +1,5 @@
+namespace Menus;
+
+public static class LevelMenu
+{
+}

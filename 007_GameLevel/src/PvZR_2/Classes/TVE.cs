@@ -1,0 +1,5 @@
+namespace PvZR_2.Classes;
+
+public static class TVE
+{
+}

@@ -1,0 +1,5 @@
+namespace PvZR_2;
+
+public static class DataOperating
+{
+}

@@ -1,0 +1,6 @@
+namespace RhythmGame;
+
+public enum NoteType
+{
+    null_start
+}

@@ -1,0 +1,5 @@
+namespace Sfx;
+
+public static class SfxHolder
+{
+}

@@ -1,0 +1,5 @@
+namespace TorraTra.Buffs;
+
+public class Buff
+{
+}

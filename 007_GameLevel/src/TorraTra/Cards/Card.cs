@@ -1,0 +1,5 @@
+namespace TorraTra.Cards;
+
+public class Card
+{
+}

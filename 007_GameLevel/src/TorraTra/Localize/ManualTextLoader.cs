@@ -1,0 +1,5 @@
+namespace TorraTra.Localize;
+
+public static class ManualTextLoader
+{
+}

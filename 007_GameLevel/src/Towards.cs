@@ -1,0 +1,5 @@
+public enum Towards
+{
+    Left,
+    Right
+}

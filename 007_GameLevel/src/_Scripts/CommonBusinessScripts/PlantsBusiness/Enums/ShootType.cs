@@ -1,0 +1,6 @@
+namespace _Scripts.CommonBusinessScripts.PlantsBusiness.Enums;
+
+public enum ShootType
+{
+    standard
+}
