@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppSystem.Reflection;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using UnityEngine.Playables;
 using UnityEngine.Rendering;
 using Object = Il2CppSystem.Object;
 using String = Il2CppSystem.String;

@@ -14,7 +14,6 @@ using Il2CppSystem.Text.RegularExpressions;
 using Il2CppSystem.Collections.Generic;
 using System.Collections;
 using Il2CppSystem.Text;
-using Il2CppSystem.Collections.Concurrent;
 using Il2CppInterop.Runtime.Injection;
 using System.Runtime.InteropServices;
 

@@ -7,7 +7,6 @@ using Il2CppSystem.Reflection;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using UnityEngine.Playables;
 using UnityEngine.Rendering;
 using Object = Il2CppSystem.Object;
 using String = Il2CppSystem.String;

@@ -23,11 +23,14 @@ public static unsafe class IL2CPP
     private static readonly Dictionary<string, IntPtr> Handles = new();
     private static readonly Dictionary<IntPtr, uint> FieldOffsets = new();
     private static readonly Dictionary<IntPtr, IntPtr> StaticBlocks = new();
+    // One reflection object per method handle, and back.
+    private static readonly Dictionary<IntPtr, IntPtr> MethodObjects = new();
+    private static readonly Dictionary<IntPtr, IntPtr> ObjectMethods = new();
     private static readonly IntPtr ZeroBlock = (IntPtr)NativeMemory.AllocZeroed(FieldSlot);
     // Offsets start past a two-pointer object header.
     private static uint nextOffset = 16;
 
-    private static IntPtr Handle(string key)
+    internal static IntPtr Handle(string key)
     {
         lock (Gate)
         {
@@ -63,8 +66,45 @@ public static unsafe class IL2CPP
     public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token)
         => Handle($"token|{clazz}|{token}");
 
+    public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, (int)token);
+
     public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
         => Handle($"method|{clazz}|{isGeneric}|{methodName}|{returnTypeName}|{string.Join(",", argTypes)}");
+
+    public static IntPtr il2cpp_class_get_type(IntPtr klass)
+    {
+        IntPtr type = Handle($"type|{klass}");
+        lock (Gate) TypeClasses[type] = klass;
+        return type;
+    }
+
+    // A type handle made by il2cpp_class_get_type gives back its class; any other handle (a closed
+    // generic type made by the Type stand-in) is a class handle of its own.
+    public static IntPtr il2cpp_class_from_type(IntPtr type)
+    {
+        lock (Gate) return TypeClasses.TryGetValue(type, out IntPtr klass) ? klass : type;
+    }
+
+    private static readonly Dictionary<IntPtr, IntPtr> TypeClasses = new();
+
+    public static IntPtr il2cpp_method_get_object(IntPtr method, IntPtr refclass)
+    {
+        lock (Gate)
+        {
+            if (!MethodObjects.TryGetValue(method, out IntPtr obj))
+            {
+                obj = (IntPtr)NativeMemory.AllocZeroed((nuint)(nextOffset + ObjectSlack));
+                MethodObjects[method] = obj;
+                ObjectMethods[obj] = method;
+            }
+            return obj;
+        }
+    }
+
+    public static IntPtr il2cpp_method_get_from_reflection(IntPtr method)
+    {
+        lock (Gate) return ObjectMethods[method];
+    }
 
     public static uint il2cpp_field_get_offset(IntPtr field)
     {
@@ -122,6 +162,44 @@ public static unsafe class IL2CPP
 
     // A missing result object unboxes to a zeroed block, so a value reads as its default.
     public static IntPtr il2cpp_object_unbox(IntPtr obj) => obj == IntPtr.Zero ? ZeroBlock : obj + 16;
+
+    // A boxed value sits past the object header, where il2cpp_object_unbox points.
+    public static IntPtr il2cpp_value_box(IntPtr klass, IntPtr data)
+    {
+        IntPtr obj = il2cpp_object_new(klass);
+        Buffer.MemoryCopy((void*)data, (void*)(obj + 16), FieldSlot, FieldSlot);
+        return obj;
+    }
+
+    private static readonly Dictionary<IntPtr, string> Strings = new();
+
+    public static IntPtr ManagedStringToIl2Cpp(string str)
+    {
+        if (str == null) return IntPtr.Zero;
+        IntPtr ptr = (IntPtr)NativeMemory.AllocZeroed(16);
+        lock (Gate) Strings[ptr] = str;
+        return ptr;
+    }
+
+    public static string Il2CppStringToManaged(IntPtr il2CppString)
+    {
+        if (il2CppString == IntPtr.Zero) return null;
+        lock (Gate) return Strings[il2CppString];
+    }
+
+    // A native value as T: a reference is wrapped (a string copied out), a value type is read in
+    // place (past the box header when it comes boxed).
+    public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool isFieldPointer, bool valueTypeWouldBeBoxed)
+    {
+        if (typeof(T).IsValueType)
+        {
+            if (valueTypeWouldBeBoxed) objectPointer = il2cpp_object_unbox(objectPointer);
+            return System.Runtime.CompilerServices.Unsafe.Read<T>((void*)objectPointer);
+        }
+        if (isFieldPointer) objectPointer = *(IntPtr*)objectPointer;
+        if (typeof(T) == typeof(string)) return (T)(object)Il2CppStringToManaged(objectPointer);
+        return (T)(object)Runtime.Il2CppObjectPool.Get(typeof(T), objectPointer);
+    }
 
     public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
 

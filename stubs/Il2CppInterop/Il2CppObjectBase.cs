@@ -32,14 +32,16 @@ namespace Il2CppInterop.Runtime.Runtime
 
         // The wrapper already made for the pointer, so managed state survives a trip through a
         // native field; otherwise a new one from T's (IntPtr) constructor.
-        public static T Get<T>(IntPtr ptr) where T : Il2CppObjectBase
+        public static T Get<T>(IntPtr ptr) where T : Il2CppObjectBase => (T)Get(typeof(T), ptr);
+
+        internal static Il2CppObjectBase Get(Type type, IntPtr ptr)
         {
             if (ptr == IntPtr.Zero) return null;
             lock (Wrappers)
             {
-                if (Wrappers.TryGetValue(ptr, out Il2CppObjectBase known) && known is T wrapper) return wrapper;
+                if (Wrappers.TryGetValue(ptr, out Il2CppObjectBase known) && type.IsInstanceOfType(known)) return known;
             }
-            return (T)Activator.CreateInstance(typeof(T), ptr);
+            return (Il2CppObjectBase)Activator.CreateInstance(type, ptr);
         }
     }
 }
@@ -49,6 +51,9 @@ namespace Il2CppInterop.Runtime
     public static class Il2CppClassPointerStore<T>
     {
         public static IntPtr NativeClassPtr;
+
+        // T's static constructor is where a wrapper sets its class pointer.
+        static Il2CppClassPointerStore() => System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
     }
 
     public class Il2CppException : Exception

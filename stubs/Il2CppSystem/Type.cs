@@ -1,7 +1,9 @@
 // Stand-in's part of Il2CppSystem.Type (the rest of part 005's Type.cs): the class and method
 // handles that the wrapper's members invoke, resolved by name against the IL2CPP runtime stand-in.
 using System;
+using System.Collections.Generic;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem;
 
@@ -37,6 +39,34 @@ public partial class Type
 
     public Type(IntPtr pointer) : base(pointer)
     {
+    }
+
+    // One Type object per runtime type handle.
+    private static readonly Dictionary<IntPtr, Type> ByHandle = new();
+    private IntPtr handle;
+
+    public static Type internal_from_handle(IntPtr handle)
+    {
+        if (handle == IntPtr.Zero) return null;
+        lock (ByHandle)
+        {
+            if (!ByHandle.TryGetValue(handle, out Type type))
+            {
+                type = new Type(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Type>.NativeClassPtr)) { handle = handle };
+                ByHandle[handle] = type;
+            }
+            return type;
+        }
+    }
+
+    public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = handle };
+
+    // A closed generic type: one stable handle per definition and type arguments.
+    public virtual Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
+    {
+        string key = $"generic|{handle}";
+        for (int i = 0; i < typeArguments.Length; i++) key += $"|{typeArguments[i]?.handle ?? IntPtr.Zero}";
+        return internal_from_handle(IL2CPP.Handle(key));
     }
 
     private static readonly IntPtr NativeMethodInfoPtr_GetAttributeFlagsImpl_Protected_Abstract_Virtual_New_TypeAttributes_0;

@@ -1,0 +1,11 @@
+// Stand-in for Il2Cppmscorlib's Il2CppSystem.Collections.ObjectModel.Collection<T>.
+using System;
+
+namespace Il2CppSystem.Collections.ObjectModel;
+
+public class Collection<T> : Object
+{
+    public Collection(IntPtr pointer) : base(pointer)
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for Unity's UnityEngine.HideFlags.
+namespace UnityEngine
+{
+    public enum HideFlags
+    {
+    }
+}

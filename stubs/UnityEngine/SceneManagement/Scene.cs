@@ -1,0 +1,7 @@
+// Stand-in for Unity's UnityEngine.SceneManagement.Scene.
+namespace UnityEngine.SceneManagement
+{
+    public struct Scene
+    {
+    }
+}
