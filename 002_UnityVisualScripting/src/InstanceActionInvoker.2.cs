@@ -164,7 +164,7 @@ namespace Unity.VisualScripting
         /// </summary>
         public InstanceActionInvoker(IntPtr pointer) : base(pointer) { }
 
-        public unsafe Action<TTarget, TParam0, TParam1, TParam2, TParam3> invoke
+        public unsafe Il2CppSystem.Action<TTarget, TParam0, TParam1, TParam2, TParam3> invoke
         {
             get
             {
@@ -174,7 +174,7 @@ namespace Unity.VisualScripting
                 // rather than to a wrapper.
                 IntPtr ptr = (IntPtr)((byte*)(void*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_invoke));
                 IntPtr intPtr2 = *(IntPtr*)ptr;
-                return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Action<TTarget, TParam0, TParam1, TParam2, TParam3>>(intPtr2) : null;
+                return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Action<TTarget, TParam0, TParam1, TParam2, TParam3>>(intPtr2) : null;
             }
             set
             {

@@ -106,9 +106,10 @@ public static unsafe class IL2CPP
         lock (Gate) return ObjectMethods[method];
     }
 
-    public static uint il2cpp_field_get_offset(IntPtr field)
+    // The files add the offset to a pointer both with and without an (int) cast: an int serves both.
+    public static int il2cpp_field_get_offset(IntPtr field)
     {
-        lock (Gate) return FieldOffsets[field];
+        lock (Gate) return (int)FieldOffsets[field];
     }
 
     public static void il2cpp_runtime_class_init(IntPtr klass)
@@ -148,13 +149,14 @@ public static unsafe class IL2CPP
 
     // No game code runs: the exception slot stays zero and no result object comes back. The files
     // pass the slot both as `out` and as `ref`; the extra optional parameter keeps the two apart.
+    // A static method is called with a literal 0 for its object, which a nint parameter takes.
     public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, ref IntPtr exc)
     {
         exc = IntPtr.Zero;
         return IntPtr.Zero;
     }
 
-    public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc, int unused = 0)
+    public static IntPtr il2cpp_runtime_invoke(IntPtr method, nint obj, void** param, out IntPtr exc, int unused = 0)
     {
         exc = IntPtr.Zero;
         return IntPtr.Zero;

@@ -49,4 +49,11 @@ public class Dictionary<TKey, TValue> : Object
     public bool ContainsKey(TKey key) => entries.ContainsKey(key);
 
     public bool TryGetValue(TKey key, out TValue value) => entries.TryGetValue(key, out value);
+
+    public sealed class Enumerator : ValueType
+    {
+        public Enumerator(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
 }

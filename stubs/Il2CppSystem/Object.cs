@@ -10,6 +10,9 @@ namespace Il2CppSystem
         public Object(IntPtr pointer) : base(pointer)
         {
         }
+
+        // No native override runs here: two wrappers are equal when they share the native object.
+        public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
     }
 
     public class ValueType : Object

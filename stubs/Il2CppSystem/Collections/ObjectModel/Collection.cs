@@ -8,4 +8,9 @@ public class Collection<T> : Object
     public Collection(IntPtr pointer) : base(pointer)
     {
     }
+
+    // The native body runs no code here.
+    public virtual void ClearItems()
+    {
+    }
 }

@@ -8,4 +8,7 @@ public abstract class KeyedCollection<TKey, TItem> : Collection<TItem>
     public KeyedCollection(IntPtr pointer) : base(pointer)
     {
     }
+
+    // No native code runs here: the key reads as its default.
+    public virtual TKey GetKeyForItem(TItem item) => default;
 }

@@ -1,0 +1,5 @@
+namespace Unity.VisualScripting;
+
+public enum VariableKind
+{
+}
