@@ -1,0 +1,5 @@
+public enum ChallengeLevel
+{
+    BadRoses,
+    SpitfireSanctuary,
+}

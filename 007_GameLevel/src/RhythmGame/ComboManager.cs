@@ -1,0 +1,5 @@
+namespace RhythmGame;
+
+public class ComboManager
+{
+}

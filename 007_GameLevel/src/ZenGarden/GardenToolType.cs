@@ -1,0 +1,5 @@
+namespace ZenGarden;
+
+public enum GardenToolType
+{
+}
