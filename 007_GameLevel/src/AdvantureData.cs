@@ -293,20 +293,20 @@ public class AdvantureData : Il2CppSystem.Object
 		}
 	}
 
-	public unsafe AutoChessData autoChessData
+	public unsafe Il2Cpp.AutoChessData autoChessData
 	{
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AdvantureData.NativeFieldInfoPtr_autoChessData));
 			IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-			AutoChessData result;
+			Il2Cpp.AutoChessData result;
 			if (intPtr2 == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<AutoChessData>(intPtr2);
+				result = Il2CppObjectPool.Get<Il2Cpp.AutoChessData>(intPtr2);
 			}
 			return result;
 		}

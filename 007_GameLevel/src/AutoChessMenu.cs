@@ -12,7 +12,7 @@ using Random = System.Random;
 public class AutoChessMenu : BaseMenu
 {
     public static AutoChessMenu Instance;
-    public AutoChessData data;//存储数据
+    public Il2Cpp.AutoChessData data;//存储数据
     public GameObject cardPrefab;//卡片预制件
     public GameObject core;//核心
 
@@ -74,7 +74,7 @@ public class AutoChessMenu : BaseMenu
     //開始新遊戲
     public void StartNewGame()
     {
-        data = new AutoChessData();
+        data = new Il2Cpp.AutoChessData();
         startButton.SetActive(false);//點擊菜單按鈕設定遊玩按鈕消失
         storePanel.SetActive(true);//商店界面設定為顯示
 
@@ -140,7 +140,7 @@ public class AutoChessMenu : BaseMenu
             // bought slot is skipped here.
             if (!slotImage.enabled)
             {
-                AutoChessCard card = CreateCard(AutoChessData.PickRandomPlant(), slot);
+                AutoChessCard card = CreateCard(Il2Cpp.AutoChessData.PickRandomPlant(), slot);
                 card.UpdateColor(Color.white);
             }
         }

@@ -66,14 +66,14 @@ public class ExploreDataManager : MonoBehaviour
 	{
 	}
 
-	public unsafe static Dictionary<PlantType, LevelData> levelDataDic
+	public unsafe static Dictionary<PlantType, GameLevel.LevelData> levelDataDic
 	{
 		get
 		{
 			IntPtr intPtr;
 			IL2CPP.il2cpp_field_static_get_value(ExploreDataManager.NativeFieldInfoPtr_levelDataDic, (void*)(&intPtr));
 			IntPtr intPtr2 = intPtr;
-			Dictionary<PlantType, LevelData> dictionary;
+			Dictionary<PlantType, GameLevel.LevelData> dictionary;
 			// A zero native pointer means the dictionary is unset and is returned as null.
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -82,7 +82,7 @@ public class ExploreDataManager : MonoBehaviour
 			else
 			{
 				// The object pool supplies the managed wrapper for this native pointer.
-				dictionary = Il2CppObjectPool.Get<Dictionary<PlantType, LevelData>>(intPtr2);
+				dictionary = Il2CppObjectPool.Get<Dictionary<PlantType, GameLevel.LevelData>>(intPtr2);
 			}
 			return dictionary;
 		}

@@ -7,7 +7,7 @@ using Il2CppInterop.Common.Attributes;
 /// <summary>
 /// Managed view of a native FireCannon; calls run the game's native code.
 /// </summary>
-public class FireCannon : CobCannon
+public class FireCannon : Source.Plants.CobCannon
 {
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 68138, XrefRangeEnd = 68150, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -10,7 +10,7 @@ public class FruitObject : MonoBehaviour {
 
 	public GameObject slicedPrefab;
 
-	public FruitType fruitType;
+	public FruitNinjaManager.FruitType fruitType;
 
 	public FruitNinjaManager manager;
 

@@ -15,7 +15,7 @@ public class LanternUmbrellaEffect : MonoBehaviour
 
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-    public unsafe LanternUmbrella plant
+    public unsafe AbilityBase.GameModuleClasses.LanternUmbrella plant
     {
         get
         {
@@ -23,7 +23,7 @@ public class LanternUmbrellaEffect : MonoBehaviour
             // The field offset is fetched from the runtime on every access, and a zero pointer
             // yields null.
             IntPtr nativeValue = *(IntPtr*)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plant));
-            return nativeValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<LanternUmbrella>(nativeValue);
+            return nativeValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<AbilityBase.GameModuleClasses.LanternUmbrella>(nativeValue);
         }
         set
         {

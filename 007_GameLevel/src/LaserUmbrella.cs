@@ -10,7 +10,7 @@ using UnityEngine.Rendering;
 /// reaches the native instance through its pointer, so two wrappers for the same pointer see the
 /// same values.
 /// </summary>
-public class LaserUmbrella : LanternUmbrella
+public class LaserUmbrella : AbilityBase.GameModuleClasses.LanternUmbrella
 {
 	/// <summary>
 	/// Wraps a native object that already exists. No native constructor runs here, so the pointer

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-public class MelonCannon : CobCannon
+public class MelonCannon : Source.Plants.CobCannon
 {
     private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Protected_Virtual_Void_0;
 

@@ -21,8 +21,8 @@ public class SnowDrown : DrownZombie
 
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 106636, XrefRangeEnd = 106648, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 106636, XrefRangeEnd = 106648, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override DrownProjectile GetDrownWeapon()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -37,8 +37,8 @@ public class SnowDrown : DrownZombie
 		return (num != 0) ? Il2CppObjectPool.Get<DrownProjectile>(ptr) : null;
 	}
 
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 106648, XrefRangeEnd = 106657, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 106648, XrefRangeEnd = 106657, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void ChangeArmSpirte(GameObject arm)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -50,8 +50,8 @@ public class SnowDrown : DrownZombie
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	[Attributes.CallerCount(0)]
-	[Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 106657, XrefRangeEnd = 106658, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 106657, XrefRangeEnd = 106658, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe SnowDrown()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SnowDrown>.NativeClassPtr))
 	{

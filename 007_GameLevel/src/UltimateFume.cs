@@ -7,7 +7,7 @@ using UnityEngine;
 /// <summary>
 /// Every member forwards to the native object behind this proxy; no game logic lives in this class.
 /// </summary>
-public class UltimateFume : IceDoomFume
+public class UltimateFume : Il2Cpp.IceDoomFume
 {
 	/// <summary>
 	/// Runs the native Awake for this object.

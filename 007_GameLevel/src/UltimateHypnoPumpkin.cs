@@ -13,7 +13,7 @@ using UnityEngine;
 /// property reads or writes the native object's memory, and every method runs the native
 /// implementation.
 /// </summary>
-public class UltimateHypnoPumpkin : HypnoPumpkin
+public class UltimateHypnoPumpkin : ToolKit.HypnoPumpkin
 {
     private static readonly IntPtr NativeFieldInfoPtr_c1;
 

@@ -12,7 +12,7 @@ namespace Il2CppSummonerTheGame;
 /// Managed view of the native UltimateCannon. Loading, animation and both shots run in native code
 /// through these forwards.
 /// </summary>
-public class UltimateCannon : CobCannon
+public class UltimateCannon : Source.Plants.CobCannon
 {
     private static readonly nint NativeMethodInfoPtr_StartShoot_Public_Virtual_Void_0;
     private static readonly nint NativeMethodInfoPtr_FirstLoad_Protected_Virtual_Void_0;
