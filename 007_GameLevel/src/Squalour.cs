@@ -11,7 +11,6 @@ using UnityEngine.EventSystems;
 using static GardenControl.APIs.EffectAndSoundHandler.Animation;
 using static GardenControl.APIs.VariableStorer;
 using static GardenControl.APIs.VariableStorer.MSave;
-using GardenControl.APIs.MouseAndKeyHandler;
 
 public class Squalour : Squash
 {

@@ -1,13 +1,10 @@
 using System;
 using UnityEngine;
 using BepInExPlugin;
-using BepInExPlugin.PlantsStuff;
 using BepInExPlugin.SaveDataStuff;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Attributes;
-using BepInExPlugin.Patcher;
-using BepInExPlugin.GameStuff;
 using System.Runtime.InteropServices;
 
 namespace BepInExPlugin

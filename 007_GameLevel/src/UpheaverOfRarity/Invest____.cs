@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Basalt.Framework;
-using Basalt.Minigames.MainGame;
 using Basalt.MyEnum;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;

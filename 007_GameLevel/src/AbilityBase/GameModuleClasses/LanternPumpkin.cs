@@ -1,8 +1,3 @@
-using AbilityBase.ModuleClasses;
-using AbilityBase.ModuleClasses.ConfigClasses;
-using AbilityBase.ModuleClasses.ConfigClasses.ConfigSetClasses;
-using AbilityBase.ModuleClasses.RawAbility;
-using AbilityBase.ModuleSystem;
 using MonoMod.RuntimeDetour;
 using System;
 using UnityEngine;

@@ -1,14 +1,8 @@
-using AbilityBase.ModuleClasses;
-using AbilityBase.ModuleClasses.ConfigClasses;
-using AbilityBase.ModuleClasses.ConfigClasses.ConfigSetClasses;
-using AbilityBase.ModuleClasses.RawAbility;
-using AbilityBase.ModuleSystem;
 using MonoMod.RuntimeDetour;
 using System;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
-using static AbilityBase.ModuleSystem.ModuleHolder;
 
 namespace AbilityBase.GameModuleClasses
 {

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using GameLevel;
 using GameLevel.EventNodes;
-using GameLevel.UI.Utils3D;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common.XrefScans;

@@ -1,0 +1,5 @@
+namespace AbilityProps;
+
+public static class DicArashi_
+{
+}

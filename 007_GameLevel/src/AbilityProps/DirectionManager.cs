@@ -1,0 +1,5 @@
+namespace AbilityProps;
+
+public class DirectionManager
+{
+}

@@ -1,0 +1,6 @@
+namespace Basalt.MyEnum;
+
+public enum PlantEffectId
+{
+    Confuse_Id,
+}

@@ -1,0 +1,5 @@
+namespace BloomSharp.Framework;
+
+public interface IChargeEffect
+{
+}

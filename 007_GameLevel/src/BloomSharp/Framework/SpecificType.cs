@@ -1,0 +1,6 @@
+namespace BloomSharp.Framework;
+
+public enum SpecificType
+{
+    All,
+}

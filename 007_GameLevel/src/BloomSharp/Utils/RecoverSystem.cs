@@ -1,0 +1,5 @@
+namespace BloomSharp.Utils;
+
+public static class RecoverSystem
+{
+}

@@ -1,0 +1,6 @@
+namespace Carousel;
+
+public enum ContactType
+{
+    Haney,
+}

@@ -1,0 +1,5 @@
+namespace Carousel;
+
+public static class MonoBehaviourExt
+{
+}

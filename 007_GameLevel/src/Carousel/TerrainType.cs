@@ -1,0 +1,12 @@
+namespace Carousel;
+
+public enum TerrainType
+{
+    WATER,
+    DARK_WATER,
+    POOL,
+    METAL,
+    GLACIER,
+    ROAD,
+    OCEAN,
+}

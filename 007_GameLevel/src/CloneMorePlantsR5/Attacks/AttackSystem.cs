@@ -1,0 +1,8 @@
+namespace CloneMorePlantsR5.Attacks;
+
+public class AttackSystem
+{
+    public class PlantDeathHook
+    {
+    }
+}

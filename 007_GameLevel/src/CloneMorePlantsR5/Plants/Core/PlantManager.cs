@@ -1,0 +1,5 @@
+namespace CloneMorePlantsR5.Plants.Core;
+
+public class PlantManager
+{
+}

@@ -1,0 +1,5 @@
+namespace Fungus;
+
+public static class Services
+{
+}

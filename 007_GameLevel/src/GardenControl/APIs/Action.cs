@@ -1,0 +1,5 @@
+namespace GardenControl.APIs;
+
+public class Action
+{
+}

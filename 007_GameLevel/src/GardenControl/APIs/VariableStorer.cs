@@ -1,0 +1,8 @@
+namespace GardenControl.APIs;
+
+public class VariableStorer
+{
+    public class MSave
+    {
+    }
+}

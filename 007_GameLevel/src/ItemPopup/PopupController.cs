@@ -1,0 +1,5 @@
+namespace ItemPopup;
+
+public static class PopupController
+{
+}

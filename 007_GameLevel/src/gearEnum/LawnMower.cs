@@ -1,0 +1,6 @@
+namespace gearEnum;
+
+public enum LawnMower
+{
+    None,
+}
