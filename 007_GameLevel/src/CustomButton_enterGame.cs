@@ -1,8 +1,6 @@
 using System;
-using Abstractions;
 using Cysharp.Threading.Tasks;
 using GameLevel;
-using Localization;
 using Main;
 using Menus;
 using Menus.BG_Scripts;
