@@ -6,7 +6,6 @@ using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 #pragma warning disable CS0169, CS0649, CS8981
 
 [System.Serializable]

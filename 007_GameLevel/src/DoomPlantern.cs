@@ -1,6 +1,5 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppSystem.Reflection;
 using Scripts.Core.Puzzle.Data;
 using Scripts.Core.Puzzle.Entity;

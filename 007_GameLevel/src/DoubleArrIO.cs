@@ -4,7 +4,6 @@ using System;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Reflection;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
 using Array = Il2CppSystem.Array;
 
 public class DoubleArrIO : Il2CppSystem.Object {

@@ -12,7 +12,6 @@ using UnityEngine.AI;
 using static RG.Cam.Tilt.RG_CamTilt;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime;
-using BepInEx.Unity.IL2CPP.Utils;
 using AbilityProps;
 using TMPro;
 

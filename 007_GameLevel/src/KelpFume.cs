@@ -2,10 +2,6 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Pointer;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
 
 /// <summary>
 /// Stands for the game's KelpFume plant. It forwards shooting, attacking and target checks to the

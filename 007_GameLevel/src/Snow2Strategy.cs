@@ -5,8 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Delegate;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 
 public class Snow2Strategy : BaseLevelStrategy
 {

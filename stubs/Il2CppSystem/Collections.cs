@@ -25,6 +25,13 @@ public class List<T> : Object
     public void Add(T item) => items.Add(item);
 
     public System.Collections.Generic.List<T>.Enumerator GetEnumerator() => items.GetEnumerator();
+
+    public sealed class Enumerator : ValueType
+    {
+        public Enumerator(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
 }
 
 public class Dictionary<TKey, TValue> : Object

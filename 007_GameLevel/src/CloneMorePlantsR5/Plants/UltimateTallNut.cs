@@ -27,7 +27,6 @@ using Il2CppCharacter;
 using Il2CppCheatConsole;
 using Il2CppHighRes19201080;
 using BepInEx.Logging;
-using BepInEx.Configuration;
 using Unity.Entities;
 using CloneMorePlantsR5.API.RandomAPI;
 using Il2CppInterop.Runtime.Attributes;

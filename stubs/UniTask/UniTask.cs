@@ -1,0 +1,32 @@
+// Stand-in for Cysharp's UniTask: an awaitable over a System.Threading.Tasks.Task.
+using System;
+using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+using Cysharp.Threading.Tasks.CompilerServices;
+
+namespace Cysharp.Threading.Tasks;
+
+[AsyncMethodBuilder(typeof(AsyncUniTaskMethodBuilder))]
+public readonly struct UniTask
+{
+    private readonly Task task;
+
+    public UniTask(Task task) => this.task = task;
+
+    public Awaiter GetAwaiter() => new Awaiter(task ?? Task.CompletedTask);
+
+    public readonly struct Awaiter : ICriticalNotifyCompletion
+    {
+        private readonly TaskAwaiter awaiter;
+
+        public Awaiter(Task task) => awaiter = task.GetAwaiter();
+
+        public bool IsCompleted => awaiter.IsCompleted;
+
+        public void GetResult() => awaiter.GetResult();
+
+        public void OnCompleted(Action continuation) => awaiter.OnCompleted(continuation);
+
+        public void UnsafeOnCompleted(Action continuation) => awaiter.UnsafeOnCompleted(continuation);
+    }
+}
