@@ -1,0 +1,6 @@
+// Stand-in for Il2Cppmscorlib's Il2CppSystem.Convert.
+namespace Il2CppSystem;
+
+public static class Convert
+{
+}
