@@ -14,10 +14,10 @@ public class CallerCountAttribute : Attribute
 [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
 public class CachedScanResultsAttribute : Attribute
 {
-    public int RefRangeStart;
-    public int RefRangeEnd;
-    public int XrefRangeStart;
-    public int XrefRangeEnd;
+    public long RefRangeStart;
+    public long RefRangeEnd;
+    public long XrefRangeStart;
+    public long XrefRangeEnd;
     public long MetadataInitTokenRva;
     public long MetadataInitFlagRva;
 }
