@@ -1,0 +1,12 @@
+// Stand-in for Il2Cppmscorlib's Il2CppSystem.MulticastDelegate.
+using System;
+
+namespace Il2CppSystem
+{
+    public class MulticastDelegate : Delegate
+    {
+        public MulticastDelegate(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for Unity's UnityEngine.EventSystems.UIBehaviour.
+using System;
+
+namespace UnityEngine.EventSystems
+{
+    public class UIBehaviour : MonoBehaviour
+    {
+        public UIBehaviour(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for Unity's UnityEngine.UI.Image.
+using System;
+
+namespace UnityEngine.UI
+{
+    public class Image : MaskableGraphic
+    {
+        public Image(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for Unity's UnityEngine.UI.Slider.
+using System;
+
+namespace UnityEngine.UI
+{
+    public class Slider : Selectable
+    {
+        public Slider(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
