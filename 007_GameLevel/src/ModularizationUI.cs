@@ -1,7 +1,7 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppSimpleFileBrowser;
+using SimpleFileBrowser;
 using System;
 using System.Collections.Generic;
 using System.IO;

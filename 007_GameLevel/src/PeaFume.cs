@@ -3,7 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
-public class PeaFume : Il2CppSource.Shooter
+public class PeaFume : Shooter
 {
     private static readonly IntPtr NativeFieldInfoPtr_fume;
     private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
@@ -95,11 +95,11 @@ public class PeaFume : Il2CppSource.Shooter
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 86016, XrefRangeEnd = 86036, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override Il2CppSource.Bullet Shoot1()
+    public override Bullet Shoot1()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr result = InvokeNative(VirtualMethod(NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0));
-        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSource.Bullet>(result);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Bullet>(result);
     }
 
     [CallerCount(27)]

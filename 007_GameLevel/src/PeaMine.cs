@@ -3,7 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
-public class PeaMine : Il2CppSource.PotatoMine
+public class PeaMine : PotatoMine
 {
     private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Public_Virtual_New_Bullet_0;
@@ -45,12 +45,12 @@ public class PeaMine : Il2CppSource.PotatoMine
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 86084, XrefRangeEnd = 86094, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public virtual Il2CppSource.Bullet AnimShoot()
+    public virtual Bullet AnimShoot()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr result = InvokeNative(VirtualMethod(NativeMethodInfoPtr_AnimShoot_Public_Virtual_New_Bullet_0));
         // A zero result means no bullet was produced and maps to null.
-        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSource.Bullet>(result);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Bullet>(result);
     }
 
     [CallerCount(0)]

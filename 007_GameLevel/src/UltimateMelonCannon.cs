@@ -1,5 +1,4 @@
 using System;
-using Elympics;
 using FX;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -1,5 +1,4 @@
 using Il2CppInterop.Runtime.Injection;
-using MelonLoader;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

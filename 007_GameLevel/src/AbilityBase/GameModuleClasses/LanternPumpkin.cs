@@ -3,7 +3,6 @@ using AbilityBase.ModuleClasses.ConfigClasses;
 using AbilityBase.ModuleClasses.ConfigClasses.ConfigSetClasses;
 using AbilityBase.ModuleClasses.RawAbility;
 using AbilityBase.ModuleSystem;
-using MonoMod.RuntimeDetour;
 using System;
 using UnityEngine;
 using UnityEngine.UI;

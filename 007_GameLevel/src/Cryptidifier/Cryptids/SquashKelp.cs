@@ -5,7 +5,6 @@ using Cryptidifier.Cryptids;
 using Fungus;
 using HarmonyLib;
 using Il2CppInterop.Runtime.Injection;
-using MonoMod.RuntimeDetour;
 using System;
 using System.Collections;
 using System.Collections.Generic;

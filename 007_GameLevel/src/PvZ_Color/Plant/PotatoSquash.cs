@@ -1,13 +1,8 @@
-using AudioManager = Il2CppPvz.AudioManager;
-using GameAPP = Il2CppPvz.GameAPP;
 using Unity.VisualScripting;
 using UnityEngine;
 using UnityEngine.UI;
 using UltimateSourceGenerator;
-using PlantType = Il2CppPvz.Plants.PlantType;
-using Utils = Il2CppPvz.Utils;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppPvz.Plants;
 using Il2CppInterop.Runtime;
 namespace PvZ_Color.Plant
 {

@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace PvZ_Color.Plant
 {
-    public class PotatoSquashBody : Il2CppPvz.Plants.Plant
+    public class PotatoSquashBody : global::Plant
     {
         public override void FixedUpdate()
         {
@@ -15,14 +15,14 @@ namespace PvZ_Color.Plant
             if (lastPlant == null || lastPlant.TryCast<Pot>() == null || !lastPlant.TryCast<Pot>().carry)
             {
                 base.FixedUpdate();
-                var List = new Il2CppSystem.Collections.Generic.List<Il2CppPvz.Plants.Plant>();
+                var List = new Il2CppSystem.Collections.Generic.List<global::Plant>();
 
                 // Box spans attackRange.x each side of position.x, shifted by rowRange.x, and
                 // attackRange.y each side of position.y.
                 PlantGrid.GetCertainRangePlants(position.x - attackRange.x + rowRange.x, position.x + attackRange.x + rowRange.x, position.y - attackRange.y, position.y + attackRange.y, List);
-                Il2CppPvz.Plants.Plant target = null;
+                global::Plant target = null;
 
-                bool judge(Il2CppPvz.Plants.Plant p)
+                bool judge(global::Plant p)
                 {
                     // Only plants that are in the normal state, not locked by a zombie, and not
                     // goats count.
@@ -46,7 +46,7 @@ namespace PvZ_Color.Plant
                     // whether any target exists matters.
                     for (int i = 1; i < List.Count; i++)
                     {
-                        Il2CppPvz.Plants.Plant plant = List[i];
+                        global::Plant plant = List[i];
                         if (plant.position.x > target.position.x)
                         {
                             target = plant;
@@ -98,7 +98,7 @@ namespace PvZ_Color.Plant
                             {
                                 // Flying zombies, PotionZombie and DuckyBallonZombie are always
                                 // cleared, even inside the box.
-                                if (zombie.TryCast<Il2CppPvz.Zombies.PotionZombie>() != null || zombie.TryCast<DuckyBallonZombie>() != null)
+                                if (zombie.TryCast<PotionZombie>() != null || zombie.TryCast<DuckyBallonZombie>() != null)
                                     zombie.canBeSpikedRise = false;
                                 else
                                     zombie.canBeSpikedRise = true;

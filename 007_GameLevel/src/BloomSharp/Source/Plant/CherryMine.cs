@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace BloomSharp.Source.Plant
 {
-    public class CherryMine : Il2Cpp.Plant
+    public class CherryMine : global::Plant
     {
         public CherryMine() : base(ClassInjector.DerivedConstructorPointer<CherryMine>())
         {
@@ -15,7 +15,7 @@ namespace BloomSharp.Source.Plant
         public CherryMine(IntPtr pointer) : base(pointer)
         {
         }
-        public override void DieEvent(Il2Cpp.Plant.DieReason reason)
+        public override void DieEvent(global::Plant.DieReason reason)
         {
             // The charge is released from this plant's transform before the base death handling
             // runs.

@@ -1,0 +1,12 @@
+// Stand-in for DOTween's DG.Tweening.DOTween.
+using System;
+
+namespace DG.Tweening
+{
+    public class DOTween : Il2CppSystem.Object
+    {
+        public DOTween(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
