@@ -6,7 +6,6 @@ using UnityEngine;
 using UnityEngine.Networking;
 using Object = UnityEngine.Object;
 using System.Runtime.CompilerServices;
-using UnityEngine.Scripting;
 using Newtonsoft.Json;
 using Application = UnityEngine.Device.Application;
 using Random = UnityEngine.Random;

@@ -1,12 +1,10 @@
 using System;
 using System.Runtime.CompilerServices;
-using AOT;
 using UnityEngine;
 using UnityEngine.Rendering;
 using System.Runtime;
 using UnityEngine.UI;
 using System.Reflection;
-using UnityEngine.Assertions;
 using TMPro;
 using UnityEngine.SceneManagement;
 using Il2CppInterop.Runtime;

@@ -8,7 +8,6 @@ using UnityEngine.UI;
 using UnityEngine.Rendering;
 using SimpleFileBrowser;
 using UnityEngine.Tilemaps;
-using UnityEngine.AI;
 using static RG.Cam.Tilt.RG_CamTilt;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime;

@@ -7,10 +7,8 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using UnityEngine.Scripting;
 using UnityEngine.Tilemaps;
 using UnityEngine.Rendering;
-using UnityEngine.Playables;
 using UnityEngine.Events;
 using Object = UnityEngine.Object;
 

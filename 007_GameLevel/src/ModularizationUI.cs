@@ -8,9 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Runtime.ConstrainedExecution;
 using UnityEngine;
-using UnityEngine.Assertions;
 using UnityEngine.Rendering;
-using UnityEngine.Rendering.VirtualTexturing;
 using UnityEngine.UI;
 
 /// <summary>

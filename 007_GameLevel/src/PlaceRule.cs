@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System;
 using System.Linq;
 using UnityEngine;
-using UnityEngine.Assertions;
 
 public partial class PlaceRule : MonoBehaviour
 {

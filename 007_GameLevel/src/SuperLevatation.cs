@@ -10,7 +10,6 @@ using Il2CppSystem;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
-using UnityEngine.Scripting;
 /// <summary>
 /// Managed proxy for the native SuperLevatation object. It holds no state of its own: every
 /// property reads or writes native memory, and every method runs the native implementation. The

@@ -12,8 +12,6 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.PointerUtils;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Reflection;
 using UnityEngine;
-using UnityEngine.Bindings;
-using UnityEngine.Scripting;
 
 public partial class Zombie : Entity
 {

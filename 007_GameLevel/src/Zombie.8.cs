@@ -1,11 +1,9 @@
 using System;
 using UnityEngine;
 using System.Runtime.CompilerServices;
-using AOT;
 using UnityEngine.Rendering;
 using System.Runtime;
 using UnityEngine.UI;
-using UnityEngine.Assertions;
 using TMPro;
 using UnityEngine.SceneManagement;
 using Il2CppInterop.Common.Attributes;

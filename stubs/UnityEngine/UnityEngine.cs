@@ -14,7 +14,7 @@ namespace UnityEngine
         }
     }
 
-    public class MonoBehaviour : Object
+    public class MonoBehaviour : Behaviour
     {
         public MonoBehaviour(IntPtr pointer) : base(pointer)
         {

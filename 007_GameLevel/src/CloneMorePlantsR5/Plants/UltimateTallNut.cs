@@ -28,16 +28,13 @@ using Il2CppCheatConsole;
 using Il2CppHighRes19201080;
 using BepInEx.Logging;
 using BepInEx.Configuration;
-using Unity.Entities;
 using CloneMorePlantsR5.API.RandomAPI;
 using Il2CppInterop.Runtime.Attributes;
 using TMPro;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using gearEnum;
-using Unity.Entities.Hybrid.Internal;
 using CloneMorePlantsR5.Plants;
-using UnityEngine.Playables;
 using CloneMorePlantsR5.Plants.Core;
 using CloneMorePlantsR5.Attacks;
 

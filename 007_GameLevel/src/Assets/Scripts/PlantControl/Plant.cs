@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using AOT;
 using Assets.Scripts.Attack;
 using Assets.Scripts.Data;
 using Assets.Scripts.GameplayCache;

@@ -1,0 +1,7 @@
+// Stand-in for Unity's UnityEngine.AnimatorStateInfo.
+namespace UnityEngine
+{
+    public struct AnimatorStateInfo
+    {
+    }
+}

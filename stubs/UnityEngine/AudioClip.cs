@@ -1,0 +1,12 @@
+// Stand-in for Unity's UnityEngine.AudioClip.
+using System;
+
+namespace UnityEngine
+{
+    public sealed class AudioClip : Object
+    {
+        public AudioClip(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

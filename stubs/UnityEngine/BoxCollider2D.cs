@@ -1,0 +1,12 @@
+// Stand-in for Unity's UnityEngine.BoxCollider2D.
+using System;
+
+namespace UnityEngine
+{
+    public sealed class BoxCollider2D : Collider2D
+    {
+        public BoxCollider2D(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

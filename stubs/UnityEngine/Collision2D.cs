@@ -1,0 +1,12 @@
+// Stand-in for Unity's UnityEngine.Collision2D.
+using System;
+
+namespace UnityEngine
+{
+    public class Collision2D : Il2CppSystem.Object
+    {
+        public Collision2D(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

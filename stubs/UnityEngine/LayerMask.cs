@@ -1,0 +1,7 @@
+// Stand-in for Unity's UnityEngine.LayerMask.
+namespace UnityEngine
+{
+    public struct LayerMask
+    {
+    }
+}

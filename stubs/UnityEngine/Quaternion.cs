@@ -1,0 +1,11 @@
+// Stand-in for Unity's UnityEngine.Quaternion.
+namespace UnityEngine
+{
+    public struct Quaternion
+    {
+        public float x;
+        public float y;
+        public float z;
+        public float w;
+    }
+}

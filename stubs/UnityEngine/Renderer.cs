@@ -1,0 +1,12 @@
+// Stand-in for Unity's UnityEngine.Renderer.
+using System;
+
+namespace UnityEngine
+{
+    public class Renderer : Component
+    {
+        public Renderer(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for Unity's UnityEngine.Rendering.SortingGroup.
+using System;
+
+namespace UnityEngine.Rendering
+{
+    public sealed class SortingGroup : UnityEngine.Behaviour
+    {
+        public SortingGroup(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

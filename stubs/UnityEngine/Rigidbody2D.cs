@@ -1,0 +1,12 @@
+// Stand-in for Unity's UnityEngine.Rigidbody2D.
+using System;
+
+namespace UnityEngine
+{
+    public sealed class Rigidbody2D : Component
+    {
+        public Rigidbody2D(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

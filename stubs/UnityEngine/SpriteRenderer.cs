@@ -1,0 +1,12 @@
+// Stand-in for Unity's UnityEngine.SpriteRenderer.
+using System;
+
+namespace UnityEngine
+{
+    public sealed class SpriteRenderer : Renderer
+    {
+        public SpriteRenderer(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
