@@ -16,7 +16,17 @@ namespace UnityEngine
 
     public class MonoBehaviour : Behaviour
     {
+        static MonoBehaviour()
+        {
+            Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "MonoBehaviour");
+        }
+
         public MonoBehaviour(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        // Scripts written without a constructor of their own come here: a new native block.
+        public MonoBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr))
         {
         }
     }
