@@ -7,15 +7,12 @@ using Il2CppSystem.Reflection;
 using UnityEngine.SceneManagement;
 using System;
 using BepInEx.Logging;
-using Unity.Entities;
 using Il2CppInterop.Runtime.Attributes;
 using TMPro;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using gearEnum;
-using Unity.Entities.Hybrid.Internal;
 using CloneMorePlantsR5.Plants;
-using UnityEngine.Playables;
 using CloneMorePlantsR5.Plants.Core;
 using CloneMorePlantsR5.Attacks;
 
