@@ -1,5 +1,7 @@
 using System;
 using UnityEngine;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.Injection;
 using static Bullet;
 using static PvZR_2.DataOperating;
 using static PvZR_2.Classes.TVE;

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.Injection;
 using UnityEngine.UI;
 using static PvZR_2.DataOperating;
 using static PvZR_2.Classes.TVE;
