@@ -9,4 +9,8 @@ public class TMP_Text : MaskableGraphic
     public TMP_Text(IntPtr pointer) : base(pointer)
     {
     }
+
+    public string text { get; set; }
+
+    public void SetText(string sourceText, bool syncTextInputBox = true) => text = sourceText;
 }

@@ -8,5 +8,7 @@ namespace UnityEngine.UI
         public Slider(IntPtr pointer) : base(pointer)
         {
         }
+
+        public float value { get; set; }
     }
 }
