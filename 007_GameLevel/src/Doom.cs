@@ -13,10 +13,10 @@ public partial class Doom : MonoBehaviour
 
 	public GameObject sprit;
 
-	public Doom.DoomType doomType;
+	public DoomType doomType;
 
 	/// <summary>
 	/// Static, so one table keyed by DoomType is shared by every Doom.
 	/// </summary>
-	public static Dictionary<Doom.DoomType, string> dic;
+	public static Dictionary<DoomType, string> dic;
 }
