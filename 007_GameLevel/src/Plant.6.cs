@@ -372,46 +372,6 @@ public partial class Plant : Entity
                 IL2CPP.il2cpp_field_static_set_value(Plant.__c.NativeFieldInfoPtr___9__152_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
-
-        private static readonly IntPtr NativeFieldInfoPtr___9;
-
-        private static readonly IntPtr NativeFieldInfoPtr___9__120_0;
-
-        private static readonly IntPtr NativeFieldInfoPtr___9__128_0;
-
-        private static readonly IntPtr NativeFieldInfoPtr___9__128_1;
-
-        private static readonly IntPtr NativeFieldInfoPtr___9__131_0;
-
-        private static readonly IntPtr NativeFieldInfoPtr___9__134_0;
-
-        private static readonly IntPtr NativeFieldInfoPtr___9__135_0;
-
-        private static readonly IntPtr NativeFieldInfoPtr___9__137_0;
-
-        private static readonly IntPtr NativeFieldInfoPtr___9__150_0;
-
-        private static readonly IntPtr NativeFieldInfoPtr___9__152_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr__PlantUpdate_b__120_0_Internal_Boolean_Plant_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr__UpdateText_b__128_0_Internal_Boolean_Plant_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr__UpdateText_b__128_1_Internal_Int32_Plant_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr__TakeDamage_b__131_0_Internal_Single_Zombie_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr__GetDamage_b__134_0_Internal_Boolean_Zombie_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr__Instead_b__135_0_Internal_Boolean_Plant_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr__WheatUpdate_b__137_0_Internal_Boolean_PlantType_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr__Recover_b__150_0_Internal_Boolean_Zombie_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr__InsteadRecover_b__152_0_Internal_Boolean_Plant_0;
     }
 
     [ObfuscatedName("Plant/<>c__DisplayClass131_0")]

@@ -12,54 +12,6 @@ using UnityEngine;
 
 public partial class Zombie : Entity
 {
-	/// <summary>
-	/// Each handle names one native method wrapped below. For the virtual ones it is only the base
-	/// slot, and the override is looked up per object on every call.
-	/// </summary>
-	private static readonly nint NativeMethodInfoPtr_SetGold_Public_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_SetJalaed_Public_Virtual_New_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_AddPoisonLevel_Public_Virtual_New_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_Warm_Public_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_CheckButtered_Private_Boolean_0;
-
-	private static readonly nint NativeMethodInfoPtr_UnButtered_Protected_Virtual_New_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_RecoverGarliced_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_FindZombieHead_Private_GameObject_0;
-
-	private static readonly nint NativeMethodInfoPtr_SetMaskLayer_Protected_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_DropArmor_Public_Virtual_New_GameObject_0;
-
-	private static readonly nint NativeMethodInfoPtr_FirstArmorBroken_Protected_Virtual_New_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_FirstArmorFall_Protected_Virtual_New_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_SecondArmorBroken_Protected_Virtual_New_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_AttackPlant_Private_Void_Plant_0;
-
-	private static readonly nint NativeMethodInfoPtr_AttackEffect_Protected_Virtual_New_Void_Plant_0;
-
-	private static readonly nint NativeMethodInfoPtr_EatEffect_Private_Boolean_Plant_0;
-
-	private static readonly nint NativeMethodInfoPtr_InitHealth_Public_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_UpdateHealthText_Public_Virtual_New_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_KillByCaltrop_Public_Virtual_New_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr__Start_b__129_0_Private_Boolean_Zombie_0;
-
-	private static readonly nint NativeMethodInfoPtr__TakeDamage_b__155_0_Private_Void_0;
-
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 113959, RefRangeEnd = 113961, XrefRangeStart = 113959, XrefRangeEnd = 113959, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void SetGold()

@@ -16,33 +16,6 @@ namespace GameLevel.EventNodes;
 public partial class RuntimeNodeUI : MonoBehaviour
 {
     [SerializeField]
-    private Image backgroundImage;
-
-    [SerializeField]
-    private TextMeshProUGUI titleText;
-
-    [SerializeField]
-    private RectTransform inputPortsContainer;
-
-    [SerializeField]
-    private RectTransform outputPortsContainer;
-
-    [SerializeField]
-    private RectTransform valueEditContainer;
-
-    [SerializeField]
-    private Image splitLine_mid;
-
-    [SerializeField]
-    private Image splitLine_lower;
-
-    [SerializeField]
-    private GameObject LeftPortPrefab;
-
-    [SerializeField]
-    private GameObject rightPortPrefab;
-
-    [SerializeField]
     private GameObject inputFieldPrefab;
 
     [SerializeField]
