@@ -66,10 +66,26 @@ public static unsafe class IL2CPP
     public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token)
         => Handle($"token|{clazz}|{token}");
 
+    public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, (int)token);
+
     public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
         => Handle($"method|{clazz}|{isGeneric}|{methodName}|{returnTypeName}|{string.Join(",", argTypes)}");
 
-    public static IntPtr il2cpp_class_get_type(IntPtr klass) => Handle($"type|{klass}");
+    public static IntPtr il2cpp_class_get_type(IntPtr klass)
+    {
+        IntPtr type = Handle($"type|{klass}");
+        lock (Gate) TypeClasses[type] = klass;
+        return type;
+    }
+
+    // A type handle made by il2cpp_class_get_type gives back its class; any other handle (a closed
+    // generic type made by the Type stand-in) is a class handle of its own.
+    public static IntPtr il2cpp_class_from_type(IntPtr type)
+    {
+        lock (Gate) return TypeClasses.TryGetValue(type, out IntPtr klass) ? klass : type;
+    }
+
+    private static readonly Dictionary<IntPtr, IntPtr> TypeClasses = new();
 
     public static IntPtr il2cpp_method_get_object(IntPtr method, IntPtr refclass)
     {
@@ -90,9 +106,10 @@ public static unsafe class IL2CPP
         lock (Gate) return ObjectMethods[method];
     }
 
-    public static uint il2cpp_field_get_offset(IntPtr field)
+    // The files add the offset to a pointer both with and without an (int) cast: an int serves both.
+    public static int il2cpp_field_get_offset(IntPtr field)
     {
-        lock (Gate) return FieldOffsets[field];
+        lock (Gate) return (int)FieldOffsets[field];
     }
 
     public static void il2cpp_runtime_class_init(IntPtr klass)
@@ -132,13 +149,14 @@ public static unsafe class IL2CPP
 
     // No game code runs: the exception slot stays zero and no result object comes back. The files
     // pass the slot both as `out` and as `ref`; the extra optional parameter keeps the two apart.
+    // A static method is called with a literal 0 for its object, which a nint parameter takes.
     public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, ref IntPtr exc)
     {
         exc = IntPtr.Zero;
         return IntPtr.Zero;
     }
 
-    public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc, int unused = 0)
+    public static IntPtr il2cpp_runtime_invoke(IntPtr method, nint obj, void** param, out IntPtr exc, int unused = 0)
     {
         exc = IntPtr.Zero;
         return IntPtr.Zero;
@@ -146,6 +164,44 @@ public static unsafe class IL2CPP
 
     // A missing result object unboxes to a zeroed block, so a value reads as its default.
     public static IntPtr il2cpp_object_unbox(IntPtr obj) => obj == IntPtr.Zero ? ZeroBlock : obj + 16;
+
+    // A boxed value sits past the object header, where il2cpp_object_unbox points.
+    public static IntPtr il2cpp_value_box(IntPtr klass, IntPtr data)
+    {
+        IntPtr obj = il2cpp_object_new(klass);
+        Buffer.MemoryCopy((void*)data, (void*)(obj + 16), FieldSlot, FieldSlot);
+        return obj;
+    }
+
+    private static readonly Dictionary<IntPtr, string> Strings = new();
+
+    public static IntPtr ManagedStringToIl2Cpp(string str)
+    {
+        if (str == null) return IntPtr.Zero;
+        IntPtr ptr = (IntPtr)NativeMemory.AllocZeroed(16);
+        lock (Gate) Strings[ptr] = str;
+        return ptr;
+    }
+
+    public static string Il2CppStringToManaged(IntPtr il2CppString)
+    {
+        if (il2CppString == IntPtr.Zero) return null;
+        lock (Gate) return Strings[il2CppString];
+    }
+
+    // A native value as T: a reference is wrapped (a string copied out), a value type is read in
+    // place (past the box header when it comes boxed).
+    public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool isFieldPointer, bool valueTypeWouldBeBoxed)
+    {
+        if (typeof(T).IsValueType)
+        {
+            if (valueTypeWouldBeBoxed) objectPointer = il2cpp_object_unbox(objectPointer);
+            return System.Runtime.CompilerServices.Unsafe.Read<T>((void*)objectPointer);
+        }
+        if (isFieldPointer) objectPointer = *(IntPtr*)objectPointer;
+        if (typeof(T) == typeof(string)) return (T)(object)Il2CppStringToManaged(objectPointer);
+        return (T)(object)Runtime.Il2CppObjectPool.Get(typeof(T), objectPointer);
+    }
 
     public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
 
