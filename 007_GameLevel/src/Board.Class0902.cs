@@ -48,7 +48,7 @@ public partial class Board : MonoBehaviour
 				IL2CPP.il2cpp_field_static_get_value(Board.__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
 				// A zero pointer means the native field is unset, which maps to null; otherwise
 				// the pool returns a managed wrapper for the native object.
-				return (intPtr == 0) ? null : Il2CppObjectPool.Get<Board.__c>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Board.__c>(intPtr);
 			}
 			set
 			{
@@ -65,7 +65,7 @@ public partial class Board : MonoBehaviour
 				IL2CPP.il2cpp_field_static_get_value(Board.__c.NativeFieldInfoPtr___9__127_0, (void*)(&intPtr));
 				// The cached filter is null until the game first creates it; callers must handle
 				// null rather than assume the delegate exists.
-				return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Plant, bool>>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Plant, bool>>(intPtr);
 			}
 			set
 			{
@@ -79,7 +79,7 @@ public partial class Board : MonoBehaviour
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(Board.__c.NativeFieldInfoPtr___9__169_0, (void*)(&intPtr));
-				return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(intPtr);
 			}
 			set
 			{
@@ -93,7 +93,7 @@ public partial class Board : MonoBehaviour
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(Board.__c.NativeFieldInfoPtr___9__177_0, (void*)(&intPtr));
-				return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Plant, bool>>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Plant, bool>>(intPtr);
 			}
 			set
 			{
@@ -107,7 +107,7 @@ public partial class Board : MonoBehaviour
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(Board.__c.NativeFieldInfoPtr___9__193_0, (void*)(&intPtr));
-				return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Plant, bool>>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Plant, bool>>(intPtr);
 			}
 			set
 			{
@@ -121,7 +121,7 @@ public partial class Board : MonoBehaviour
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(Board.__c.NativeFieldInfoPtr___9__193_1, (void*)(&intPtr));
-				return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Plant, bool>>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Plant, bool>>(intPtr);
 			}
 			set
 			{
@@ -135,7 +135,7 @@ public partial class Board : MonoBehaviour
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(Board.__c.NativeFieldInfoPtr___9__193_2, (void*)(&intPtr));
-				return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Plant, bool>>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Plant, bool>>(intPtr);
 			}
 			set
 			{
@@ -301,7 +301,7 @@ public partial class Board : MonoBehaviour
 				void* ptr = (void*)intPtr;
 				IntPtr intPtr2 = *(IntPtr*)ptr;
 				// A zero pointer here means nothing has been yielded yet, returned as null.
-				return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 			}
 			set
 			{
@@ -347,7 +347,7 @@ public partial class Board : MonoBehaviour
 				IntPtr exc;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Board._CheckZombieNum_d__165.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 			}
 		}
 
@@ -374,7 +374,7 @@ public partial class Board : MonoBehaviour
 				IntPtr exc;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Board._CheckZombieNum_d__165.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 			}
 		}
 
