@@ -1,10 +1,23 @@
-// Stand-in for Unity's UnityEngine.Color: four floats, as the native side lays it out.
-namespace UnityEngine;
-
-public struct Color
+// Stand-in for Unity's UnityEngine.Color.
+namespace UnityEngine
 {
-    public float r;
-    public float g;
-    public float b;
-    public float a;
+    public struct Color
+    {
+        public float r;
+        public float g;
+        public float b;
+        public float a;
+
+        public Color(float r, float g, float b, float a)
+        {
+            this.r = r;
+            this.g = g;
+            this.b = b;
+            this.a = a;
+        }
+
+        public Color(float r, float g, float b) : this(r, g, b, 1f)
+        {
+        }
+    }
 }

@@ -1,11 +1,12 @@
 // Stand-in for Unity's UnityEngine.Component.
 using System;
 
-namespace UnityEngine;
-
-public class Component : Object
+namespace UnityEngine
 {
-    public Component(IntPtr pointer) : base(pointer)
+    public class Component : Object
     {
+        public Component(IntPtr pointer) : base(pointer)
+        {
+        }
     }
 }
