@@ -8,10 +8,8 @@ using UnityEngine.UI;
 using UnityEngine.Rendering;
 using SimpleFileBrowser;
 using UnityEngine.Tilemaps;
-using UnityEngine.AI;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime;
-using BepInEx.Unity.IL2CPP.Utils;
 using AbilityProps;
 using TMPro;
 

@@ -1,16 +1,14 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppSimpleFileBrowser;
+using SimpleFileBrowser;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Runtime.ConstrainedExecution;
 using UnityEngine;
-using UnityEngine.Assertions;
 using UnityEngine.Rendering;
-using UnityEngine.Rendering.VirtualTexturing;
 using UnityEngine.UI;
 
 /// <summary>

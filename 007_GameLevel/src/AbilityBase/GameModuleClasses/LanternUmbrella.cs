@@ -1,4 +1,3 @@
-using MonoMod.RuntimeDetour;
 using System;
 using TMPro;
 using UnityEngine;

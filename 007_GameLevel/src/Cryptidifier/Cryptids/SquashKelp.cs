@@ -1,11 +1,9 @@
 using BepInEx;
-using BepInEx.Configuration;
 using BepInEx.Unity.IL2CPP;
 using Cryptidifier.Cryptids;
 using Fungus;
 using HarmonyLib;
 using Il2CppInterop.Runtime.Injection;
-using MonoMod.RuntimeDetour;
 using System;
 using System.Collections;
 using System.Collections.Generic;
