@@ -11,7 +11,6 @@ using UnityEngine.Tilemaps;
 using UnityEngine.AI;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime;
-using BepInEx.Unity.IL2CPP.Utils;
 using AbilityProps;
 using TMPro;
 

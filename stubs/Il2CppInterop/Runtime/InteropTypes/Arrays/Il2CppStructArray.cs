@@ -13,6 +13,12 @@ public class Il2CppStructArray<T> : Il2CppObjectBase where T : unmanaged
         Il2CppClassPointerStore<Il2CppStructArray<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", typeof(T).Name + "[]");
     }
 
+    // An array that the stand-in did not make has no items.
+    public Il2CppStructArray(IntPtr pointer) : base(pointer)
+    {
+        items = Array.Empty<T>();
+    }
+
     public Il2CppStructArray(T[] arr) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppStructArray<T>>.NativeClassPtr))
     {
         items = (T[])arr.Clone();
