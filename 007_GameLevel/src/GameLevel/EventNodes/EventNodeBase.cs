@@ -1,17 +1,61 @@
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
 using System;
 
 namespace GameLevel.EventNodes;
 
 public class EventNodeBase : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeMethodInfoPtr_GetInputPorts_Public_Virtual_New_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_New_Il2CppReferenceArray_1_PortDefinition_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InitializeConnections_Public_Virtual_New_Void_EventNodeGraph_0;
+
     static EventNodeBase()
     {
         Il2CppClassPointerStore<EventNodeBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel.EventNodes", "EventNodeBase");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EventNodeBase>.NativeClassPtr);
+        IntPtr classPtr = Il2CppClassPointerStore<EventNodeBase>.NativeClassPtr;
+        NativeMethodInfoPtr_GetInputPorts_Public_Virtual_New_Il2CppReferenceArray_1_PortDefinition_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetInputPorts", "GameLevel.EventNodes.PortDefinition[]");
+        NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_New_Il2CppReferenceArray_1_PortDefinition_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetOutputPorts", "GameLevel.EventNodes.PortDefinition[]");
+        NativeMethodInfoPtr_Execute_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Execute", "System.Void");
+        NativeMethodInfoPtr_InitializeConnections_Public_Virtual_New_Void_EventNodeGraph_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InitializeConnections", "System.Void", "GameLevel.EventNodes.EventNodeGraph");
     }
 
     public EventNodeBase(IntPtr pointer) : base(pointer)
     {
+    }
+
+    public virtual unsafe Il2CppReferenceArray<PortDefinition> GetInputPorts()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetInputPorts_Public_Virtual_New_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppReferenceArray<PortDefinition>>(result) : null;
+    }
+
+    public virtual unsafe Il2CppReferenceArray<PortDefinition> GetOutputPorts()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_New_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppReferenceArray<PortDefinition>>(result) : null;
+    }
+
+    public virtual unsafe void Execute()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual unsafe void InitializeConnections(EventNodeGraph graph)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(graph);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitializeConnections_Public_Virtual_New_Void_EventNodeGraph_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }
