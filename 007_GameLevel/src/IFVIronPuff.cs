@@ -8,7 +8,6 @@ using UnityEngine.UI;
 using UnityEngine.Rendering;
 using SimpleFileBrowser;
 using UnityEngine.Tilemaps;
-using UnityEngine.AI;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime;
 using AbilityProps;

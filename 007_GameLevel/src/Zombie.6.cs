@@ -10,8 +10,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Reflection;
 using UnityEngine;
-using UnityEngine.Bindings;
-using UnityEngine.Scripting;
 
 public partial class Zombie : Entity
 {
