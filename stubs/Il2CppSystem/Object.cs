@@ -7,7 +7,17 @@ namespace Il2CppSystem
 {
     public class Object : Il2CppObjectBase
     {
+        static Object()
+        {
+            Il2CppClassPointerStore<Object>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Object");
+        }
+
         public Object(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        // A managed class made without a pointer of its own gets a new native object.
+        public Object() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Object>.NativeClassPtr))
         {
         }
 

@@ -19,5 +19,7 @@ namespace UnityEngine
         public Color(float r, float g, float b) : this(r, g, b, 1f)
         {
         }
+
+        public static Color operator +(Color a, Color b) => new Color(a.r + b.r, a.g + b.g, a.b + b.b, a.a + b.a);
     }
 }

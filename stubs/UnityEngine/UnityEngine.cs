@@ -33,8 +33,29 @@ namespace UnityEngine
 
     public sealed class GameObject : Object
     {
+        static GameObject()
+        {
+            Il2CppClassPointerStore<GameObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject");
+        }
+
+        // The components attached to this object, in the order they came.
+        private readonly System.Collections.Generic.List<Component> components = new System.Collections.Generic.List<Component>();
+
         public GameObject(IntPtr pointer) : base(pointer)
         {
+        }
+
+        internal GameObject(Component first) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
+        {
+            components.Add(first);
+        }
+
+        public T GetComponent<T>()
+        {
+            foreach (Component component in components)
+                if (component is T found)
+                    return found;
+            return default;
         }
     }
 
