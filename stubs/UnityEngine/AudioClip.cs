@@ -8,5 +8,8 @@ namespace UnityEngine
         public AudioClip(IntPtr pointer) : base(pointer)
         {
         }
+
+        // The clip's length in seconds, as its loader gives it.
+        public float length { get; set; }
     }
 }

@@ -8,5 +8,14 @@ namespace UnityEngine
         public AudioSource(IntPtr pointer) : base(pointer)
         {
         }
+
+        public AudioClip clip { get; set; }
+
+        // Nothing sounds here; the source only keeps whether it is playing.
+        public bool isPlaying { get; private set; }
+
+        public void Play() => isPlaying = true;
+
+        public void Stop() => isPlaying = false;
     }
 }

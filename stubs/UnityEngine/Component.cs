@@ -8,5 +8,8 @@ namespace UnityEngine
         public Component(IntPtr pointer) : base(pointer)
         {
         }
+
+        // The game object this component is attached to; null until it is attached to one.
+        public GameObject gameObject { get; internal set; }
     }
 }

@@ -8,5 +8,8 @@ namespace UnityEngine
         public Time(IntPtr pointer) : base(pointer)
         {
         }
+
+        // No frame loop runs here: the seconds of the last frame are whatever the host sets.
+        public static float deltaTime { get; set; }
     }
 }

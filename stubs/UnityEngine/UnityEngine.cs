@@ -12,6 +12,15 @@ namespace UnityEngine
         public Object(IntPtr pointer) : base(pointer)
         {
         }
+
+        // Whether Destroy has been called on this object; nothing is torn down here.
+        internal bool destroyed;
+
+        public static void Destroy(Object obj)
+        {
+            if (obj != null)
+                obj.destroyed = true;
+        }
     }
 
     public class MonoBehaviour : Behaviour

@@ -1,0 +1,5 @@
+// The game's Main, which no file holds: the flag that PreludeMusic reads and sets on its first Awake.
+public static class Main
+{
+    public static bool HasBeenSaved;
+}
