@@ -1,6 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using UnityEngine;
+using UnityEngine.EventSystems;
 
 public class TheButton : MonoBehaviour
 {
@@ -8,6 +9,41 @@ public class TheButton : MonoBehaviour
     {
         Il2CppClassPointerStore<TheButton>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TheButton");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TheButton>.NativeClassPtr);
+        IntPtr classPtr = Il2CppClassPointerStore<TheButton>.NativeClassPtr;
+        NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Void_PointerEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnPointerDown", "System.Void", "UnityEngine.EventSystems.PointerEventData");
+        NativeMethodInfoPtr_OnPointerEnter_Public_Virtual_Void_PointerEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnPointerEnter", "System.Void", "UnityEngine.EventSystems.PointerEventData");
+        NativeMethodInfoPtr_OnPointerExit_Public_Virtual_Void_PointerEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnPointerExit", "System.Void", "UnityEngine.EventSystems.PointerEventData");
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Void_PointerEventData_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnPointerEnter_Public_Virtual_Void_PointerEventData_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnPointerExit_Public_Virtual_Void_PointerEventData_0;
+
+    public virtual unsafe void OnPointerDown(PointerEventData eventData)
+    {
+        InvokeVirtualWithEvent(NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Void_PointerEventData_0, eventData);
+    }
+
+    public virtual unsafe void OnPointerEnter(PointerEventData eventData)
+    {
+        InvokeVirtualWithEvent(NativeMethodInfoPtr_OnPointerEnter_Public_Virtual_Void_PointerEventData_0, eventData);
+    }
+
+    public virtual unsafe void OnPointerExit(PointerEventData eventData)
+    {
+        InvokeVirtualWithEvent(NativeMethodInfoPtr_OnPointerExit_Public_Virtual_Void_PointerEventData_0, eventData);
+    }
+
+    // Virtual, so the method is resolved on the object's runtime class before the call.
+    private unsafe void InvokeVirtualWithEvent(IntPtr method, PointerEventData eventData)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(eventData);
+        IntPtr exception = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     public TheButton(IntPtr pointer) : base(pointer)
