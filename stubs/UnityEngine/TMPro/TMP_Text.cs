@@ -9,4 +9,6 @@ public class TMP_Text : MaskableGraphic
     public TMP_Text(IntPtr pointer) : base(pointer)
     {
     }
+
+    public virtual string text { get; set; }
 }
