@@ -10,6 +10,7 @@ public class BaseBuff<T> : Il2CppSystem.Object
         Il2CppClassPointerStore<BaseBuff<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BaseBuff`1");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseBuff<T>>.NativeClassPtr);
         NativeMethodInfoPtr_get_BuffType_Public_Abstract_Virtual_New_get_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseBuff<T>>.NativeClassPtr, false, "get_BuffType", "T");
+        NativeMethodInfoPtr_GetDescription_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseBuff<T>>.NativeClassPtr, false, "GetDescription", "System.String");
     }
 
     public BaseBuff(IntPtr pointer) : base(pointer)
@@ -24,5 +25,14 @@ public class BaseBuff<T> : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.PointerToValueGeneric<T>(result, false, true);
         }
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetDescription_Public_Virtual_String_0;
+
+    public unsafe virtual string GetDescription()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_GetDescription_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return IL2CPP.Il2CppStringToManaged(result);
     }
 }
