@@ -21,6 +21,12 @@ public readonly struct UniTask
 
         public Awaiter(Task task) => awaiter = task.GetAwaiter();
 
+        // A native awaiter read out of a field comes boxed. No native task runs here, so it is the
+        // awaiter of a zeroed UniTask, which has already completed.
+        public Awaiter(IntPtr boxed) : this(Task.CompletedTask)
+        {
+        }
+
         public bool IsCompleted => awaiter.IsCompleted;
 
         public void GetResult() => awaiter.GetResult();
