@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Il2CppSystem.Linq;
 using UnityEngine;
 
 public class Lunar : MonoBehaviour

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
+using Il2CppSystem.Text;
 using UnityEngine;
 
 public class Solar : MonoBehaviour
