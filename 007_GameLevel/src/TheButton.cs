@@ -5,28 +5,48 @@ using UnityEngine.EventSystems;
 
 public class TheButton : MonoBehaviour
 {
-    private static readonly IntPtr NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Void_PointerEventData_0;
-
     static TheButton()
     {
         Il2CppClassPointerStore<TheButton>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TheButton");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TheButton>.NativeClassPtr);
-        NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Void_PointerEventData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TheButton>.NativeClassPtr, false, "OnPointerDown", "System.Void", "UnityEngine.EventSystems.PointerEventData");
+        IntPtr classPtr = Il2CppClassPointerStore<TheButton>.NativeClassPtr;
+        NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Void_PointerEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnPointerDown", "System.Void", "UnityEngine.EventSystems.PointerEventData");
+        NativeMethodInfoPtr_OnPointerEnter_Public_Virtual_Void_PointerEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnPointerEnter", "System.Void", "UnityEngine.EventSystems.PointerEventData");
+        NativeMethodInfoPtr_OnPointerExit_Public_Virtual_Void_PointerEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnPointerExit", "System.Void", "UnityEngine.EventSystems.PointerEventData");
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Void_PointerEventData_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnPointerEnter_Public_Virtual_Void_PointerEventData_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnPointerExit_Public_Virtual_Void_PointerEventData_0;
+
+    public virtual unsafe void OnPointerDown(PointerEventData eventData)
+    {
+        InvokeVirtualWithEvent(NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Void_PointerEventData_0, eventData);
+    }
+
+    public virtual unsafe void OnPointerEnter(PointerEventData eventData)
+    {
+        InvokeVirtualWithEvent(NativeMethodInfoPtr_OnPointerEnter_Public_Virtual_Void_PointerEventData_0, eventData);
+    }
+
+    public virtual unsafe void OnPointerExit(PointerEventData eventData)
+    {
+        InvokeVirtualWithEvent(NativeMethodInfoPtr_OnPointerExit_Public_Virtual_Void_PointerEventData_0, eventData);
+    }
+
+    // Virtual, so the method is resolved on the object's runtime class before the call.
+    private unsafe void InvokeVirtualWithEvent(IntPtr method, PointerEventData eventData)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(eventData);
+        IntPtr exception = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     public TheButton(IntPtr pointer) : base(pointer)
     {
-    }
-
-    public unsafe virtual void OnPointerDown(PointerEventData eventData)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr exception = default;
-        void** args = stackalloc void*[1];
-        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventData);
-        // Resolved on the object's own class, so a subclass's override runs.
-        IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Void_PointerEventData_0);
-        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }
