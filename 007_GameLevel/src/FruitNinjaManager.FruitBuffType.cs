@@ -1,0 +1,6 @@
+public partial class FruitNinjaManager
+{
+    public enum FruitBuffType
+    {
+    }
+}
