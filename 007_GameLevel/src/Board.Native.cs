@@ -1,7 +1,9 @@
 // The handles of Board and of its BoardTag that Board's files resolve in their static
-// constructors and read, declared once here.
+// constructors and read, declared once here; the fields and methods that other files of the game
+// call, resolved by name as they are declared (Board's static constructor is in Board.3.cs).
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 
 public partial class Board
 {
@@ -205,6 +207,141 @@ public partial class Board
     private static readonly IntPtr NativeMethodInfoPtr__SetVictoryCondition_b__121_0_Private_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr__StartNextRound_b__170_0_Private_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_UseJigsaw = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "UseJigsaw");
+    private static readonly IntPtr NativeFieldInfoPtr_assetMessage = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "assetMessage");
+    private static readonly IntPtr NativeFieldInfoPtr_attributeShareLargerRate1 = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "attributeShareLargerRate1");
+    private static readonly IntPtr NativeFieldInfoPtr_battleType = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "battleType");
+    private static readonly IntPtr NativeFieldInfoPtr_boardWidth = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "boardWidth");
+    private static readonly IntPtr NativeFieldInfoPtr_bossType = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "bossType");
+    private static readonly IntPtr NativeFieldInfoPtr_isSelfdPeak = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "isSelfdPeak");
+    private static readonly IntPtr NativeFieldInfoPtr_level = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "level");
+    private static readonly IntPtr NativeFieldInfoPtr_rowCount = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "rowCount");
+    private static readonly IntPtr NativeFieldInfoPtr_mapType = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "mapType");
+    private static readonly IntPtr NativeFieldInfoPtr_plantArray = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "plantArray");
+    private static readonly IntPtr NativeFieldInfoPtr_poolManager = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "poolManager");
+    private static readonly IntPtr NativeFieldInfoPtr_RoleQuality = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "RoleQuality");
+    private static readonly IntPtr NativeMethodInfoPtr_AliveWaterMower_Public_Int32_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "AliveWaterMower", "System.Int32");
+    private static readonly IntPtr NativeMethodInfoPtr_AliveWaterMowerInstance_Public_Mower_Int32_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "AliveWaterMowerInstance", "Mower", "System.Int32");
+    private static readonly IntPtr NativeMethodInfoPtr_AllPlantsToList_Public_IEnumerator_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "AllPlantsToList", "Il2CppSystem.Collections.IEnumerator");
+
+    public unsafe bool UseJigsaw
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UseJigsaw));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UseJigsaw)) = value;
+    }
+
+    public unsafe bool assetMessage
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_assetMessage));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_assetMessage)) = value;
+    }
+
+    public unsafe float attributeShareLargerRate1
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attributeShareLargerRate1));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attributeShareLargerRate1)) = value;
+    }
+
+    public unsafe int battleType
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_battleType));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_battleType)) = value;
+    }
+
+    public unsafe float boardWidth
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boardWidth));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boardWidth)) = value;
+    }
+
+    public unsafe int bossType
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bossType));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bossType)) = value;
+    }
+
+    public unsafe float isSelfdPeak
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isSelfdPeak));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isSelfdPeak)) = value;
+    }
+
+    public unsafe int level
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_level));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_level)) = value;
+    }
+
+    public unsafe int rowCount
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rowCount));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rowCount)) = value;
+    }
+
+    public unsafe string mapType
+    {
+        get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mapType)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mapType), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.List<Plant> plantArray
+    {
+        get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Plant>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantArray)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantArray), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe PoolManager poolManager
+    {
+        get => Il2CppObjectPool.Get<PoolManager>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_poolManager)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_poolManager), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public static unsafe Il2CppSystem.Collections.Generic.List<float> RoleQuality
+    {
+        get
+        {
+            IntPtr ptr;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_RoleQuality, &ptr);
+            return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<float>>(ptr);
+        }
+        set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_RoleQuality, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
+
+    public unsafe int AliveWaterMower()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AliveWaterMower_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public unsafe Mower AliveWaterMowerInstance(int index)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&index);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AliveWaterMowerInstance_Public_Mower_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return Il2CppObjectPool.Get<Mower>(result);
+    }
+
+    public unsafe Il2CppSystem.Collections.IEnumerator AllPlantsToList()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllPlantsToList_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
+    }
 
     public partial struct BoardTag
     {

@@ -9,5 +9,11 @@ public enum PlantType
     Skyfruit,
     Starnut,
     FatCucumber,
-    BulbPlant
+    BulbPlant,
+    BombPumpkin,
+    GenerateFlower,
+    LightningMelon,
+    InstantPlant,
+    Counter,
+    Celery
 }

@@ -21,6 +21,12 @@ public readonly struct UniTask
 
         public Awaiter(Task task) => awaiter = task.GetAwaiter();
 
+        // The wrappers box the awaiter that an async state machine keeps. The stand-in's native
+        // blocks start zeroed, and a zeroed awaiter is the default UniTask's: already complete.
+        public Awaiter(IntPtr boxedAwaiter) : this(Task.CompletedTask)
+        {
+        }
+
         public bool IsCompleted => awaiter.IsCompleted;
 
         public void GetResult() => awaiter.GetResult();

@@ -23,4 +23,14 @@ public class Il2CppStructArray<T> : Il2CppObjectBase where T : unmanaged
     {
         items = (T[])arr.Clone();
     }
+
+    public int Length => items.Length;
+
+    public T this[int index]
+    {
+        get => items[index];
+        set => items[index] = value;
+    }
+
+    public static implicit operator Il2CppStructArray<T>(T[] arr) => arr == null ? null : new Il2CppStructArray<T>(arr);
 }

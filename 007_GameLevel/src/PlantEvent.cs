@@ -1,0 +1,6 @@
+public enum PlantEvent
+{
+    Spring,
+    LevelDependent,
+    RandomStat
+}
