@@ -21,9 +21,9 @@ public readonly struct UniTask
 
         public Awaiter(Task task) => awaiter = task.GetAwaiter();
 
-        // The wrappers box the awaiter that an async state machine keeps. The stand-in's native
-        // blocks start zeroed, and a zeroed awaiter is the default UniTask's: already complete.
-        public Awaiter(IntPtr boxedAwaiter) : this(Task.CompletedTask)
+        // A native awaiter read out of a field comes boxed. No native task runs here, so it is the
+        // awaiter of a zeroed UniTask, which has already completed.
+        public Awaiter(IntPtr boxed) : this(Task.CompletedTask)
         {
         }
 
