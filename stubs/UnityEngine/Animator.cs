@@ -13,8 +13,9 @@ namespace UnityEngine
         }
 
         public void SetBool(string name, bool value) => bools[name] = value;
+
         // Triggers that have been set and not yet consumed by a transition (none runs here).
-        private readonly System.Collections.Generic.HashSet<string> triggers = new System.Collections.Generic.HashSet<string>();
+        private readonly HashSet<string> triggers = new HashSet<string>();
 
         public void SetTrigger(string name) => triggers.Add(name);
     }
