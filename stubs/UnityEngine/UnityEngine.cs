@@ -20,6 +20,17 @@ namespace UnityEngine
         {
             if (obj != null) obj.destroyed = true;
         }
+
+        public string name { get; set; }
+
+        // A copy is a new native block of the original's class, named as Unity names copies.
+        public static T Instantiate<T>(T original) where T : Object
+        {
+            T copy = (T)Activator.CreateInstance(original.GetType(), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+            copy.name = original.name + "(Clone)";
+            if (copy is GameObject gameObject) gameObject.tag = ((GameObject)(Object)original).tag;
+            return copy;
+        }
     }
 
     public class MonoBehaviour : Behaviour
@@ -37,6 +48,20 @@ namespace UnityEngine
         public MonoBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr))
         {
         }
+
+        // No frames pass here: the routine, and every routine it yields, runs to its end at once.
+        public Coroutine StartCoroutine(System.Collections.IEnumerator routine)
+        {
+            Run(routine);
+            return new Coroutine(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Coroutine>.NativeClassPtr));
+        }
+
+        private static void Run(System.Collections.IEnumerator routine)
+        {
+            while (routine.MoveNext())
+                if (routine.Current is System.Collections.IEnumerator inner)
+                    Run(inner);
+        }
     }
 
     public sealed class GameObject : Object
@@ -47,10 +72,20 @@ namespace UnityEngine
         }
 
         // The components attached to this object, in the order they came.
+        private static readonly System.Collections.Generic.List<GameObject> live = new System.Collections.Generic.List<GameObject>();
+
         private readonly System.Collections.Generic.List<Component> components = new System.Collections.Generic.List<Component>();
 
         public GameObject(IntPtr pointer) : base(pointer)
         {
+            lock (live) live.Add(this);
+        }
+
+        public string tag { get; set; }
+
+        public static Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<GameObject> FindGameObjectsWithTag(string tag)
+        {
+            lock (live) return new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<GameObject>(live.FindAll(o => !o.destroyed && o.tag == tag).ToArray());
         }
 
         internal GameObject(Component first) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
@@ -101,5 +136,7 @@ namespace UnityEngine
     public static class Debug
     {
         public static void LogError(object message) => Console.Error.WriteLine(message);
+
+        public static void Log(object message) => Console.WriteLine(message);
     }
 }

@@ -22,6 +22,8 @@ public class Il2CppArrayBase<T> : Il2CppObjectBase
         set => items[index] = value;
     }
 
+    public System.Collections.Generic.IEnumerator<T> GetEnumerator() => ((System.Collections.Generic.IEnumerable<T>)items).GetEnumerator();
+
     public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
         => (Il2CppArrayBase<T>)Il2CppObjectPool.Get(typeof(Il2CppArrayBase<T>), pointer);
 }
