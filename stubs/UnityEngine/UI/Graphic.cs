@@ -9,4 +9,9 @@ public class Graphic : UIBehaviour
     public Graphic(IntPtr pointer) : base(pointer)
     {
     }
+
+    // Fills the mesh that Unity draws; nothing renders here, so the base adds nothing.
+    public virtual void OnPopulateMesh(VertexHelper vh)
+    {
+    }
 }
