@@ -10,5 +10,7 @@ public class TMP_Text : MaskableGraphic
     {
     }
 
-    public virtual string text { get; set; }
+    public string text { get; set; }
+
+    public void SetText(string sourceText, bool syncTextInputBox = true) => text = sourceText;
 }
