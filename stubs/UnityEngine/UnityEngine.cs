@@ -12,6 +12,14 @@ namespace UnityEngine
         public Object(IntPtr pointer) : base(pointer)
         {
         }
+
+        // Destroyed objects are only marked so; nothing renders or runs here.
+        public bool destroyed { get; private set; }
+
+        public static void Destroy(Object obj)
+        {
+            if (obj != null) obj.destroyed = true;
+        }
     }
 
     public class MonoBehaviour : Behaviour
