@@ -10,7 +10,7 @@ public class TMP_Text : MaskableGraphic
     {
     }
 
-    public string text { get; set; }
+    public virtual string text { get; set; }
 
     public void SetText(string sourceText, bool syncTextInputBox = true) => text = sourceText;
 }
