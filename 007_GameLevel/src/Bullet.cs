@@ -84,6 +84,9 @@ public class Bullet : MonoBehaviour
     public float theExistTime { get; set; }
     public float height { get; set; }
     public bool dying { get; set; }
+    public int row { get; set; }
+    public float damage { get; set; }
+    public PlantType plantType { get; set; }
     public virtual void InitData() { }
     public virtual void Awake() { }
     public void Die() { }
@@ -112,6 +115,8 @@ public class Bullet : MonoBehaviour
     public void OnThrowHit() { }
     public virtual void HitPlant(Plant plant) { }
     public virtual void HitZombie(Zombie zombie) { }
+    public void OnHitZombie(Zombie zombie) { }
+    public void OnHitGrave(Grave grave) { }
     public void PlaySound(Zombie zombie) { }
     public bool AllowSputter(Zombie zombie) { return default; }
     public void JumpUpdate() { }

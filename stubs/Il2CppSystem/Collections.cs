@@ -24,6 +24,10 @@ public class List<T> : Object
 
     public void Add(T item) => items.Add(item);
 
+    public int Count => items.Count;
+
+    public T this[int index] => items[index];
+
     public System.Collections.Generic.List<T>.Enumerator GetEnumerator() => items.GetEnumerator();
 
     public sealed class Enumerator : ValueType

@@ -14,6 +14,17 @@ namespace UnityEngine
 
         public void SetBool(string name, bool value) => bools[name] = value;
 
+        // Integer and float parameters; one never set reads as 0, as in Unity.
+        private readonly Dictionary<string, int> ints = new Dictionary<string, int>();
+        private readonly Dictionary<string, float> floats = new Dictionary<string, float>();
+
+        public void SetInteger(string name, int value) => ints[name] = value;
+        public int GetInteger(string name) => ints.TryGetValue(name, out int value) ? value : 0;
+        public float GetFloat(string name) => floats.TryGetValue(name, out float value) ? value : 0f;
+
+        // The playback speed multiplier; nothing plays here.
+        public float speed { get; set; } = 1f;
+
         // Triggers that have been set and not yet consumed by a transition (none runs here).
         private readonly HashSet<string> triggers = new HashSet<string>();
 

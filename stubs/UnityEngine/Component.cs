@@ -19,5 +19,15 @@ namespace UnityEngine
         }
 
         public T GetComponent<T>() => gameObject.GetComponent<T>();
+
+        public Transform transform => gameObject.transform;
+
+        public string tag
+        {
+            get => gameObject.tag;
+            set => gameObject.tag = value;
+        }
+
+        public bool CompareTag(string tag) => gameObject.tag == tag;
     }
 }

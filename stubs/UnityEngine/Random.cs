@@ -8,5 +8,12 @@ namespace UnityEngine
         public Random(IntPtr pointer) : base(pointer)
         {
         }
+
+        private static readonly System.Random Source = new System.Random();
+
+        // An int from minInclusive up to but not including maxExclusive; minInclusive when the
+        // range is empty.
+        public static int Range(int minInclusive, int maxExclusive)
+            => maxExclusive <= minInclusive ? minInclusive : Source.Next(minInclusive, maxExclusive);
     }
 }

@@ -9,8 +9,12 @@ namespace UnityEngine
 {
     public class Object : Il2CppSystem.Object
     {
+        // Every object made and not yet collected, for Resources.FindObjectsOfTypeAll.
+        internal static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Object, Object> Live = new();
+
         public Object(IntPtr pointer) : base(pointer)
         {
+            Live.AddOrUpdate(this, null);
         }
 
         // Destroyed objects are only marked so; nothing renders or runs here.
@@ -37,6 +41,17 @@ namespace UnityEngine
         public MonoBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr))
         {
         }
+
+        // Coroutines started on this behaviour. No frame loop steps them here; a null routine
+        // starts nothing, as in Unity.
+        private readonly System.Collections.Generic.List<Il2CppSystem.Collections.IEnumerator> coroutines = new();
+
+        public Coroutine StartCoroutine(Il2CppSystem.Collections.IEnumerator routine)
+        {
+            if (routine == null) return null;
+            coroutines.Add(routine);
+            return new Coroutine(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Coroutine>.NativeClassPtr));
+        }
     }
 
     public sealed class GameObject : Object
@@ -56,6 +71,7 @@ namespace UnityEngine
         internal GameObject(Component first) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
         {
             components.Add(first);
+            ownTransform = first as Transform;
         }
 
         public T GetComponent<T>()
@@ -65,6 +81,29 @@ namespace UnityEngine
                     return found;
             return default;
         }
+
+        // Every object has a Transform, made with it when the object is first asked for one.
+        private Transform ownTransform;
+
+        public Transform transform
+        {
+            get
+            {
+                if (ownTransform == null)
+                {
+                    ownTransform = new Transform(this);
+                    components.Add(ownTransform);
+                }
+                return ownTransform;
+            }
+        }
+
+        public string tag { get; set; } = "Untagged";
+        public int layer { get; set; }
+
+        // Only the flag: nothing is shown or hidden here.
+        private bool active = true;
+        public void SetActive(bool value) => active = value;
     }
 
     public sealed class Sprite : Object

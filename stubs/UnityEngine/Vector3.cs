@@ -17,5 +17,7 @@ namespace UnityEngine
         public Vector3(float x, float y) : this(x, y, 0f)
         {
         }
+
+        public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
     }
 }
