@@ -15,5 +15,6 @@ public enum PlantType
     LightningMelon,
     InstantPlant,
     Counter,
-    Celery
+    Celery,
+    None
 }
