@@ -5,4 +5,7 @@ using UnityEngine;
 /// </summary>
 public class Submarine_a : Zombie
 {
+    public Submarine_a(System.IntPtr pointer) : base(pointer)
+    {
+    }
 }
