@@ -130,7 +130,7 @@ public class SaveMgr : MonoBehaviour
 			IL2CPP.il2cpp_field_static_get_value(SaveMgr.NativeFieldInfoPtr_savePlantData, (void*)(&intPtr));
 			// A zero native pointer maps to null. Otherwise the object pool supplies the managed
 			// wrapper for that pointer.
-			return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SavePlantData>>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SavePlantData>>(intPtr);
 		}
 		set
 		{
@@ -146,7 +146,7 @@ public class SaveMgr : MonoBehaviour
 		{
 			IntPtr intPtr;
 			IL2CPP.il2cpp_field_static_get_value(SaveMgr.NativeFieldInfoPtr_boardData, (void*)(&intPtr));
-			return (intPtr == 0) ? null : Il2CppObjectPool.Get<SaveBoardData>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SaveBoardData>(intPtr);
 		}
 		set
 		{
@@ -247,7 +247,7 @@ public class SaveMgr : MonoBehaviour
 				IL2CPP.il2cpp_field_static_get_value(SaveMgr.__c.NativeFieldInfoPtr__9, (void*)(&intPtr));
 				// A zero pointer means the native static field is still unset, and null is
 				// returned.
-				return (intPtr == 0) ? null : Il2CppObjectPool.Get<SaveMgr.__c>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SaveMgr.__c>(intPtr);
 			}
 			set
 			{
@@ -261,7 +261,7 @@ public class SaveMgr : MonoBehaviour
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(SaveMgr.__c.NativeFieldInfoPtr__9__8_0, (void*)(&intPtr));
-				return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<SavePlantData>>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<SavePlantData>>(intPtr);
 			}
 			set
 			{
@@ -275,7 +275,7 @@ public class SaveMgr : MonoBehaviour
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(SaveMgr.__c.NativeFieldInfoPtr__9__9_0, (void*)(&intPtr));
-				return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<SavePlantData>>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<SavePlantData>>(intPtr);
 			}
 			set
 			{

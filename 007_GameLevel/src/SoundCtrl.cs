@@ -101,7 +101,7 @@ public class SoundCtrl : MonoBehaviour
 			IntPtr intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SoundCtrl.NativeFieldInfoPtr_audioSource));
 			// The field holds a native object pointer. A zero pointer yields null.
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<AudioSource>(intPtr2);
+			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AudioSource>(intPtr2);
 		}
 		set
 		{
