@@ -165,6 +165,8 @@ public static unsafe class IL2CPP
     // A missing result object unboxes to a zeroed block, so a value reads as its default.
     public static IntPtr il2cpp_object_unbox(IntPtr obj) => obj == IntPtr.Zero ? ZeroBlock : obj + 16;
 
+    public static bool IsNullPtr(IntPtr pointer) => pointer == IntPtr.Zero;
+
     // A boxed value sits past the object header, where il2cpp_object_unbox points.
     public static IntPtr il2cpp_value_box(IntPtr klass, IntPtr data)
     {

@@ -8,5 +8,7 @@ namespace UnityEngine
         public Material(IntPtr pointer) : base(pointer)
         {
         }
+
+        public Color color { get; set; } = new Color(1f, 1f, 1f, 1f);
     }
 }

@@ -9,8 +9,12 @@ namespace UnityEngine
         {
         }
 
-        public struct EmissionModule
+        // A non-blittable struct, which the interop layer wraps as a boxed value.
+        public sealed class EmissionModule : Il2CppSystem.ValueType
         {
+            public EmissionModule(IntPtr pointer) : base(pointer)
+            {
+            }
         }
 
         public struct ShapeModule

@@ -8,5 +8,8 @@ namespace UnityEngine
         public Rigidbody2D(IntPtr pointer) : base(pointer)
         {
         }
+
+        // Plain state: no physics steps here.
+        public Vector2 velocity { get; set; }
     }
 }

@@ -54,6 +54,58 @@ namespace UnityEngine
             }
         }
 
+        // Sets the parent; by default the world position stays where it was, as in Unity.
+        public void SetParent(Transform p) => SetParent(p, true);
+
+        public void SetParent(Transform p, bool worldPositionStays)
+        {
+            Vector3 world = position;
+            parent = p;
+            if (worldPositionStays) position = world;
+        }
+
+        // The world position: the local position scaled, turned and moved by each parent in turn.
+        public Vector3 position
+        {
+            get => parentTransform == null ? localPosition : parentTransform.ToWorld(localPosition);
+            set => localPosition = parentTransform == null ? value : parentTransform.ToLocal(value);
+        }
+
+        private Vector3 ToWorld(Vector3 p)
+        {
+            Vector3 s = localScale;
+            Vector3 r = Turn(new Vector3(p.x * s.x, p.y * s.y, p.z * s.z), angles, false);
+            return position + r;
+        }
+
+        private Vector3 ToLocal(Vector3 p)
+        {
+            Vector3 o = position;
+            Vector3 r = Turn(new Vector3(p.x - o.x, p.y - o.y, p.z - o.z), angles, true);
+            Vector3 s = localScale;
+            return new Vector3(s.x == 0f ? 0f : r.x / s.x, s.y == 0f ? 0f : r.y / s.y, s.z == 0f ? 0f : r.z / s.z);
+        }
+
+        // Unity's Euler order: about z, then x, then y; undone in the reverse order.
+        private static Vector3 Turn(Vector3 v, Vector3 e, bool undo)
+        {
+            if (!undo) { v = About(v, e.z, 0, 1); v = About(v, e.x, 1, 2); v = About(v, -e.y, 0, 2); }
+            else { v = About(v, e.y, 0, 2); v = About(v, -e.x, 1, 2); v = About(v, -e.z, 0, 1); }
+            return v;
+        }
+
+        // Turns v by the angle (degrees) in the plane of axes i -> j.
+        private static Vector3 About(Vector3 v, float degrees, int i, int j)
+        {
+            if (degrees == 0f) return v;
+            double a = degrees * Math.PI / 180.0, c = Math.Cos(a), s = Math.Sin(a);
+            float[] f = { v.x, v.y, v.z };
+            float fi = f[i], fj = f[j];
+            f[i] = (float)(fi * c - fj * s);
+            f[j] = (float)(fi * s + fj * c);
+            return new Vector3(f[0], f[1], f[2]);
+        }
+
         public int childCount => children.Count;
 
         public Transform GetChild(int index)
