@@ -26,7 +26,21 @@ public class List<T> : Object
 
     public int Count => items.Count;
 
-    public T this[int index] => items[index];
+    public T this[int index]
+    {
+        get => items[index];
+        set => items[index] = value;
+    }
+
+    public void Clear() => items.Clear();
+
+    public void Insert(int index, T item) => items.Insert(index, item);
+
+    public void RemoveAt(int index) => items.RemoveAt(index);
+
+    public bool Remove(T item) => items.Remove(item);
+
+    public bool Contains(T item) => items.Contains(item);
 
     public System.Collections.Generic.List<T>.Enumerator GetEnumerator() => items.GetEnumerator();
 
@@ -58,6 +72,18 @@ public class Dictionary<TKey, TValue> : Object
     public void Add(TKey key, TValue value) => entries.Add(key, value);
 
     public bool ContainsKey(TKey key) => entries.ContainsKey(key);
+
+    public TValue this[TKey key]
+    {
+        get => entries.TryGetValue(key, out TValue value) ? value : throw new System.Collections.Generic.KeyNotFoundException();
+        set => entries[key] = value;
+    }
+
+    public int Count => entries.Count;
+
+    public void Clear() => entries.Clear();
+
+    public bool Remove(TKey key) => entries.Remove(key);
 
     public bool TryGetValue(TKey key, out TValue value) => entries.TryGetValue(key, out value);
 

@@ -138,6 +138,22 @@ namespace UnityEngine
         // Only the flag: nothing is shown or hidden here.
         private bool active = true;
         public void SetActive(bool value) => active = value;
+        public bool activeSelf => active;
+
+        // A new component of type T on this object: a new native block of T's class.
+        public T AddComponent<T>() where T : Component
+        {
+            T component = (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+            component.gameObject = this;
+            components.Add(component);
+            return component;
+        }
+
+        // The first live, active object of that name; null when there is none.
+        public static GameObject Find(string name)
+        {
+            lock (live) return live.Find(o => !o.destroyed && o.active && o.name == name);
+        }
     }
 
     public sealed class Sprite : Object
