@@ -15,6 +15,16 @@ public class Pot : Plant
     public bool carry;
     public bool lowerPot;
 
+    // The plain constructor, as the class had it; and adoption of an existing native object,
+    // which the wrapper subclasses chain to.
+    public Pot()
+    {
+    }
+
+    public Pot(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public override void Awake()
     {
         base.Awake();
