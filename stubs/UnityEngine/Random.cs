@@ -15,5 +15,11 @@ namespace UnityEngine
         // range is empty.
         public static int Range(int minInclusive, int maxExclusive)
             => maxExclusive <= minInclusive ? minInclusive : Source.Next(minInclusive, maxExclusive);
+
+        // A float from minInclusive to maxInclusive.
+        public static float Range(float minInclusive, float maxInclusive)
+            => minInclusive + (float)Source.NextDouble() * (maxInclusive - minInclusive);
+
+        public static float value => (float)Source.NextDouble();
     }
 }

@@ -12,5 +12,7 @@ namespace UnityEngine
         public Color color { get; set; } = new Color(1f, 1f, 1f, 1f);
 
         public bool flipX { get; set; }
+
+        public Sprite sprite { get; set; }
     }
 }
