@@ -15,6 +15,10 @@ public class Pot : Plant
     public bool carry;
     public bool lowerPot;
 
+    public Pot(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public override void Awake()
     {
         base.Awake();
