@@ -12,6 +12,8 @@ public class BaseDebuff : BaseBuff<TravelDebuff>
     private static readonly IntPtr NativeFieldInfoPtr__ZombieType_k__BackingField;
     private static readonly IntPtr NativeMethodInfoPtr_get_ZombieType_Public_Virtual_New_get_ZombieType_0;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_New_Void_Zombie_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_New_Void_Board_Plant_0;
 
     public virtual unsafe ZombieType ZombieType
     {
@@ -54,6 +56,8 @@ public class BaseDebuff : BaseBuff<TravelDebuff>
         NativeFieldInfoPtr__ZombieType_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<ZombieType>k__BackingField");
         NativeMethodInfoPtr_get_ZombieType_Public_Virtual_New_get_ZombieType_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663384);
         NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663385);
+        NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_New_Void_Zombie_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ReinforceZombie", "System.Void", "Zombie");
+        NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_New_Void_Board_Plant_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ReinforcePlant", "System.Void", "Board", "Plant");
     }
 
     /// <summary>
@@ -78,5 +82,22 @@ public class BaseDebuff : BaseBuff<TravelDebuff>
             byte* instance = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             *(ZombieType*)(instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ZombieType_k__BackingField)) = value;
         }
+    }
+
+    public unsafe virtual void ReinforceZombie(Zombie zombie)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_ReinforceZombie_Public_Virtual_New_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe virtual void ReinforcePlant(Board board, Plant plant)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(board);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(plant);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_ReinforcePlant_Public_Virtual_New_Void_Board_Plant_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -6,6 +6,8 @@ public class BaseSynergyData : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeMethodInfoPtr_GetSynergyType_Public_Abstract_Virtual_New_SynergyType_0;
     private static readonly IntPtr NativeMethodInfoPtr_GetAllData_Public_Abstract_Virtual_New_List_1_SynergyLevelData_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_New_Void_Board_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnBoardEnd_Public_Virtual_New_Void_Board_0;
 
     static BaseSynergyData()
     {
@@ -13,6 +15,8 @@ public class BaseSynergyData : Il2CppSystem.Object
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseSynergyData>.NativeClassPtr);
         NativeMethodInfoPtr_GetSynergyType_Public_Abstract_Virtual_New_SynergyType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseSynergyData>.NativeClassPtr, false, "GetSynergyType", "SynergyType");
         NativeMethodInfoPtr_GetAllData_Public_Abstract_Virtual_New_List_1_SynergyLevelData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseSynergyData>.NativeClassPtr, false, "GetAllData", "System.Collections.Generic.List<SynergyLevelData>");
+        NativeMethodInfoPtr_OnBoardStart_Public_Virtual_New_Void_Board_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseSynergyData>.NativeClassPtr, false, "OnBoardStart", "System.Void", "Board");
+        NativeMethodInfoPtr_OnBoardEnd_Public_Virtual_New_Void_Board_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseSynergyData>.NativeClassPtr, false, "OnBoardEnd", "System.Void", "Board");
     }
 
     public unsafe virtual SynergyType GetSynergyType()
@@ -36,5 +40,21 @@ public class BaseSynergyData : Il2CppSystem.Object
 
     public BaseSynergyData(IntPtr pointer) : base(pointer)
     {
+    }
+
+    public unsafe virtual void OnBoardStart(Board board)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(board);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_OnBoardStart_Public_Virtual_New_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe virtual void OnBoardEnd(Board board)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(board);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_OnBoardEnd_Public_Virtual_New_Void_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }
