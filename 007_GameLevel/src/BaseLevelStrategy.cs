@@ -20,10 +20,13 @@ public class BaseLevelStrategy : Il2CppSystem.Object
 
     private static readonly IntPtr NativeMethodInfoPtr_GetConveyPlants_Public_Virtual_New_0;
 
+    private static readonly IntPtr NativeMethodInfoPtr_CreateMission_Public_Virtual_New_AdvantureMission_Board_0;
+
     static BaseLevelStrategy()
     {
         Il2CppClassPointerStore<BaseLevelStrategy>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BaseLevelStrategy");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseLevelStrategy>.NativeClassPtr);
+        NativeMethodInfoPtr_CreateMission_Public_Virtual_New_AdvantureMission_Board_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseLevelStrategy>.NativeClassPtr, false, "CreateMission", "AdvantureMission", "Board");
         NativeMethodInfoPtr_GetLevel_Public_Virtual_New_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseLevelStrategy>.NativeClassPtr, false, "GetLevel", "AdvantureLevel");
         NativeMethodInfoPtr_GetZombieTypes_Public_Virtual_New_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseLevelStrategy>.NativeClassPtr, false, "GetZombieTypes", "System.Collections.Generic.List<ZombieType>");
         NativeMethodInfoPtr_GetBasePlant_Public_Virtual_New_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseLevelStrategy>.NativeClassPtr, false, "GetBasePlant", "PlantType");
@@ -108,5 +111,14 @@ public class BaseLevelStrategy : Il2CppSystem.Object
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetConveyPlants_Public_Virtual_New_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(intPtr) : null;
+    }
+
+    public unsafe virtual AdvantureMission CreateMission(Board board)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(board);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_CreateMission_Public_Virtual_New_AdvantureMission_Board_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<AdvantureMission>(result);
     }
 }
