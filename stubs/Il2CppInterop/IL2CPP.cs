@@ -162,6 +162,10 @@ public static unsafe class IL2CPP
         return IntPtr.Zero;
     }
 
+    // Some files pass the object as a raw pointer.
+    public static IntPtr il2cpp_runtime_invoke(IntPtr method, void* obj, void** param, out IntPtr exc)
+        => il2cpp_runtime_invoke(method, (IntPtr)obj, param, out exc);
+
     // A missing result object unboxes to a zeroed block, so a value reads as its default.
     public static IntPtr il2cpp_object_unbox(IntPtr obj) => obj == IntPtr.Zero ? ZeroBlock : obj + 16;
 
