@@ -15,6 +15,14 @@ public class Pot : Plant
     public bool carry;
     public bool lowerPot;
 
+    public Pot()
+    {
+    }
+
+    public Pot(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public override void Awake()
     {
         base.Awake();

@@ -5,4 +5,11 @@ using UnityEngine;
 /// </summary>
 public class Submarine_a : Zombie
 {
+    public Submarine_a()
+    {
+    }
+
+    public Submarine_a(System.IntPtr pointer) : base(pointer)
+    {
+    }
 }

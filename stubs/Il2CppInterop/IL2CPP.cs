@@ -205,6 +205,8 @@ public static unsafe class IL2CPP
 
     public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
 
+    public static bool IsNullPtr(IntPtr ptr) => ptr == IntPtr.Zero;
+
     public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj)
         => obj?.Pointer ?? throw new NullReferenceException();
 }

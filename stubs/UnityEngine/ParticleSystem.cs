@@ -9,8 +9,12 @@ namespace UnityEngine
         {
         }
 
-        public struct EmissionModule
+        // The interop layer wraps this value type boxed.
+        public sealed class EmissionModule : Il2CppSystem.ValueType
         {
+            public EmissionModule(IntPtr pointer) : base(pointer)
+            {
+            }
         }
 
         public struct ShapeModule
