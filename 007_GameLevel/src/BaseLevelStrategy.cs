@@ -20,6 +20,12 @@ public class BaseLevelStrategy : Il2CppSystem.Object
 
     private static readonly IntPtr NativeMethodInfoPtr_GetConveyPlants_Public_Virtual_New_0;
 
+    private static readonly IntPtr NativeMethodInfoPtr_SetupBoard_Public_Virtual_New_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_New_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CreateMission_Public_Virtual_New_AdvantureMission_0;
+
     static BaseLevelStrategy()
     {
         Il2CppClassPointerStore<BaseLevelStrategy>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BaseLevelStrategy");
@@ -32,6 +38,9 @@ public class BaseLevelStrategy : Il2CppSystem.Object
         NativeMethodInfoPtr_GetLevelTip_Public_Virtual_New_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseLevelStrategy>.NativeClassPtr, false, "GetLevelTip", "System.String");
         NativeMethodInfoPtr_GetMaxWave_Public_Virtual_New_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseLevelStrategy>.NativeClassPtr, false, "GetMaxWave", "System.Int32");
         NativeMethodInfoPtr_GetConveyPlants_Public_Virtual_New_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseLevelStrategy>.NativeClassPtr, false, "GetConveyPlants", "System.Collections.Generic.List<PlantType>");
+        NativeMethodInfoPtr_SetupBoard_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseLevelStrategy>.NativeClassPtr, false, "SetupBoard", "System.Void", "Board");
+        NativeMethodInfoPtr_OnBoardStart_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseLevelStrategy>.NativeClassPtr, false, "OnBoardStart", "System.Void", "Board");
+        NativeMethodInfoPtr_CreateMission_Public_Virtual_New_AdvantureMission_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseLevelStrategy>.NativeClassPtr, false, "CreateMission", "AdvantureMission", "Board");
     }
 
     public BaseLevelStrategy(IntPtr pointer) : base(pointer)
@@ -108,5 +117,30 @@ public class BaseLevelStrategy : Il2CppSystem.Object
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetConveyPlants_Public_Virtual_New_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlantType>>(intPtr) : null;
+    }
+
+    public virtual unsafe void SetupBoard(Board board)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(board);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_SetupBoard_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual unsafe void OnBoardStart(Board board)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(board);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_OnBoardStart_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual unsafe AdvantureMission CreateMission(Board board)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(board);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_CreateMission_Public_Virtual_New_AdvantureMission_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result != IntPtr.Zero ? Il2CppObjectPool.Get<AdvantureMission>(result) : null;
     }
 }

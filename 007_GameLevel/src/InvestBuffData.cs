@@ -51,6 +51,8 @@ public class InvestBuffData : BaseBuff<InvestBuff>
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_OnBoardStart_Public_Virtual_New_Void_0;
+
     static InvestBuffData()
     {
         // The class pointer and class initialisation come first because the token lookups below
@@ -60,6 +62,7 @@ public class InvestBuffData : BaseBuff<InvestBuff>
         NativeMethodInfoPtr_get_BuffType_Public_Virtual_get_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffData>.NativeClassPtr, 100663460);
         NativeMethodInfoPtr_GetBuffType_Public_Virtual_New_InvestBuff_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffData>.NativeClassPtr, 100663461);
         NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InvestBuffData>.NativeClassPtr, 100663462);
+        NativeMethodInfoPtr_OnBoardStart_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InvestBuffData>.NativeClassPtr, false, "OnBoardStart", "System.Void", "Board");
     }
 
     /// <summary>
@@ -68,5 +71,13 @@ public class InvestBuffData : BaseBuff<InvestBuff>
     public InvestBuffData(IntPtr pointer)
         : base(pointer)
     {
+    }
+
+    public virtual unsafe void OnBoardStart(Board board)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(board);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_OnBoardStart_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }
