@@ -98,7 +98,7 @@ public class UltimatePoisonFume : Shooter
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A zero pointer means the native method returned null. Otherwise the pool returns a
 		// managed wrapper for that same native object.
-		return (intPtr2 != 0) ? Il2CppObjectPool.Get<Bullet>(intPtr2) : null;
+		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Bullet>(intPtr2) : null;
 	}
 
 	public unsafe ParticleSystem particle
@@ -108,7 +108,7 @@ public class UltimatePoisonFume : Shooter
 			// Reads the reference from the object's memory at an offset looked up at runtime, so
 			// this code does not depend on a fixed field layout.
 			IntPtr intPtr = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UltimatePoisonFume.NativeFieldInfoPtr_particle));
-			return (intPtr != 0) ? Il2CppObjectPool.Get<ParticleSystem>(intPtr) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<ParticleSystem>(intPtr) : null;
 		}
 		set
 		{
