@@ -9,7 +9,7 @@ namespace UnityEngine
         {
         }
 
-        // The interop layer wraps this value type boxed.
+        // A non-blittable struct, which the interop layer wraps as a boxed value.
         public sealed class EmissionModule : Il2CppSystem.ValueType
         {
             public EmissionModule(IntPtr pointer) : base(pointer)
