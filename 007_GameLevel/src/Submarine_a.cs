@@ -5,6 +5,10 @@ using UnityEngine;
 /// </summary>
 public class Submarine_a : Zombie
 {
+    public Submarine_a()
+    {
+    }
+
     public Submarine_a(System.IntPtr pointer) : base(pointer)
     {
     }

@@ -1,5 +1,7 @@
 using System;
+using UnityEngine;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 
 public class TorchWood : Plant
 {
