@@ -1,3 +1,4 @@
+using System;
 using UnityEngine;
 
 public class SubmarineZombie : Zombie
@@ -6,4 +7,8 @@ public class SubmarineZombie : Zombie
 	/// Private and unserialized, so it reads Vector3.zero until code assigns it.
 	/// </summary>
 	private Vector3 startPos;
+
+	public SubmarineZombie(IntPtr pointer) : base(pointer)
+	{
+	}
 }

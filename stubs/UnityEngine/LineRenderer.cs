@@ -8,5 +8,10 @@ namespace UnityEngine
         public LineRenderer(IntPtr pointer) : base(pointer)
         {
         }
+
+        public Color startColor { get; set; } = Color.white;
+        public Color endColor { get; set; } = Color.white;
+        public float startWidth { get; set; } = 1f;
+        public float endWidth { get; set; } = 1f;
     }
 }

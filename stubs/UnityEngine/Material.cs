@@ -8,5 +8,7 @@ namespace UnityEngine
         public Material(IntPtr pointer) : base(pointer)
         {
         }
+
+        public Color color { get; set; } = Color.white;
     }
 }

@@ -8,5 +8,7 @@ namespace UnityEngine
         public Renderer(IntPtr pointer) : base(pointer)
         {
         }
+
+        public Material sharedMaterial { get; set; }
     }
 }
