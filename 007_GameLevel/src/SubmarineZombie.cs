@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 
 public class SubmarineZombie : Zombie
@@ -8,7 +7,13 @@ public class SubmarineZombie : Zombie
 	/// </summary>
 	private Vector3 startPos;
 
-	public SubmarineZombie(IntPtr pointer) : base(pointer)
-	{
-	}
+    // The plain constructor, as the class had it; and adoption of an existing native object,
+    // which the wrapper subclasses chain to.
+    public SubmarineZombie()
+    {
+    }
+
+    public SubmarineZombie(System.IntPtr pointer) : base(pointer)
+    {
+    }
 }

@@ -9,6 +9,6 @@ namespace UnityEngine
         {
         }
 
-        public Color color { get; set; } = Color.white;
+        public Color color { get; set; } = new Color(1f, 1f, 1f, 1f);
     }
 }
