@@ -1,3 +1,5 @@
+using UnityEngine;
+using Il2CppInterop.Runtime.Runtime;
 using System;
 using UnityEngine;
 using Il2CppInterop.Runtime;
