@@ -113,7 +113,7 @@ public class Bullet_ultimateCattail : Bullet
             Transform result;
             // A zero slot means the native field is unset, and it is returned as null rather than
             // as a wrapper.
-            if (intPtr2 == 0)
+            if (intPtr2 == IntPtr.Zero)
             {
                 result = null;
             }

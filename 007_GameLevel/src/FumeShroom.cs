@@ -38,7 +38,7 @@ public class FumeShroom : Shooter
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // A zero pointer means no zombie was found and becomes null. Callers must check before
         // use.
-        return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<GameObject>(intPtr2);
+        return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(intPtr2);
     }
 
     [CallerCount(0)]
@@ -78,7 +78,7 @@ public class FumeShroom : Shooter
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // A zero result becomes null, so callers must handle a shot that produced no bullet.
-        return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Bullet>(intPtr2);
+        return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Bullet>(intPtr2);
     }
 
     /// <summary>

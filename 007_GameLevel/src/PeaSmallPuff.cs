@@ -25,7 +25,7 @@ public class PeaSmallPuff : Shooter
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		IntPtr num2 = intPtr;
 		Bullet bullet;
-		if (intPtr == 0)
+		if (intPtr == IntPtr.Zero)
 		{
 			bullet = null;
 		}
