@@ -15,10 +15,6 @@ namespace Unity.VisualScripting.FullSerializer
 
         public fsData(Dictionary<string, fsData> dict) => value = dict;
 
-        public bool IsString => value is string;
-
-        public bool IsDouble => value is double;
-
         public bool IsDictionary => value is Dictionary<string, fsData>;
 
         public string AsString => As<string>();

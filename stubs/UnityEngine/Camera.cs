@@ -8,9 +8,5 @@ namespace UnityEngine
         public Camera(IntPtr pointer) : base(pointer)
         {
         }
-
-        // Plain state; nothing renders. Unity's default size is 5.
-        public bool orthographic { get; set; }
-        public float orthographicSize { get; set; } = 5f;
     }
 }

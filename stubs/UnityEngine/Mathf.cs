@@ -5,20 +5,13 @@ namespace UnityEngine
     {
         public static float Abs(float f) => System.Math.Abs(f);
 
-        public const float Deg2Rad = (float)(System.Math.PI / 180.0);
-        public const float Infinity = float.PositiveInfinity;
-
         public static float Sin(float f) => (float)System.Math.Sin(f);
         public static float Cos(float f) => (float)System.Math.Cos(f);
-        public static float Sign(float f) => f >= 0f ? 1f : -1f;
         public static float Min(float a, float b) => a < b ? a : b;
         public static float Max(float a, float b) => a > b ? a : b;
         public static int Min(int a, int b) => a < b ? a : b;
         public static int Max(int a, int b) => a > b ? a : b;
         public static float Floor(float f) => (float)System.Math.Floor(f);
-        public static int FloorToInt(float f) => (int)System.Math.Floor(f);
-        // Halves go to the even neighbour, as in Unity.
-        public static int RoundToInt(float f) => (int)System.Math.Round(f);
         public static float Clamp(float value, float min, float max) => value < min ? min : value > max ? max : value;
         public static int Clamp(int value, int min, int max) => value < min ? min : value > max ? max : value;
 

@@ -7,7 +7,5 @@ namespace UnityEngine
         public float y;
         public float z;
         public float w;
-
-        public static Quaternion identity => new Quaternion { w = 1f };
     }
 }

@@ -12,10 +12,7 @@ namespace UnityEngine
         // No frame loop runs here: the seconds of the last frame are whatever the host sets.
         public static float deltaTime { get; set; }
 
-        // Likewise set by the host: seconds since the start, the fixed step (Unity's default
-        // 0.02) and the last frame's unscaled seconds.
+        // Likewise set by the host: seconds since the start.
         public static float time { get; set; }
-        public static float fixedDeltaTime { get; set; } = 0.02f;
-        public static float unscaledDeltaTime { get; set; }
     }
 }

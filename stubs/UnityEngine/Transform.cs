@@ -106,8 +106,6 @@ namespace UnityEngine
             return new Vector3(f[0], f[1], f[2]);
         }
 
-        public int childCount => children.Count;
-
         public Transform GetChild(int index)
         {
             if (index < 0 || index >= children.Count)
