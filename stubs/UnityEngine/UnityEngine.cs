@@ -27,6 +27,9 @@ namespace UnityEngine
 
         public string name { get; set; }
 
+        // As in Unity: an object tests true while it exists and is not destroyed.
+        public static implicit operator bool(Object exists) => exists != null && !exists.destroyed;
+
         // A copy is a new native block of the original's class, named as Unity names copies.
         public static T Instantiate<T>(T original) where T : Object
         {
