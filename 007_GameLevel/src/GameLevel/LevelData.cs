@@ -33,13 +33,13 @@ namespace GameLevel
 				// The field offset is fetched on every access rather than stored. The cast width
 				// must match the native enum's underlying type, or bytes of the next field are
 				// read.
-				return *(VictoryType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__VictoryType_k__BackingField));
+				return *(VictoryType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__VictoryType_k__BackingField));
 			}
 			// Value-type store straight into the object. No write barrier is needed because no
 			// object reference is written.
 			set
 			{
-				*(VictoryType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__VictoryType_k__BackingField)) = value;
+				*(VictoryType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__VictoryType_k__BackingField)) = value;
 			}
 		}
 
@@ -51,11 +51,11 @@ namespace GameLevel
 		{
 			get
 			{
-				return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__CardCount_k__BackingField));
+				return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__CardCount_k__BackingField));
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__CardCount_k__BackingField)) = value;
+				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__CardCount_k__BackingField)) = value;
 			}
 		}
 
@@ -65,7 +65,7 @@ namespace GameLevel
 			{
 				// The slot holds a pointer to a native string, which is converted to a managed
 				// string on each read.
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__Name_k__BackingField)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__Name_k__BackingField)));
 			}
 			set
 			{
@@ -76,7 +76,7 @@ namespace GameLevel
 				// plain store, or the collector may miss the new string and reclaim it while the
 				// field still points to it. The managed value is first turned into a newly
 				// allocated native string on every set.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__Name_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__Name_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -87,11 +87,11 @@ namespace GameLevel
 		{
 			get
 			{
-				return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__MaxWave_k__BackingField));
+				return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__MaxWave_k__BackingField));
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__MaxWave_k__BackingField)) = value;
+				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__MaxWave_k__BackingField)) = value;
 			}
 		}
 
@@ -102,11 +102,11 @@ namespace GameLevel
 		{
 			get
 			{
-				return *(SceneType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__SceneType_k__BackingField));
+				return *(SceneType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__SceneType_k__BackingField));
 			}
 			set
 			{
-				*(SceneType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__SceneType_k__BackingField)) = value;
+				*(SceneType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__SceneType_k__BackingField)) = value;
 			}
 		}
 
@@ -117,11 +117,11 @@ namespace GameLevel
 		{
 			get
 			{
-				return *(LevelType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__LevelType_k__BackingField));
+				return *(LevelType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__LevelType_k__BackingField));
 			}
 			set
 			{
-				*(LevelType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__LevelType_k__BackingField)) = value;
+				*(LevelType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__LevelType_k__BackingField)) = value;
 			}
 		}
 
@@ -132,11 +132,11 @@ namespace GameLevel
 		{
 			get
 			{
-				return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__LevelNumber_k__BackingField));
+				return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__LevelNumber_k__BackingField));
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__LevelNumber_k__BackingField)) = value;
+				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__LevelNumber_k__BackingField)) = value;
 			}
 		}
 
@@ -148,7 +148,7 @@ namespace GameLevel
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__Config_k__BackingField));
+				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__Config_k__BackingField));
 				// A zero slot means the native field is null; it is returned as null instead of
 				// being wrapped.
 				bool flag = intPtr == IntPtr.Zero;
@@ -171,7 +171,7 @@ namespace GameLevel
 				// Il2CppObjectBaseToPtr, unlike the NotNull variant, lets null through as a zero
 				// pointer, so assigning null clears the native field. The write goes through the
 				// barrier for the same reason as Name.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__Config_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__Config_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -183,7 +183,7 @@ namespace GameLevel
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__SpawnZombies_k__BackingField));
+				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__SpawnZombies_k__BackingField));
 				bool flag = intPtr == IntPtr.Zero;
 				Il2CppSystem.Collections.Generic.List<ZombieType> result;
 				if (flag)
@@ -200,7 +200,7 @@ namespace GameLevel
 			{
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Same barrier and null rules as Config: a null list clears the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__SpawnZombies_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__SpawnZombies_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -212,7 +212,7 @@ namespace GameLevel
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__PreselectCards_k__BackingField));
+				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__PreselectCards_k__BackingField));
 				bool flag = intPtr == IntPtr.Zero;
 				Il2CppSystem.Collections.Generic.List<PlantType> result;
 				if (flag)
@@ -228,7 +228,7 @@ namespace GameLevel
 			set
 			{
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__PreselectCards_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__PreselectCards_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -239,7 +239,7 @@ namespace GameLevel
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__PreselectCards_zombie_k__BackingField));
+				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__PreselectCards_zombie_k__BackingField));
 				bool flag = intPtr == IntPtr.Zero;
 				Il2CppSystem.Collections.Generic.List<ZombieType> result;
 				if (flag)
@@ -255,7 +255,7 @@ namespace GameLevel
 			set
 			{
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__PreselectCards_zombie_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__PreselectCards_zombie_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -267,7 +267,7 @@ namespace GameLevel
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__PlantDatas_k__BackingField));
+				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__PlantDatas_k__BackingField));
 				bool flag = intPtr == IntPtr.Zero;
 				Il2CppSystem.Collections.Generic.List<PlantDataManager.PlantData> result;
 				if (flag)
@@ -283,7 +283,7 @@ namespace GameLevel
 			set
 			{
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__PlantDatas_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__PlantDatas_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -294,7 +294,7 @@ namespace GameLevel
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__ZombieDatas_k__BackingField));
+				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__ZombieDatas_k__BackingField));
 				bool flag = intPtr == IntPtr.Zero;
 				Il2CppSystem.Collections.Generic.List<ZombieDataManager.ZombieData> result;
 				if (flag)
@@ -310,7 +310,7 @@ namespace GameLevel
 			set
 			{
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__ZombieDatas_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__ZombieDatas_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -321,7 +321,7 @@ namespace GameLevel
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__ScaryPotDatas_k__BackingField));
+				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__ScaryPotDatas_k__BackingField));
 				bool flag = intPtr == IntPtr.Zero;
 				Il2CppSystem.Collections.Generic.List<ScaryPotData> result;
 				if (flag)
@@ -337,7 +337,7 @@ namespace GameLevel
 			set
 			{
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__ScaryPotDatas_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__ScaryPotDatas_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -349,7 +349,7 @@ namespace GameLevel
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__OrderedSpawns_k__BackingField));
+				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__OrderedSpawns_k__BackingField));
 				bool flag = intPtr == IntPtr.Zero;
 				Il2CppSystem.Collections.Generic.List<OrderedSpawn> result;
 				if (flag)
@@ -365,7 +365,7 @@ namespace GameLevel
 			set
 			{
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__OrderedSpawns_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (nint)IL2CPP.il2cpp_field_get_offset(LevelData.NativeFieldInfoPtr__OrderedSpawns_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
