@@ -316,7 +316,7 @@ public class NumBattleMecLevel : ChallengeLevelData
 				IntPtr intPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NumBattleMecLevel.__c__DisplayClass10_0.NativeFieldInfoPtr_board));
 				IntPtr ptr = *(IntPtr*)intPtr;
 				Board result;
-				if (ptr == 0)
+				if (ptr == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -347,7 +347,7 @@ public class NumBattleMecLevel : ChallengeLevelData
 				IntPtr intPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NumBattleMecLevel.__c__DisplayClass10_0.NativeFieldInfoPtr___4__this));
 				IntPtr ptr = *(IntPtr*)intPtr;
 				NumBattleMecLevel result;
-				if (ptr == 0)
+				if (ptr == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -523,7 +523,7 @@ public class NumBattleMecLevel : ChallengeLevelData
 			IntPtr intPtr = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NumBattleMecLevel.NativeFieldInfoPtr_savePlantDatas));
 			IntPtr ptr = *(IntPtr*)intPtr;
 			Il2CppSystem.Collections.Generic.List<SavePlantData> result;
-			if (ptr == 0)
+			if (ptr == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -618,7 +618,7 @@ public class NumBattleMecLevel : ChallengeLevelData
 			Il2CppSystem.Collections.Generic.List<ZombieType> result;
 			// A zero return becomes null rather than an empty list, so callers must allow for
 			// null.
-			if (intPtr2 == 0)
+			if (intPtr2 == IntPtr.Zero)
 			{
 				result = null;
 			}
