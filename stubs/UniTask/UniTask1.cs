@@ -13,6 +13,10 @@ public readonly struct UniTask<T>
 
     public UniTask(Task<T> task) => this.task = task;
 
+    // A native UniTask<T> handed back by a wrapped call. No native task runs here, so it is a
+    // zeroed UniTask<T>, which has already completed with the default result.
+    public UniTask(IntPtr native) => task = null;
+
     public Awaiter GetAwaiter() => new Awaiter(task ?? Task.FromResult(default(T)));
 
     public readonly struct Awaiter : ICriticalNotifyCompletion
@@ -20,6 +24,11 @@ public readonly struct UniTask<T>
         private readonly TaskAwaiter<T> awaiter;
 
         public Awaiter(Task<T> task) => awaiter = task.GetAwaiter();
+
+        // A native awaiter read out of a field comes boxed: the awaiter of a zeroed UniTask<T>.
+        public Awaiter(IntPtr boxed) : this(Task.FromResult(default(T)))
+        {
+        }
 
         public bool IsCompleted => awaiter.IsCompleted;
 

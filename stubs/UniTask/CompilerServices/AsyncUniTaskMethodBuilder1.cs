@@ -8,6 +8,10 @@ public struct AsyncUniTaskMethodBuilder<T>
 {
     private AsyncTaskMethodBuilder<T> builder;
 
+    // A native builder read out of a state machine's field comes boxed. No native state machine
+    // runs here, so it is a copy of a zeroed builder, which starts its task on first use.
+    public AsyncUniTaskMethodBuilder(IntPtr boxed) => builder = default;
+
     public static AsyncUniTaskMethodBuilder<T> Create() => new() { builder = AsyncTaskMethodBuilder<T>.Create() };
 
     public UniTask<T> Task => new(builder.Task);
