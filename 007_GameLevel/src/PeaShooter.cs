@@ -32,7 +32,7 @@ public class PeaShooter : Shooter
 			Il2CppSystem.Collections.Generic.List<Empowerment> list;
 			// A zero pointer means the native list is null, and null is returned for it. Any other
 			// pointer is wrapped through the object pool.
-			if (intPtr == 0)
+			if (intPtr == IntPtr.Zero)
 			{
 				list = null;
 			}
@@ -132,7 +132,7 @@ public class PeaShooter : Shooter
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		IntPtr num2 = intPtr;
 		Bullet bullet;
-		if (intPtr == 0)
+		if (intPtr == IntPtr.Zero)
 		{
 			bullet = null;
 		}
@@ -166,7 +166,7 @@ public class PeaShooter : Shooter
 			// bypassing the property getter and anything it does.
 			IntPtr num = *(IntPtr*)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(PeaShooter.NativeFieldInfoPtr__Empowerments_k__BackingField));
 			Il2CppSystem.Collections.Generic.List<Empowerment> list;
-			if (num == 0)
+			if (num == IntPtr.Zero)
 			{
 				list = null;
 			}

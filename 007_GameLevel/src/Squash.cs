@@ -243,13 +243,13 @@ public class Squash : Plant
 			// A field's address is the object's address plus the field offset. With the object at
 			// 0x1000 and an offset of 0x18, isJump sits at 0x1018. The offset is looked up on
 			// every access.
-			IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash.NativeFieldInfoPtr_isJump);
+			IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (nint)IL2CPP.il2cpp_field_get_offset(Squash.NativeFieldInfoPtr_isJump);
 			// Stored as one byte; any nonzero value counts as true.
 			return *(byte*)num != 0;
 		}
 		set
 		{
-			*(bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash.NativeFieldInfoPtr_isJump)) = value;
+			*(bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Squash.NativeFieldInfoPtr_isJump)) = value;
 		}
 	}
 	
@@ -257,7 +257,7 @@ public class Squash : Plant
 	public unsafe Il2CppReferenceArray<BoxCollider2D> boxCols {
 		get
 		{
-			IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash.NativeFieldInfoPtr_boxCols);
+			IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (nint)IL2CPP.il2cpp_field_get_offset(Squash.NativeFieldInfoPtr_boxCols);
 			// The field holds a pointer to the native array, not the array itself.
 			IntPtr intPtr = *(IntPtr*)num;
 			Il2CppReferenceArray<BoxCollider2D> zero;
@@ -279,7 +279,7 @@ public class Squash : Plant
 			// Reference fields are written through the runtime's write barrier so the garbage
 			// collector sees the new reference. The value-type fields in this class use plain
 			// stores because they hold no references. A null value stores a null pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash.NativeFieldInfoPtr_boxCols), (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr) + (nint)IL2CPP.il2cpp_field_get_offset(Squash.NativeFieldInfoPtr_boxCols), (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	
@@ -287,14 +287,14 @@ public class Squash : Plant
 	public unsafe float startTime {
 		get
 		{
-			IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash.NativeFieldInfoPtr_startTime);
+			IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (nint)IL2CPP.il2cpp_field_get_offset(Squash.NativeFieldInfoPtr_startTime);
 			// Plain 32-bit float at the field offset. Reads and writes happen on every access,
 			// with nothing cached on the managed side.
 			return *(float*)num;
 		}
 		set
 		{
-			*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash.NativeFieldInfoPtr_startTime)) = value;
+			*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Squash.NativeFieldInfoPtr_startTime)) = value;
 		}
 	}
 	
@@ -302,12 +302,12 @@ public class Squash : Plant
 	public unsafe float endTime {
 		get
 		{
-			IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash.NativeFieldInfoPtr_endTime);
+			IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (nint)IL2CPP.il2cpp_field_get_offset(Squash.NativeFieldInfoPtr_endTime);
 			return *(float*)num;
 		}
 		set
 		{
-			*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash.NativeFieldInfoPtr_endTime)) = value;
+			*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Squash.NativeFieldInfoPtr_endTime)) = value;
 		}
 	}
 	
@@ -315,14 +315,14 @@ public class Squash : Plant
 	public unsafe Vector2 startJumpPos {
 		get
 		{
-			IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash.NativeFieldInfoPtr_startJumpPos);
+			IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (nint)IL2CPP.il2cpp_field_get_offset(Squash.NativeFieldInfoPtr_startJumpPos);
 			// Read by value, so changing the returned Vector2 leaves the native field as it was.
 			// Assign the property to write it back.
 			return *(Vector2*)num;
 		}
 		set
 		{
-			*(Vector2*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash.NativeFieldInfoPtr_startJumpPos)) = value;
+			*(Vector2*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Squash.NativeFieldInfoPtr_startJumpPos)) = value;
 		}
 	}
 	
@@ -330,12 +330,12 @@ public class Squash : Plant
 	public unsafe Vector2 endPos {
 		get
 		{
-			IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash.NativeFieldInfoPtr_endPos);
+			IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (nint)IL2CPP.il2cpp_field_get_offset(Squash.NativeFieldInfoPtr_endPos);
 			return *(Vector2*)num;
 		}
 		set
 		{
-			*(Vector2*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash.NativeFieldInfoPtr_endPos)) = value;
+			*(Vector2*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Squash.NativeFieldInfoPtr_endPos)) = value;
 		}
 	}
 	
@@ -471,13 +471,13 @@ public class Squash : Plant
 		public unsafe int __1__state {
 			get
 			{
-				IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr___1__state);
+				IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (nint)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr___1__state);
 				// Read as a plain 32-bit integer at its offset.
 				return *(int*)num;
 			}
 			set
 			{
-				*(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 		
@@ -485,7 +485,7 @@ public class Squash : Plant
 		public unsafe Il2CppSystem.Object __2__current {
 			get
 			{
-				IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr___2__current);
+				IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (nint)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr___2__current);
 				IntPtr intPtr = *(IntPtr*)num;
 				Il2CppSystem.Object zero;
 				if (intPtr == IntPtr.Zero)
@@ -502,7 +502,7 @@ public class Squash : Plant
 			{
 				IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Written through the write barrier, as for boxCols, because it holds a reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr___2__current), (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr) + (nint)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr___2__current), (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		
@@ -510,7 +510,7 @@ public class Squash : Plant
 		public unsafe Squash __4__this {
 			get
 			{
-				IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr___4__this);
+				IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (nint)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr___4__this);
 				IntPtr intPtr = *(IntPtr*)num;
 				Squash zero;
 				if (intPtr == IntPtr.Zero)
@@ -528,7 +528,7 @@ public class Squash : Plant
 				IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The back-reference to the owning Squash is a reference field, so it also goes
 				// through the barrier.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr___4__this), (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr) + (nint)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr___4__this), (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		
@@ -536,14 +536,14 @@ public class Squash : Plant
 		public unsafe Vector3 endPos {
 			get
 			{
-				IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr_endPos);
+				IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (nint)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr_endPos);
 				// This endPos is a Vector3 belonging to the routine. It is separate from the
 				// Vector2 endPos on Squash, and nothing in this code links the two.
 				return *(Vector3*)num;
 			}
 			set
 			{
-				*(Vector3*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr_endPos)) = value;
+				*(Vector3*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr_endPos)) = value;
 			}
 		}
 		
@@ -551,13 +551,13 @@ public class Squash : Plant
 		public unsafe float speed {
 			get
 			{
-				IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr_speed);
+				IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (nint)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr_speed);
 				// Plain float at its offset, read and written directly with no barrier.
 				return *(float*)num;
 			}
 			set
 			{
-				*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr_speed)) = value;
+				*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr_speed)) = value;
 			}
 		}
 		
@@ -565,12 +565,12 @@ public class Squash : Plant
 		public unsafe Vector3 _startPos_5__2 {
 			get
 			{
-				IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr__startPos_5__2);
+				IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (nint)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr__startPos_5__2);
 				return *(Vector3*)num;
 			}
 			set
 			{
-				*(Vector3*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr__startPos_5__2)) = value;
+				*(Vector3*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr__startPos_5__2)) = value;
 			}
 		}
 		
@@ -578,12 +578,12 @@ public class Squash : Plant
 		public unsafe float _moveTime_5__3 {
 			get
 			{
-				IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr__moveTime_5__3);
+				IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (nint)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr__moveTime_5__3);
 				return *(float*)num;
 			}
 			set
 			{
-				*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr__moveTime_5__3)) = value;
+				*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr__moveTime_5__3)) = value;
 			}
 		}
 		
@@ -591,12 +591,12 @@ public class Squash : Plant
 		public unsafe float _elapsedTime_5__4 {
 			get
 			{
-				IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr__elapsedTime_5__4);
+				IntPtr num = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + (nint)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr__elapsedTime_5__4);
 				return *(float*)num;
 			}
 			set
 			{
-				*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr__elapsedTime_5__4)) = value;
+				*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(Squash._MoveToZombie_d__17.NativeFieldInfoPtr__elapsedTime_5__4)) = value;
 			}
 		}
 		
