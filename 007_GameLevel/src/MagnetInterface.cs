@@ -117,7 +117,7 @@ public class MagnetInterface : Plant
 				// maps to a wrapper from Il2CppObjectPool.
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
 				__c result;
-				if (value == 0)
+				if (value == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -147,7 +147,7 @@ public class MagnetInterface : Plant
 				IntPtr value = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__8_0, &value);
 				Il2CppSystem.Func<Plant, int> result;
-				if (value == 0)
+				if (value == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -172,7 +172,7 @@ public class MagnetInterface : Plant
 				IntPtr value = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__8_1, &value);
 				Il2CppSystem.Func<Plant, int> result;
-				if (value == 0)
+				if (value == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -197,7 +197,7 @@ public class MagnetInterface : Plant
 				IntPtr value = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__8_2, &value);
 				Il2CppSystem.Func<Plant, int> result;
-				if (value == 0)
+				if (value == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -222,7 +222,7 @@ public class MagnetInterface : Plant
 				IntPtr value = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__8_3, &value);
 				Il2CppSystem.Func<Plant, int> result;
-				if (value == 0)
+				if (value == IntPtr.Zero)
 				{
 					result = null;
 				}

@@ -146,12 +146,12 @@ public class UltimateCactus : Cactus
 		{
 			// The field offset is read on every access, and the value is read and written in place
 			// in native memory. No managed copy is kept.
-			IntPtr value = this.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(UltimateCactus.NativeFieldInfoPtr_shootTimer);
+			IntPtr value = this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(UltimateCactus.NativeFieldInfoPtr_shootTimer);
 			return *(float*)value.ToPointer();
 		}
 		set
 		{
-			*(float*)(this.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(UltimateCactus.NativeFieldInfoPtr_shootTimer)).ToPointer() = value;
+			*(float*)((IntPtr)(this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(UltimateCactus.NativeFieldInfoPtr_shootTimer))).ToPointer() = value;
 		}
 	}
 
@@ -159,12 +159,12 @@ public class UltimateCactus : Cactus
 	{
 		get
 		{
-			IntPtr value = this.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(UltimateCactus.NativeFieldInfoPtr_shootTimer2);
+			IntPtr value = this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(UltimateCactus.NativeFieldInfoPtr_shootTimer2);
 			return *(float*)value.ToPointer();
 		}
 		set
 		{
-			*(float*)(this.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(UltimateCactus.NativeFieldInfoPtr_shootTimer2)).ToPointer() = value;
+			*(float*)((IntPtr)(this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(UltimateCactus.NativeFieldInfoPtr_shootTimer2))).ToPointer() = value;
 		}
 	}
 
@@ -172,7 +172,7 @@ public class UltimateCactus : Cactus
 	{
 		get
 		{
-			IntPtr value = this.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(UltimateCactus.NativeFieldInfoPtr_energyText);
+			IntPtr value = this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(UltimateCactus.NativeFieldInfoPtr_energyText);
 			IntPtr value2 = *(IntPtr*)value.ToPointer();
 			TextMeshPro result;
 			// A zero field means no text object has been assigned yet, so the getter returns null.
@@ -192,7 +192,7 @@ public class UltimateCactus : Cactus
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are written through the GC write barrier so the native collector
 			// sees the new reference. A plain pointer store would bypass it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (IntPtr)IL2CPP.il2cpp_field_get_offset(UltimateCactus.NativeFieldInfoPtr_energyText), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (nint)IL2CPP.il2cpp_field_get_offset(UltimateCactus.NativeFieldInfoPtr_energyText), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -200,7 +200,7 @@ public class UltimateCactus : Cactus
 	{
 		get
 		{
-			IntPtr value = this.Pointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(UltimateCactus.NativeFieldInfoPtr_energyTextShadow);
+			IntPtr value = this.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(UltimateCactus.NativeFieldInfoPtr_energyTextShadow);
 			IntPtr value2 = *(IntPtr*)value.ToPointer();
 			TextMeshPro result;
 			if (value2 == IntPtr.Zero)
@@ -216,7 +216,7 @@ public class UltimateCactus : Cactus
 		set
 		{
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (IntPtr)IL2CPP.il2cpp_field_get_offset(UltimateCactus.NativeFieldInfoPtr_energyTextShadow), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (nint)IL2CPP.il2cpp_field_get_offset(UltimateCactus.NativeFieldInfoPtr_energyTextShadow), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
