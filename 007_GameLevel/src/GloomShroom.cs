@@ -1,3 +1,4 @@
+using System;
 using UnityEngine;
 
 public class GloomShroom : Shooter
@@ -7,4 +8,12 @@ public class GloomShroom : Shooter
 	public float range;
 
 	public int maxRow;
+
+	public GloomShroom(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public virtual void AttackZombie()
+	{
+	}
 }
