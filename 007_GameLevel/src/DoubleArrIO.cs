@@ -20,7 +20,7 @@ public class DoubleArrIO : Il2CppSystem.Object {
     public static unsafe string ArrToString<T>(Il2CppObjectBase arr) where T : Il2CppSystem.Enum {
         IntPtr obj0 = default(IntPtr);
         void** ptr0 = stackalloc void*[1];
-        *ptr0 = IL2CPP.Il2CppObjectBaseToPtr(arr);
+        *ptr0 = (void*)IL2CPP.Il2CppObjectBaseToPtr(arr);
         // The method is static, so the instance argument is IntPtr.Zero. The one argument slot
         // holds the array pointer, which is zero when arr is null.
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ArrToString_Public_Static_String_Il2CppObjectBase_0<T>.Pointer, IntPtr.Zero, (void**)ptr0, out obj0);
@@ -32,7 +32,7 @@ public class DoubleArrIO : Il2CppSystem.Object {
     public static unsafe Il2CppObjectBase StringToArr<T>(string str) where T : Il2CppSystem.Enum {
         IntPtr obj0 = default(IntPtr);
         void** ptr0 = stackalloc void*[1];
-        *ptr0 = IL2CPP.ManagedStringToIl2Cpp(str);
+        *ptr0 = (void*)IL2CPP.ManagedStringToIl2Cpp(str);
         // The managed string is copied into a native string first, because the native method only
         // accepts a native pointer.
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_StringToArr_Public_Static_Il2CppObjectBase_String_0<T>.Pointer, IntPtr.Zero, (void**)ptr0, out obj0);

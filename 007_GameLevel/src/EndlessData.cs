@@ -37,7 +37,7 @@ public class EndlessData : MonoBehaviour {
             // KeyValuePair is a value type, so the boxed native object is unboxed and the argument
             // slot points at the raw struct data.
             void** ptr0 = stackalloc void*[1];
-            *ptr0 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
+            *ptr0 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetSandZombieTypes_b__0_Internal_Boolean_KeyValuePair_2_ZombieType_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr0, out obj0);
             Il2CppException.RaiseExceptionIfNecessary(obj0);
             // The bool result comes back boxed and is unboxed before it is read.

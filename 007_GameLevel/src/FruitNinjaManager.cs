@@ -1,4 +1,5 @@
 #nullable disable
+using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -102,7 +103,7 @@ public partial class FruitNinjaManager : MonoBehaviour
 			FruitNinjaManager __result1;
 			// A zero native pointer means no instance is set, and it maps to null rather than to a
 			// wrapper around nothing.
-			if (__result0 == nint.Zero)
+			if (__result0 == IntPtr.Zero)
 				__result1 = null;
 			else
 				__result1 = Il2CppObjectPool.Get<FruitNinjaManager>(__result0);
@@ -200,7 +201,7 @@ public partial class FruitNinjaManager : MonoBehaviour
 			var __fieldPtr = (byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bombPrefab);
 			var __result0 = *(IntPtr*) __fieldPtr;
 			GameObject __result1;
-			if (__result0 == nint.Zero)
+			if (__result0 == IntPtr.Zero)
 				__result1 = null;
 			else
 				__result1 = Il2CppObjectPool.Get<GameObject>(__result0);
@@ -275,7 +276,7 @@ public partial class FruitNinjaManager : MonoBehaviour
 			var __fieldPtr = (byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FruitPrefabs);
 			var __result0 = *(IntPtr*) __fieldPtr;
 			Il2CppSystem.Collections.Generic.Dictionary<FruitNinjaManager.FruitType, GameObject> __result1;
-			if (__result0 == nint.Zero)
+			if (__result0 == IntPtr.Zero)
 				__result1 = null;
 			else
 				__result1 = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<FruitNinjaManager.FruitType, GameObject>>(__result0);
@@ -301,7 +302,7 @@ public partial class FruitNinjaManager : MonoBehaviour
 			var __fieldPtr = (byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allFruitTypes);
 			var __result0 = *(IntPtr*) __fieldPtr;
 			Il2CppSystem.Collections.Generic.List<FruitNinjaManager.FruitType> __result1;
-			if (__result0 == nint.Zero)
+			if (__result0 == IntPtr.Zero)
 				__result1 = null;
 			else
 				__result1 = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<FruitNinjaManager.FruitType>>(__result0);
@@ -342,7 +343,7 @@ public partial class FruitNinjaManager : MonoBehaviour
 			var __fieldPtr = (byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board);
 			var __result0 = *(IntPtr*) __fieldPtr;
 			Board __result1;
-			if (__result0 == nint.Zero)
+			if (__result0 == IntPtr.Zero)
 				__result1 = null;
 			else
 				__result1 = Il2CppObjectPool.Get<Board>(__result0);
@@ -385,7 +386,7 @@ public partial class FruitNinjaManager : MonoBehaviour
 			var __fieldPtr = (byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BuffDescriptions);
 			var __result0 = *(IntPtr*) __fieldPtr;
 			Il2CppSystem.Collections.Generic.Dictionary<FruitNinjaManager.FruitBuffType, Il2CppSystem.ValueTuple<string, int>> __result1;
-			if (__result0 == nint.Zero)
+			if (__result0 == IntPtr.Zero)
 				__result1 = null;
 			else
 				__result1 = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<FruitNinjaManager.FruitBuffType, Il2CppSystem.ValueTuple<string, int>>>(__result0);
@@ -409,7 +410,7 @@ public partial class FruitNinjaManager : MonoBehaviour
 			var __fieldPtr = (byte*)__pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buffCount);
 			var __result0 = *(IntPtr*) __fieldPtr;
 			Il2CppSystem.Collections.Generic.Dictionary<FruitNinjaManager.FruitBuffType, int> __result1;
-			if (__result0 == nint.Zero)
+			if (__result0 == IntPtr.Zero)
 				__result1 = null;
 			else
 				__result1 = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<FruitNinjaManager.FruitBuffType, int>>(__result0);

@@ -21,7 +21,7 @@ public class IronBalloonZombie : BalloonZombie
             global::System.IntPtr objectPtr = *(global::System.IntPtr*)fieldPtr;
             // A zero pointer means the native field is empty and maps to null. Any other value is
             // wrapped as a GameObject through the object pool.
-            return (objectPtr == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::UnityEngine.GameObject>(objectPtr);
+            return (objectPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::UnityEngine.GameObject>(objectPtr);
         }
 
         set
@@ -42,7 +42,7 @@ public class IronBalloonZombie : BalloonZombie
             // never cached here.
             global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(IronBalloonZombie.NativeFieldInfoPtr_Petals1));
             global::System.IntPtr objectPtr = *(global::System.IntPtr*)fieldPtr;
-            return (objectPtr == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::UnityEngine.GameObject>(objectPtr);
+            return (objectPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::UnityEngine.GameObject>(objectPtr);
         }
 
         set
@@ -62,7 +62,7 @@ public class IronBalloonZombie : BalloonZombie
             // The zero-to-null rule of bucketNut applies here too.
             global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(IronBalloonZombie.NativeFieldInfoPtr_Petals2));
             global::System.IntPtr objectPtr = *(global::System.IntPtr*)fieldPtr;
-            return (objectPtr == 0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::UnityEngine.GameObject>(objectPtr);
+            return (objectPtr == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::UnityEngine.GameObject>(objectPtr);
         }
 
         set
@@ -121,7 +121,7 @@ public class IronBalloonZombie : BalloonZombie
         IntPtr objectPtr = result;
         global::UnityEngine.GameObject gameObject;
         // A zero result means the native method returned null, and the caller gets null.
-        if (result == 0)
+        if (result == IntPtr.Zero)
         {
             gameObject = null;
         }

@@ -63,7 +63,7 @@ public class IronGargantuar : Zombie
 		// One pointer slot per parameter, passed as the invoke's argument array. A null collision
 		// is passed on as a zero pointer and is not rejected here, unlike this.
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(collision);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(collision);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IronGargantuar.NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -75,7 +75,7 @@ public class IronGargantuar : Zombie
 		IntPtr intPtr;
 		*(long*)(&intPtr) = 0L;
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(collision);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(collision);
 		// Virtual lookup, as in DestoryZombie, so the most derived native override handles the
 		// collision.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IronGargantuar.NativeMethodInfoPtr_OnTriggerStay2D_Protected_Virtual_Void_Collider2D_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);

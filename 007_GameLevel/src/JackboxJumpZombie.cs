@@ -27,7 +27,7 @@ public class JackboxJumpZombie : SuperPogoZombie
 		// One-slot argument array. arm is converted without a null check, so a null arm reaches
 		// the native method as a zero pointer.
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(arm);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(arm);
 		// The virtual lookup picks the override on the object's actual native class.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JackboxJumpZombie.NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

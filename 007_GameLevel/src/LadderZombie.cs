@@ -42,11 +42,11 @@ public class LadderZombie : DoorZombie
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reads the raw object reference stored at the field's offset inside the native
 			// instance.
-			IntPtr num = *(IntPtr*)(void*)(intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(LadderZombie.NativeFieldInfoPtr_ladderTarget));
+			IntPtr num = *(IntPtr*)(void*)(intPtr + (nint)IL2CPP.il2cpp_field_get_offset(LadderZombie.NativeFieldInfoPtr_ladderTarget));
 			Plant result;
 			// A zero reference means no target is set, so null is returned instead of a wrapper
 			// around nothing.
-			if (num == 0)
+			if (num == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -61,7 +61,7 @@ public class LadderZombie : DoorZombie
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write goes through the GC write barrier so the native collector sees the new
 			// reference. A null value stores zero, which clears the target.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(LadderZombie.NativeFieldInfoPtr_ladderTarget), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(LadderZombie.NativeFieldInfoPtr_ladderTarget), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -134,16 +134,16 @@ public class TravelBuffOptionButton : UIButton
 		{
 			// The field address is recomputed on every access as the object base plus the field
 			// offset. A stored pointer of zero is returned as null rather than wrapped.
-			IntPtr objectPointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_axis));
+			IntPtr objectPointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_axis));
 			IntPtr intPtr = *(IntPtr*)objectPointer;
-			return (intPtr == 0) ? null : Il2CppObjectPool.Get<Transform>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Transform>(intPtr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields must be written through the GC write barrier so the collector sees
 			// the new reference. Null is stored as IntPtr.Zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_axis)), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_axis)), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
 		}
 	}
 
@@ -151,14 +151,14 @@ public class TravelBuffOptionButton : UIButton
 	{
 		get
 		{
-			IntPtr objectPointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_introduce));
+			IntPtr objectPointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_introduce));
 			IntPtr intPtr = *(IntPtr*)objectPointer;
-			return (intPtr == 0) ? null : Il2CppObjectPool.Get<TextMeshProUGUI>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TextMeshProUGUI>(intPtr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_introduce)), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_introduce)), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
 		}
 	}
 
@@ -166,14 +166,14 @@ public class TravelBuffOptionButton : UIButton
 	{
 		get
 		{
-			IntPtr objectPointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_manager));
+			IntPtr objectPointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_manager));
 			IntPtr intPtr = *(IntPtr*)objectPointer;
-			return (intPtr == 0) ? null : Il2CppObjectPool.Get<TravelMgr>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TravelMgr>(intPtr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_manager)), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_manager)), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
 		}
 	}
 
@@ -181,14 +181,14 @@ public class TravelBuffOptionButton : UIButton
 	{
 		get
 		{
-			IntPtr objectPointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_background));
+			IntPtr objectPointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_background));
 			IntPtr intPtr = *(IntPtr*)objectPointer;
-			return (intPtr == 0) ? null : Il2CppObjectPool.Get<Image>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Image>(intPtr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_background)), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_background)), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
 		}
 	}
 
@@ -196,14 +196,14 @@ public class TravelBuffOptionButton : UIButton
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_set));
+			IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_set));
 			// A value-type field is read and written in place, so no write barrier or wrapper is
 			// involved.
 			return *(bool*)ptr;
 		}
 		set
 		{
-			*(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_set)) = value;
+			*(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_set)) = value;
 		}
 	}
 
@@ -214,14 +214,14 @@ public class TravelBuffOptionButton : UIButton
 	{
 		get
 		{
-			IntPtr objectPointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_buff));
+			IntPtr objectPointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_buff));
 			IntPtr intPtr = *(IntPtr*)objectPointer;
-			return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_buff)), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_buff)), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
 		}
 	}
 
@@ -233,14 +233,14 @@ public class TravelBuffOptionButton : UIButton
 	{
 		get
 		{
-			IntPtr objectPointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_refreshedbuffIndex));
+			IntPtr objectPointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_refreshedbuffIndex));
 			IntPtr intPtr = *(IntPtr*)objectPointer;
-			return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_refreshedbuffIndex)), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_refreshedbuffIndex)), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
 		}
 	}
 
@@ -248,14 +248,14 @@ public class TravelBuffOptionButton : UIButton
 	{
 		get
 		{
-			IntPtr objectPointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_show));
+			IntPtr objectPointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_show));
 			IntPtr intPtr = *(IntPtr*)objectPointer;
-			return (intPtr == 0) ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_show)), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(TravelBuffOptionButton.NativeFieldInfoPtr_show)), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
 		}
 	}
 

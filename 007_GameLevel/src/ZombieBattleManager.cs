@@ -172,7 +172,7 @@ public class ZombieBattleManager : MonoBehaviour
 			IntPtr intPtr2 = intPtr;
 			ZombieBattleManager result;
 			// A zero pointer means no manager is set, and returns null instead of a wrapper.
-			if (intPtr2 == 0)
+			if (intPtr2 == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -197,10 +197,10 @@ public class ZombieBattleManager : MonoBehaviour
 		{
 			// Instance fields are read at the runtime-reported offset from the object start, not
 			// at a fixed managed offset.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(ZombieBattleManager.NativeFieldInfoPtr_controlledZombie);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ZombieBattleManager.NativeFieldInfoPtr_controlledZombie);
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Zombie result;
-			if (intPtr2 == 0)
+			if (intPtr2 == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -215,7 +215,7 @@ public class ZombieBattleManager : MonoBehaviour
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields must be written through the GC write barrier; a raw pointer store
 			// could let the collector miss the new reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(ZombieBattleManager.NativeFieldInfoPtr_controlledZombie), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(ZombieBattleManager.NativeFieldInfoPtr_controlledZombie), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -223,14 +223,14 @@ public class ZombieBattleManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(ZombieBattleManager.NativeFieldInfoPtr_zombieBox);
+			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ZombieBattleManager.NativeFieldInfoPtr_zombieBox);
 			// Vector2Int holds no references, so it is read and written directly at the field
 			// offset with no barrier.
 			return *(Vector2Int*)ptr;
 		}
 		set
 		{
-			*(Vector2Int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(ZombieBattleManager.NativeFieldInfoPtr_zombieBox)) = value;
+			*(Vector2Int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ZombieBattleManager.NativeFieldInfoPtr_zombieBox)) = value;
 		}
 	}
 
@@ -238,12 +238,12 @@ public class ZombieBattleManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(ZombieBattleManager.NativeFieldInfoPtr_maxHealth);
+			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ZombieBattleManager.NativeFieldInfoPtr_maxHealth);
 			return *(int*)ptr;
 		}
 		set
 		{
-			*(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(ZombieBattleManager.NativeFieldInfoPtr_maxHealth)) = value;
+			*(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ZombieBattleManager.NativeFieldInfoPtr_maxHealth)) = value;
 		}
 	}
 
@@ -251,12 +251,12 @@ public class ZombieBattleManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(ZombieBattleManager.NativeFieldInfoPtr_lose);
+			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ZombieBattleManager.NativeFieldInfoPtr_lose);
 			return *(bool*)ptr;
 		}
 		set
 		{
-			*(bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(ZombieBattleManager.NativeFieldInfoPtr_lose)) = value;
+			*(bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ZombieBattleManager.NativeFieldInfoPtr_lose)) = value;
 		}
 	}
 
@@ -264,12 +264,12 @@ public class ZombieBattleManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(ZombieBattleManager.NativeFieldInfoPtr_timer);
+			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ZombieBattleManager.NativeFieldInfoPtr_timer);
 			return *(float*)ptr;
 		}
 		set
 		{
-			*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(ZombieBattleManager.NativeFieldInfoPtr_timer)) = value;
+			*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ZombieBattleManager.NativeFieldInfoPtr_timer)) = value;
 		}
 	}
 }

@@ -15,6 +15,10 @@ namespace Il2CppInterop.Runtime.InteropTypes
             Pointer = pointer;
             Runtime.Il2CppObjectPool.Remember(this);
         }
+
+        // A native array handed back untyped: the array wrapper already made for it, which the
+        // caller casts to the array type it expects; zero gives null.
+        public static Il2CppObjectBase WrapNativeGenericArrayPointer(IntPtr pointer) => Runtime.Il2CppObjectPool.Get<Il2CppObjectBase>(pointer);
     }
 }
 

@@ -34,7 +34,7 @@ public class SinglePlantTypeListNode : EventNodeBase
         Il2CppReferenceArray<PortDefinition> result;
         // A zero pointer means the native method returned null, and the caller gets null rather
         // than a wrapper.
-        if (d == 0)
+        if (d == IntPtr.Zero)
         {
             result = default;
         }
@@ -56,7 +56,7 @@ public class SinglePlantTypeListNode : EventNodeBase
         var d = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_Il2CppReferenceArray_1_PortDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         Il2CppReferenceArray<PortDefinition> result;
-        if (d == 0)
+        if (d == IntPtr.Zero)
         {
             result = default;
         }

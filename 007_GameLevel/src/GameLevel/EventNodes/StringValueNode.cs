@@ -40,7 +40,7 @@ public class StringValueNode : EventNodeBase
 		{
 			// The native string is copied into a new managed string, so changes to the result are
 			// not written back to the node.
-			return IL2CPP.Il2CppStringToManaged(*(nint*)((nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(StringValueNode.NativeFieldInfoPtr_value))).ToPointer());
+			return IL2CPP.Il2CppStringToManaged(*(nint*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(StringValueNode.NativeFieldInfoPtr_value))).ToPointer());
 		}
 		set
 		{
@@ -56,7 +56,7 @@ public class StringValueNode : EventNodeBase
 		get
 		{
 			// Like value, this returns a managed copy of the native port name string.
-			return IL2CPP.Il2CppStringToManaged(*(nint*)((nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(StringValueNode.NativeFieldInfoPtr_value_PortName))).ToPointer());
+			return IL2CPP.Il2CppStringToManaged(*(nint*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(StringValueNode.NativeFieldInfoPtr_value_PortName))).ToPointer());
 		}
 		set
 		{

@@ -40,7 +40,7 @@ public class ZombieTypeValueNode : EventNodeBase
 		{
 			// The field holds a ZombieType inline, so it is read straight from the native object
 			// at the offset the runtime reports for "value".
-			return *(ZombieType*)((nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ZombieTypeValueNode.NativeFieldInfoPtr_value))).ToPointer();
+			return *(ZombieType*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ZombieTypeValueNode.NativeFieldInfoPtr_value))).ToPointer();
 		}
 		// A plain store is enough here because the field holds no object reference, so the native
 		// garbage collector needs no write barrier.
@@ -56,7 +56,7 @@ public class ZombieTypeValueNode : EventNodeBase
 		{
 			// Each read copies the native string into a new managed string, so edits to the
 			// returned string never reach the node.
-			return IL2CPP.Il2CppStringToManaged(*(nint*)((nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ZombieTypeValueNode.NativeFieldInfoPtr_value_PortName))).ToPointer());
+			return IL2CPP.Il2CppStringToManaged(*(nint*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ZombieTypeValueNode.NativeFieldInfoPtr_value_PortName))).ToPointer());
 		}
 		set
 		{

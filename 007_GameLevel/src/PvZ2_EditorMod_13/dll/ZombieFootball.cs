@@ -48,7 +48,7 @@ namespace PvZ2_EditorMod_13.dll
                 // This is a one-element argument array. The runtime reads it only during the
                 // invoke, so stack memory is enough.
                 nint* ptr = stackalloc nint[1];
-                *(long*)ptr = IL2CPP.Il2CppObjectBaseToPtr(arm);
+                *(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(arm);
                 // As with the armour calls, the slot is resolved on the object's actual class, so
                 // a subclass's arm-sprite handling takes precedence.
                 nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ZombieFootball.NativeMethodInfoPtr_ChangeArmSpirte_Protected_Virtual_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out *(IntPtr*)(&num));
