@@ -24,10 +24,9 @@ public class CreatePlayerSaveMenu : BaseMenu
         // Throws before the string is converted if this wrapper has no native object.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
-        nint* ptr;
         // One slot because the native method takes one argument; the converted string's pointer is
         // passed as the argument itself.
-        ptr = stackalloc nint[1];
+        nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(text);
         // A native exception comes back through the out parameter and is rethrown as a managed
         // exception on the next line.
@@ -41,8 +40,7 @@ public class CreatePlayerSaveMenu : BaseMenu
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
-        nint* ptr;
-        ptr = stackalloc nint[1];
+        nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(text);
         nint intPtr = IL2CPP.il2cpp_runtime_invoke(CreatePlayerSaveMenu.NativeMethodInfoPtr_SetInputText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
