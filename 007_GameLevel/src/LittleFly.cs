@@ -3,13 +3,13 @@ using UnityEngine;
 public class LittleFly : MonoBehaviour
 {
 
-    protected virtual void Awake()
+    public virtual void Awake()
     {
          
     }
 
     
-    protected virtual void Update()
+    public virtual void Update()
     {
          
     }
@@ -50,7 +50,7 @@ public class LittleFly : MonoBehaviour
     /// <summary>
     /// This base version always returns null; only an override can supply an enemy.
     /// </summary>
-    protected virtual Zombie GetZombie()
+    public virtual Zombie GetZombie()
     {
         return null;
     }
@@ -61,7 +61,7 @@ public class LittleFly : MonoBehaviour
     [HideInInspector]
     public float positionOffset;
 
-    protected virtual void AnimShoot()
+    public virtual void AnimShoot()
     {
          
     }
@@ -77,5 +77,14 @@ public class LittleFly : MonoBehaviour
     public virtual void Die()
     {
          
+    }
+
+    // UltimateLittleFly.cs
+    public LittleFly()
+    {
+    }
+
+    public LittleFly(System.IntPtr pointer) : base(pointer)
+    {
     }
 }

@@ -68,7 +68,7 @@ public class MagnetNut : WallNut
 	/// <summary>
 	/// Does nothing on death, and the base DieEvent is not called.
 	/// </summary>
-	protected override void DieEvent(Entity.DieReason dieReason)
+	public override void DieEvent(Plant.DieReason dieReason)
 	{
 	}
 

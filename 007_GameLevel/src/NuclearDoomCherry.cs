@@ -1,4 +1,5 @@
 using UnityEngine;
+using CloneMorePlantsR5.Plants.Core;
 
 public class NuclearDoomCherry : Plant
 {

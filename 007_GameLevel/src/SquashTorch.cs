@@ -86,4 +86,18 @@ public class SquashTorch : TorchWood
     private static readonly IntPtr NativeMethodInfoPtr_SummonPlant_Protected_Virtual_New_Boolean_Int32_0;
 
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    // NutTorch.cs
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe virtual bool SummonPlant(int _Row)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        var args = stackalloc IntPtr[1];
+        *args = (IntPtr)(&_Row);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SquashTorch.NativeMethodInfoPtr_SummonPlant_Protected_Virtual_New_Boolean_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+    }
 }

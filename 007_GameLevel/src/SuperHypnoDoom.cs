@@ -16,4 +16,25 @@ public partial class SuperHypnoDoom : DoomShroom
 	public SuperHypnoDoom(IntPtr pointer) : base(pointer)
 	{
 	}
+
+	// Turns up to count zombies of the board that are not yet under control to the plants' side,
+	// in the board's order.
+	public void SetZombie(int count)
+	{
+		Il2CppSystem.Collections.Generic.List<Zombie> zombies = Board.Instance.zombieArray;
+		if (zombies == null)
+		{
+			return;
+		}
+		for (int i = 0; i < zombies.Count && count > 0; i++)
+		{
+			Zombie zombie = zombies[i];
+			if (zombie == null || zombie.isMindControlled)
+			{
+				continue;
+			}
+			zombie.isMindControlled = true;
+			count--;
+		}
+	}
 }

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Injection;
 
 public class UltimateMelon : SuperMelon
 {
-	protected override void Awake()
+	public override void Awake()
 	{
 		this.foodName = LanguageManager._instance.GetUltimateMelon();
 		this.malignant = false;
@@ -21,12 +21,12 @@ public class UltimateMelon : SuperMelon
 		base.Awake();
 	}
 
-	protected override BulletType GetBulletType()
+	public override BulletType GetBulletType()
 	{
 		return BulletType.Squash;
 	}
 
-	protected override void UniqueEffect(Bullet bullet)
+	public override void UniqueEffect(Bullet bullet)
 	{
 		base.UniqueEffect(bullet);
 		// The plant one column ahead in the selected row gets an extra shot; an empty cell gets
@@ -110,5 +110,14 @@ public class UltimateMelon : SuperMelon
 	private Plant GetUmbrella()
 	{
 		return this.gameManager.GetPlantOnGrid(this.GetColumn() - 1, this.gameManager.SelectRow(this.GetRow()));
+	}
+
+	// UltimatePuff.cs
+	public UltimateMelon()
+	{
+	}
+
+	public UltimateMelon(System.IntPtr pointer) : base(pointer)
+	{
 	}
 }

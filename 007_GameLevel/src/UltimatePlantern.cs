@@ -10,8 +10,8 @@ public class UltimatePlantern : Plantern
     public TMPro.TextMeshPro energyText;
     public TMPro.TextMeshPro energyTextShadow;
 
-    protected override void Awake() => base.Awake();
-    protected override void Start() => base.Start();
+    public override void Awake() => base.Awake();
+    public override void Start() => base.Start();
 
     private async void Shrink()
     {
@@ -70,13 +70,13 @@ public class UltimatePlantern : Plantern
         Board.Instance.SpawnLaser(laserPrefab, row: this.row + 1, type: LaserType.L2R, source: this);
     }
 
-    protected override void FixedUpdate() => base.FixedUpdate();
+    public override void FixedUpdate() => base.FixedUpdate();
 
-    protected override void AttributeEvent() => base.AttributeEvent();
+    public override void AttributeEvent() => base.AttributeEvent();
 
     public override void TakeDamage(int damageAmount, int damageType) => base.TakeDamage(damageAmount, damageType);
 
-    protected override void DieEvent(DieReason dReason = DieReason.Default) => base.DieEvent(dReason);
+    public override void DieEvent(DieReason dReason = DieReason.Default) => base.DieEvent(dReason);
 
     private void ResetLightLevel1()
     {

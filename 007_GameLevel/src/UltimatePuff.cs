@@ -125,7 +125,7 @@ public class UltimatePuff : UltimateMelon
 				IntPtr intPtr;
 				// Copies the static field into a local. A zero pointer is returned as null.
 				IL2CPP.il2cpp_field_static_get_value(UltimatePuff.__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
-				return (intPtr != 0) ? Il2CppObjectPool.Get<UltimatePuff.__c>(intPtr) : null;
+				return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<UltimatePuff.__c>(intPtr) : null;
 			}
 			set
 			{
@@ -141,7 +141,7 @@ public class UltimatePuff : UltimateMelon
 				// A zero field reads as null. A non-zero field is wrapped as a managed Func over
 				// the same native delegate.
 				IL2CPP.il2cpp_field_static_get_value(UltimatePuff.__c.NativeFieldInfoPtr___9__1_0, (void*)(&intPtr));
-				return (intPtr != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Func<Plant, bool>>(intPtr) : null;
+				return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Func<Plant, bool>>(intPtr) : null;
 			}
 			set
 			{

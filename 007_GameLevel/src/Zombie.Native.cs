@@ -268,6 +268,9 @@ public partial class Zombie
         NativeFieldInfoPtr_frozenTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "frozenTimer");
         NativeMethodInfoPtr_DropDown_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "DropDown", "System.Void");
         NativeMethodInfoPtr_TakeDamage_Public_Void_Single_PlantType_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "TakeDamage", "System.Void", "System.Single", "PlantType", "System.Boolean");
+        // UltimateJacksonTurn.cs
+        NativeFieldInfoPtr_direction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "direction");
+        NativeMethodInfoPtr_GenerateZombieAnimator_Public_Void_Single_Single_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "GenerateZombieAnimator", "System.Void", "System.Single", "System.Single", "System.Int32", "System.Boolean");
     }
 
     public unsafe bool isAlive
@@ -607,6 +610,28 @@ public partial class Zombie
         args[0] = (IntPtr)(&arg0);
         args[1] = (IntPtr)(&knockBackReason1);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_KnockBack_Public_Virtual_New_Void_Single_KnockBackReason_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // UltimateJacksonTurn.cs
+    static nint NativeFieldInfoPtr_direction;
+
+    static nint NativeMethodInfoPtr_GenerateZombieAnimator_Public_Void_Single_Single_Int32_Boolean_0;
+
+    public unsafe float direction
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_direction));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_direction)) = value;
+    }
+
+    public unsafe void GenerateZombieAnimator(float arg0, float arg1, int arg2, bool arg3)
+    {
+        IntPtr* args = stackalloc IntPtr[4];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        args[3] = (IntPtr)(&arg3);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateZombieAnimator_Public_Void_Single_Single_Int32_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

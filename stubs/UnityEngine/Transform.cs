@@ -112,5 +112,8 @@ namespace UnityEngine
                 throw new Exception("Transform child out of bounds");
             return children[index];
         }
+
+        // UltimateSunGatlingPuff.cs: the topmost transform above this one (itself when it has no parent).
+        public Transform root => parentTransform == null ? this : parentTransform.root;
     }
 }

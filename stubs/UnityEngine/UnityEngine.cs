@@ -38,6 +38,21 @@ namespace UnityEngine
             if (copy is GameObject gameObject) gameObject.tag = ((GameObject)(Object)original).tag;
             return copy;
         }
+
+        // NutTorch.cs, NuclearSquash.cs, NuclearDoomCherry.cs: a copy placed at position, turned by
+        // rotation, under parent.
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
+        {
+            T copy = Instantiate(original);
+            Transform t = copy is GameObject g ? g.transform : copy is Component c ? c.transform : null;
+            if (t != null)
+            {
+                t.SetParent(parent, false);
+                t.position = position;
+                t.localEulerAngles = rotation.eulerAngles;
+            }
+            return copy;
+        }
     }
 
     public class MonoBehaviour : Behaviour
