@@ -131,4 +131,18 @@ public class Bullet : MonoBehaviour
     public void CannonBulletUpdate() { }
     public void RightFreeUpdate() { }
     public void ConvoluteUpdate() { }
+
+    // SeaFume.cs, UltimateSunGatlingPuff.cs
+    public float speed { get; set; }
+    public GameObject owner { get; set; }
+
+    // Gives the bullet its damage, its speed and the object that shot it; returns the bullet.
+    public Bullet Init(int damage, float baseDamage, float speed, GameObject owner)
+    {
+        this._damage = damage;
+        this.damage = baseDamage;
+        this.speed = speed;
+        this.owner = owner;
+        return this;
+    }
 }

@@ -1,3 +1,4 @@
 public enum BulletType
 {
+    Type_sun,
 }

@@ -125,6 +125,15 @@ public class FumeShroom : Shooter
         NativeMethodInfoPtr_Attack_Protected_Virtual_New_Void_Zombie_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FumeShroom>.NativeClassPtr, 100668906);
         NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FumeShroom>.NativeClassPtr, 100668907);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FumeShroom>.NativeClassPtr, 100668908);
+        // SeaFume.cs
+        NativeFieldInfoPtr_AOETargetDierctionRight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FumeShroom>.NativeClassPtr, "AOETargetDierctionRight");
+        NativeFieldInfoPtr_AOETargetDierctionLeft = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FumeShroom>.NativeClassPtr, "AOETargetDierctionLeft");
+        NativeFieldInfoPtr_bodyCollider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FumeShroom>.NativeClassPtr, "bodyCollider");
+        NativeFieldInfoPtr_behindCollider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FumeShroom>.NativeClassPtr, "behindCollider");
+        NativeFieldInfoPtr__dead = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FumeShroom>.NativeClassPtr, "_dead");
+        NativeFieldInfoPtr__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FumeShroom>.NativeClassPtr, "_state");
+        NativeFieldInfoPtr_currentZombie = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FumeShroom>.NativeClassPtr, "currentZombie");
+        NativeMethodInfoPtr_CheckZombieInRow_Public_Boolean_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FumeShroom>.NativeClassPtr, false, "CheckZombieInRow", "System.Boolean", "Zombie");
     }
 
     /// <summary>
@@ -133,5 +142,97 @@ public class FumeShroom : Shooter
     public FumeShroom(IntPtr pointer)
         : base(pointer)
     {
+    }
+
+    // SeaFume.cs
+    private static readonly IntPtr NativeFieldInfoPtr_AOETargetDierctionRight;
+
+    private static readonly IntPtr NativeFieldInfoPtr_AOETargetDierctionLeft;
+
+    private static readonly IntPtr NativeFieldInfoPtr_bodyCollider;
+
+    private static readonly IntPtr NativeFieldInfoPtr_behindCollider;
+
+    private static readonly IntPtr NativeFieldInfoPtr__dead;
+
+    private static readonly IntPtr NativeFieldInfoPtr__state;
+
+    private static readonly IntPtr NativeFieldInfoPtr_currentZombie;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CheckZombieInRow_Public_Boolean_Zombie_0;
+
+    public unsafe bool AOETargetDierctionRight
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AOETargetDierctionRight));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AOETargetDierctionRight)) = value;
+    }
+
+    public unsafe bool AOETargetDierctionLeft
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AOETargetDierctionLeft));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AOETargetDierctionLeft)) = value;
+    }
+
+    public unsafe BoxCollider2D bodyCollider
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bodyCollider));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<BoxCollider2D>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bodyCollider), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe BoxCollider2D behindCollider
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_behindCollider));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<BoxCollider2D>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_behindCollider), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe bool _dead
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dead));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dead)) = value;
+    }
+
+    public unsafe bool _state
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__state));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__state)) = value;
+    }
+
+    public unsafe Zombie currentZombie
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentZombie));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Zombie>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentZombie), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe bool CheckZombieInRow(Zombie zombie)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckZombieInRow_Public_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 }

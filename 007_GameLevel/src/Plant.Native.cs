@@ -298,6 +298,13 @@ public partial class Plant
         NativeFieldInfoPtr_Damaged = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Damaged");
         NativeMethodInfoPtr_RefreshCase_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "RefreshCase", "System.Void");
         NativeMethodInfoPtr_AttackStart_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "AttackStart", "System.Void", "System.Boolean");
+        // UltimateSunGatlingPuff.cs, UltimateDoomScared.cs
+        NativeFieldInfoPtr_damage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "damage");
+        NativeFieldInfoPtr_speed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "speed");
+        NativeFieldInfoPtr_bullet = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "bullet");
+        NativeFieldInfoPtr_point2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "point2");
+        NativeFieldInfoPtr_MySelfType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "MySelfType");
+        NativeMethodInfoPtr_PlayShootAudio_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "PlayShootAudio", "System.Void");
     }
 
     public unsafe int BulletCount
@@ -916,6 +923,71 @@ public partial class Plant
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = (IntPtr)(&arg0);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttackStart_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // UltimateSunGatlingPuff.cs, UltimateDoomScared.cs
+    static nint NativeFieldInfoPtr_damage;
+
+    static nint NativeFieldInfoPtr_speed;
+
+    static nint NativeFieldInfoPtr_bullet;
+
+    static nint NativeFieldInfoPtr_point2;
+
+    static nint NativeFieldInfoPtr_MySelfType;
+
+    static nint NativeMethodInfoPtr_PlayShootAudio_Public_Void_0;
+
+    public unsafe int damage
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damage));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damage)) = value;
+    }
+
+    public unsafe float speed
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_speed));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_speed)) = value;
+    }
+
+    public unsafe Bullet bullet
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bullet));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Bullet>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bullet), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Transform point2
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_point2));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Transform>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_point2), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe PlantType MySelfType
+    {
+        get => *(PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MySelfType));
+        set => *(PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MySelfType)) = value;
+    }
+
+    public unsafe void PlayShootAudio()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayShootAudio_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

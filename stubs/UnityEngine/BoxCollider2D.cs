@@ -8,5 +8,8 @@ namespace UnityEngine
         public BoxCollider2D(IntPtr pointer) : base(pointer)
         {
         }
+
+        // SeaFume.cs
+        public Vector2 size { get; set; } = new Vector2(1f, 1f);
     }
 }

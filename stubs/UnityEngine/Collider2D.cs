@@ -8,5 +8,8 @@ namespace UnityEngine
         public Collider2D(IntPtr pointer) : base(pointer)
         {
         }
+
+        // SeaFume.cs
+        public Vector2 offset { get; set; }
     }
 }
