@@ -145,4 +145,16 @@ public class Bullet : MonoBehaviour
         this.owner = owner;
         return this;
     }
+
+    // UltimateMelon.cs
+    public int attack { get; set; }
+
+    // Turns the bullet's collider on, so that it can hit.
+    public void ColliderOn()
+    {
+        if (this.col != null)
+        {
+            this.col.enabled = true;
+        }
+    }
 }

@@ -1,4 +1,5 @@
 public enum BulletType
 {
     Type_sun,
+    Squash,
 }

@@ -252,6 +252,8 @@ public class PeaShooter : Shooter
 		PeaShooter.NativeMethodInfoPtr_GetBulletMoveWay_Protected_Virtual_BulletMoveWay_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PeaShooter>.NativeClassPtr, 100669225);
 		PeaShooter.NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PeaShooter>.NativeClassPtr, 100669226);
 		PeaShooter.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PeaShooter>.NativeClassPtr, 100669227);
+		// UltimateMelon.cs
+		NativeMethodInfoPtr_ExtraShoot_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeaShooter>.NativeClassPtr, false, "ExtraShoot", "System.Void");
 	}
 
 	/// <summary>
@@ -295,4 +297,13 @@ public class PeaShooter : Shooter
 	private static readonly IntPtr NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	// UltimateMelon.cs
+	private static readonly IntPtr NativeMethodInfoPtr_ExtraShoot_Public_Void_0;
+
+	public unsafe void ExtraShoot()
+	{
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExtraShoot_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 }

@@ -16,5 +16,11 @@ public enum PlantType
     InstantPlant,
     Counter,
     Celery,
-    None
+    None,
+    PeaShooter,
+    SunFlower,
+    Napalm,
+    Starfruit,
+    SuperBrains,
+    UltimateMelon
 }

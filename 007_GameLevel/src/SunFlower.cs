@@ -25,9 +25,20 @@ public class SunFlower : Producer
 		Il2CppClassPointerStore<SunFlower>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SunFlower");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SunFlower>.NativeClassPtr);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SunFlower>.NativeClassPtr, 100668690);
+		// UltimateMelon.cs
+		NativeMethodInfoPtr_ExtraShoot_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SunFlower>.NativeClassPtr, false, "ExtraShoot", "System.Void");
 	}
 
 	public SunFlower(IntPtr pointer) : base(pointer)
 	{
+	}
+
+	// UltimateMelon.cs
+	private static readonly IntPtr NativeMethodInfoPtr_ExtraShoot_Public_Void_0;
+
+	public unsafe void ExtraShoot()
+	{
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExtraShoot_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

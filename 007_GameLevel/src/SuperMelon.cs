@@ -64,6 +64,8 @@ public class SuperMelon : Thrower
         SuperMelon.NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SuperMelon>.NativeClassPtr, 100669455);
         SuperMelon.NativeMethodInfoPtr_UniqueEffect_Protected_Virtual_Void_Bullet_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SuperMelon>.NativeClassPtr, 100669456);
         SuperMelon.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SuperMelon>.NativeClassPtr, 100669457);
+        // UltimateMelon.cs
+        NativeMethodInfoPtr_SelectAudio_Public_AudioClip_string_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SuperMelon>.NativeClassPtr, false, "SelectAudio", "AudioClip", "System.String");
     }
 
     /// <summary>
@@ -97,4 +99,16 @@ public class SuperMelon : Thrower
     private static readonly IntPtr NativeMethodInfoPtr_UniqueEffect_Protected_Virtual_Void_Bullet_0;
 
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    // UltimateMelon.cs
+    private static readonly IntPtr NativeMethodInfoPtr_SelectAudio_Public_AudioClip_string_0;
+
+    public unsafe AudioClip SelectAudio(string name)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelectAudio_Public_AudioClip_string_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AudioClip>(result);
+    }
 }

@@ -61,7 +61,7 @@ public class UltimateMelon : SuperMelon
 				}
 				else
 				{
-					Starfruit starfruit = plantOnGrid as Starfruit;
+					StarFruit starfruit = plantOnGrid as StarFruit;
 					if (starfruit)
 					{
 						starfruit.ExtraShoot();

@@ -8,5 +8,8 @@ namespace UnityEngine
         public Behaviour(IntPtr pointer) : base(pointer)
         {
         }
+
+        // UltimateMelon.cs (Bullet.ColliderOn): a behaviour is enabled until it is turned off.
+        public bool enabled { get; set; } = true;
     }
 }

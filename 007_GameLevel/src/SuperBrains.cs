@@ -1,0 +1,31 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+/// <summary>
+/// Wrapper over the native SuperBrains plant.
+/// </summary>
+public class SuperBrains : Plant
+{
+    static SuperBrains()
+    {
+        Il2CppClassPointerStore<SuperBrains>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SuperBrains");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SuperBrains>.NativeClassPtr);
+        // UltimateMelon.cs
+        NativeMethodInfoPtr_ExtraShoot_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SuperBrains>.NativeClassPtr, false, "ExtraShoot", "System.Void");
+    }
+
+    public SuperBrains(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    // UltimateMelon.cs
+    private static readonly IntPtr NativeMethodInfoPtr_ExtraShoot_Public_Void_0;
+
+    public unsafe void ExtraShoot()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExtraShoot_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+}
