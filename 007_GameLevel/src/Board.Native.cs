@@ -459,4 +459,40 @@ public partial class Board
         {
         }
     }
+
+    // MagnetNut.cs
+    private static readonly IntPtr NativeFieldInfoPtr_bulletArray = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "bulletArray");
+
+    // The board's bullets: read from the native list into a new managed list; setting it stores a
+    // new native list of the given bullets.
+    public unsafe System.Collections.Generic.List<Bullet> bulletArray
+    {
+        get
+        {
+            var native = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Bullet>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bulletArray)));
+            var bullets = new System.Collections.Generic.List<Bullet>();
+            if (native != null)
+            {
+                for (int i = 0; i < native.Count; i++)
+                {
+                    bullets.Add(native[i]);
+                }
+            }
+            return bullets;
+        }
+        set
+        {
+            Il2CppSystem.Collections.Generic.List<Bullet> native = null;
+            if (value != null)
+            {
+                native = new Il2CppSystem.Collections.Generic.List<Bullet>();
+                foreach (Bullet bullet in value)
+                {
+                    native.Add(bullet);
+                }
+            }
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bulletArray), IL2CPP.Il2CppObjectBaseToPtr(native));
+        }
+    }
 }

@@ -164,4 +164,13 @@ public class EmeraldUmbrella : SuperUmbrella
         }
         base.ConvertZombie(zombie, timeAmount, percent);
     }
+
+    // RedEmeraldUmbrella.cs
+    public EmeraldUmbrella()
+    {
+    }
+
+    public EmeraldUmbrella(IntPtr pointer) : base(pointer)
+    {
+    }
 }

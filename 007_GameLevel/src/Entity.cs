@@ -72,6 +72,8 @@ public unsafe class Entity : UnityEngine.MonoBehaviour
         NativeMethodInfoPtr_GetSpriteRenderers_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Entity>.NativeClassPtr, 100665627);
         NativeMethodInfoPtr_TryGetEffect_Public_Boolean_EffectType_byref_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Entity>.NativeClassPtr, 100665628);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Entity>.NativeClassPtr, 100665629);
+        // MagnetNut.cs, MagnetPumpkin.cs
+        NativeFieldInfoPtr_Model = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Entity>.NativeClassPtr, "Model");
     }
 
     /// <summary>
@@ -236,5 +238,14 @@ public unsafe class Entity : UnityEngine.MonoBehaviour
             // have a native class pointer registered, otherwise its type cannot be built.
             Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_TryGetEffect_Public_Boolean_EffectType_byref_T_0, Il2CppClassPointerStore<Entity>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
+    }
+
+    // MagnetNut.cs, MagnetPumpkin.cs
+    private static readonly IntPtr NativeFieldInfoPtr_Model;
+
+    public unsafe int Model
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Model));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Model)) = value;
     }
 }

@@ -35,6 +35,15 @@ public class IcePuff : PeaSmallPuff
 	{
 		return Singleton<BulletManager>.Instance.Shoot(PeaType.Stalk, row, transform.position + new Vector3(11.5f, 9.5f), bulletAttackDamageBuff, new Vector3(500f, 0f), 1);
 	}
+
+	// SnowGatlingPuff.cs
+	public IcePuff()
+	{
+	}
+
+	public IcePuff(System.IntPtr pointer) : base(pointer)
+	{
+	}
 }
 
 public class IceScaredyShroom : ScaredyShroom

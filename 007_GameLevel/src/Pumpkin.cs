@@ -20,6 +20,8 @@ public class Pumpkin : WallNut
 		global::Pumpkin.NativeMethodInfoPtr_OnTriggerStay2D_Protected_Virtual_Void_Collider2D_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Pumpkin>.NativeClassPtr, 100667933);
 		global::Pumpkin.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Pumpkin>.NativeClassPtr, 100667934);
 		global::Pumpkin.NativeMethodInfoPtr_OnTriggerEnter2D_Public_Virtual_New_Void_Collider2D_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Pumpkin>.NativeClassPtr, false, "OnTriggerEnter2D", "System.Void", "UnityEngine.Collider2D");
+		// MagnetPumpkin.cs
+		NativeFieldInfoPtr_shooter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Pumpkin>.NativeClassPtr, "shooter");
 	}
 
 	[CallerCount(0)]
@@ -66,4 +68,22 @@ public class Pumpkin : WallNut
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Public_Virtual_New_Void_Collider2D_0;
+
+	// MagnetPumpkin.cs
+	private static readonly IntPtr NativeFieldInfoPtr_shooter;
+
+	// The field holds a native object; its wrapper is the one the pool keeps for it, if that one shoots.
+	public unsafe IProjectile shooter
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shooter));
+			return value == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(value) as IProjectile;
+		}
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shooter), IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase));
+		}
+	}
 }

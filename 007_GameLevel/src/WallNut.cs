@@ -82,9 +82,28 @@ public class WallNut : Plant
         WallNut.NativeMethodInfoPtr_OnTriggerStay2D_Protected_Virtual_New_Void_Collider2D_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WallNut>.NativeClassPtr, 100668526);
         WallNut.NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WallNut>.NativeClassPtr, 100668527);
         WallNut.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WallNut>.NativeClassPtr, 100668528);
+        // MagnetNut.cs, MagnetPumpkin.cs
+        NativeFieldInfoPtr_targetChallenge = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WallNut>.NativeClassPtr, "targetChallenge");
     }
 
     public WallNut(IntPtr pointer) : base(pointer)
     {
+    }
+
+    // MagnetNut.cs, MagnetPumpkin.cs
+    private static readonly IntPtr NativeFieldInfoPtr_targetChallenge;
+
+    public unsafe Challenge targetChallenge
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetChallenge));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Challenge>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetChallenge), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
     }
 }

@@ -93,4 +93,7 @@ public class Dictionary<TKey, TValue> : Object
         {
         }
     }
+
+    // MagnetNut.cs, MagnetPumpkin.cs: the values, in the order their keys were added.
+    public System.Collections.Generic.Dictionary<TKey, TValue>.ValueCollection Values => entries.Values;
 }

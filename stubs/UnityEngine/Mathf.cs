@@ -19,5 +19,10 @@ namespace UnityEngine
 
         // t is clamped to [0, 1], as in Unity.
         public static float Lerp(float a, float b, float t) => a + (b - a) * Clamp01(t);
+
+        // SunChomper.cs, UltimatePlantern.cs
+        public const float Deg2Rad = (float)(System.Math.PI / 180.0);
+
+        public static float Exp(float power) => (float)System.Math.Exp(power);
     }
 }

@@ -14,5 +14,8 @@ namespace UnityEngine
 
         // Likewise set by the host: seconds since the start.
         public static float time { get; set; }
+
+        // MagnetNut.cs: the seconds of a fixed step, 0.02 as in Unity unless the host sets it.
+        public static float fixedDeltaTime { get; set; } = 0.02f;
     }
 }
