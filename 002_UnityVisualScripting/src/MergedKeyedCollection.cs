@@ -135,6 +135,17 @@ public class MergedKeyedCollection<TKey, TItem> : Il2CppSystem.Object
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
     }
 
+    [CallerCount(0)]
+    public unsafe virtual void Include<TSubItem>(IKeyedCollection<TKey, TSubItem> collection)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr = default(IntPtr);
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(collection);
+        IntPtr val = IL2CPP.il2cpp_runtime_invoke(MergedKeyedCollection<TKey, TItem>.MethodInfoStoreGeneric_Include_Public_Virtual_New_Void_IKeyedCollection_2_TKey_TSubItem_0<TSubItem>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
     /// <summary>
     /// Each native method call on this box passes the unboxed struct data. The field properties
     /// below read and write that data in place.
@@ -379,7 +390,7 @@ public class MergedKeyedCollection<TKey, TItem> : Il2CppSystem.Object
 
     private sealed class MethodInfoStoreGeneric_Include_Public_Virtual_New_Void_IKeyedCollection_2_TKey_TSubItem_0<TKey>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Include_Public_Virtual_New_Void_IKeyedCollection_2_TKey_TSubItem_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)) }))));
     }
 
     public unsafe Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, IKeyedCollection<TKey, TItem>> collections
