@@ -142,6 +142,18 @@ public class AdvancedFurnuce : PineFurnace
 		NativeMethodInfoPtr_InitText_Public_Virtual_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AdvancedFurnuce>.NativeClassPtr, 100667027);
 		NativeMethodInfoPtr_UpdateText_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AdvancedFurnuce>.NativeClassPtr, 100667028);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AdvancedFurnuce>.NativeClassPtr, 100667029);
+		// SuperFurnace.cs
+		NativeFieldInfoPtr_AnimShooting = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AdvancedFurnuce>.NativeClassPtr, "AnimShooting");
+		NativeFieldInfoPtr_curState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AdvancedFurnuce>.NativeClassPtr, "curState");
+		NativeFieldInfoPtr_Shoot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AdvancedFurnuce>.NativeClassPtr, "Shoot");
+		NativeFieldInfoPtr_SkeletonMoveSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AdvancedFurnuce>.NativeClassPtr, "SkeletonMoveSpeed");
+		NativeFieldInfoPtr_myPlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AdvancedFurnuce>.NativeClassPtr, "myPlant");
+		NativeFieldInfoPtr_theRow = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AdvancedFurnuce>.NativeClassPtr, "theRow");
+		NativeFieldInfoPtr_SkinID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AdvancedFurnuce>.NativeClassPtr, "SkinID");
+		NativeFieldInfoPtr_state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AdvancedFurnuce>.NativeClassPtr, "state");
+		NativeFieldInfoPtr_theGate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AdvancedFurnuce>.NativeClassPtr, "theGate");
+		NativeMethodInfoPtr_getMiniX_Public_Single_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AdvancedFurnuce>.NativeClassPtr, false, "getMiniX", "System.Single", "System.Int32");
+		NativeMethodInfoPtr_getMiniY_Public_Single_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AdvancedFurnuce>.NativeClassPtr, false, "getMiniY", "System.Single", "System.Int32");
 	}
 
 	/// <summary>
@@ -150,5 +162,116 @@ public class AdvancedFurnuce : PineFurnace
 	public AdvancedFurnuce(System.IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	// SuperFurnace.cs
+	private static readonly nint NativeFieldInfoPtr_AnimShooting;
+
+	private static readonly nint NativeFieldInfoPtr_curState;
+
+	private static readonly nint NativeFieldInfoPtr_Shoot;
+
+	private static readonly nint NativeFieldInfoPtr_SkeletonMoveSpeed;
+
+	private static readonly nint NativeFieldInfoPtr_myPlant;
+
+	private static readonly nint NativeFieldInfoPtr_theRow;
+
+	private static readonly nint NativeFieldInfoPtr_SkinID;
+
+	private static readonly nint NativeFieldInfoPtr_state;
+
+	private static readonly nint NativeFieldInfoPtr_theGate;
+
+	private static readonly nint NativeMethodInfoPtr_getMiniX_Public_Single_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_getMiniY_Public_Single_Int32_0;
+
+	public unsafe bool AnimShooting
+	{
+		get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimShooting));
+		set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimShooting)) = value;
+	}
+
+	public unsafe int curState
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curState));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curState)) = value;
+	}
+
+	public unsafe bool Shoot
+	{
+		get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Shoot));
+		set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Shoot)) = value;
+	}
+
+	public unsafe float SkeletonMoveSpeed
+	{
+		get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SkeletonMoveSpeed));
+		set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SkeletonMoveSpeed)) = value;
+	}
+
+	public unsafe Plant myPlant
+	{
+		get
+		{
+			nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myPlant));
+			return value == (nint)0 ? null : Il2CppObjectPool.Get<Plant>(value);
+		}
+		set
+		{
+			nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myPlant), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe int theRow
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theRow));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theRow)) = value;
+	}
+
+	public unsafe int SkinID
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SkinID));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SkinID)) = value;
+	}
+
+	public unsafe int state
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state)) = value;
+	}
+
+	public unsafe Gate theGate
+	{
+		get
+		{
+			nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theGate));
+			return value == (nint)0 ? null : Il2CppObjectPool.Get<Gate>(value);
+		}
+		set
+		{
+			nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theGate), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe float getMiniX(int column)
+	{
+		nint* args = stackalloc nint[1];
+		args[0] = (nint)(&column);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_getMiniX_Public_Single_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(float*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public unsafe float getMiniY(int column)
+	{
+		nint* args = stackalloc nint[1];
+		args[0] = (nint)(&column);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_getMiniY_Public_Single_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(float*)IL2CPP.il2cpp_object_unbox(result);
 	}
 }

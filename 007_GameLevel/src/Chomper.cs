@@ -255,6 +255,11 @@ public class Chomper : Attacker
 		Chomper.NativeMethodInfoPtr_ToChew_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667208);
 		Chomper.NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667209);
 		Chomper.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667210);
+		// SunChomper.cs
+		NativeFieldInfoPtr_audioSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Chomper>.NativeClassPtr, "audioSource");
+		NativeFieldInfoPtr_attackPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Chomper>.NativeClassPtr, "attackPrefab");
+		NativeMethodInfoPtr_GetWorldCell_Public_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Chomper>.NativeClassPtr, false, "GetWorldCell", "Vector2");
+		NativeMethodInfoPtr_RunFire_Public_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Chomper>.NativeClassPtr, false, "RunFire", "System.Collections.IEnumerator");
 	}
 
 	/// <summary>
@@ -325,5 +330,56 @@ public class Chomper : Attacker
 		{
 			*(Vector2*)FieldAddress(this, Chomper.NativeFieldInfoPtr_centerOffset) = value;
 		}
+	}
+
+	// SunChomper.cs
+	private static readonly IntPtr NativeFieldInfoPtr_audioSource;
+
+	private static readonly IntPtr NativeFieldInfoPtr_attackPrefab;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetWorldCell_Public_Vector2_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_RunFire_Public_IEnumerator_0;
+
+	public unsafe AudioSource audioSource
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioSource));
+			return value == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AudioSource>(value);
+		}
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioSource), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe GameObject attackPrefab
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackPrefab));
+			return value == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameObject>(value);
+		}
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackPrefab), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Vector2 GetWorldCell()
+	{
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetWorldCell_Public_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(Vector2*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public unsafe Il2CppSystem.Collections.IEnumerator RunFire()
+	{
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunFire_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
 	}
 }
