@@ -495,4 +495,34 @@ public partial class Board
             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bulletArray), IL2CPP.Il2CppObjectBaseToPtr(native));
         }
     }
+
+    // UltimatePlantern.cs
+    private static readonly IntPtr NativeFieldInfoPtr_zombies = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "zombies");
+
+    private static readonly IntPtr NativeMethodInfoPtr_SpawnLaser_Public_Void_GameObject_Int32_LaserType_Plant_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "SpawnLaser", "System.Void", "GameObject", "System.Int32", "LaserType", "Plant");
+
+    public unsafe Il2CppSystem.Collections.Generic.List<Zombie> zombies
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombies));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Zombie>>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombies), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe void SpawnLaser(UnityEngine.GameObject prefab, int row, LaserType type, Plant source)
+    {
+        IntPtr* args = stackalloc IntPtr[4];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(prefab);
+        args[1] = (IntPtr)(&row);
+        args[2] = (IntPtr)(&type);
+        args[3] = IL2CPP.Il2CppObjectBaseToPtr(source);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpawnLaser_Public_Void_GameObject_Int32_LaserType_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
 }

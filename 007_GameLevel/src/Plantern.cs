@@ -144,6 +144,15 @@ public class Plantern : Plant
 		Plantern.NativeMethodInfoPtr_OnMove_Public_Virtual_Void_Int32_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Plantern>.NativeClassPtr, 100667850);
 		Plantern.NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Plantern>.NativeClassPtr, 100667851);
 		Plantern.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Plantern>.NativeClassPtr, 100667852);
+		// UltimatePlantern.cs
+		NativeFieldInfoPtr_row = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plantern>.NativeClassPtr, "row");
+		NativeFieldInfoPtr_energy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plantern>.NativeClassPtr, "energy");
+		NativeFieldInfoPtr_upper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plantern>.NativeClassPtr, "upper");
+		NativeFieldInfoPtr_lower = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plantern>.NativeClassPtr, "lower");
+		NativeFieldInfoPtr__lastAttribute = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plantern>.NativeClassPtr, "_lastAttribute");
+		NativeFieldInfoPtr_lightScript = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plantern>.NativeClassPtr, "lightScript");
+		NativeFieldInfoPtr_lightSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plantern>.NativeClassPtr, "lightSource");
+		NativeFieldInfoPtr_lightGunSourceMaterial = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plantern>.NativeClassPtr, "lightGunSourceMaterial");
 	}
 
 	/// <summary>
@@ -151,5 +160,94 @@ public class Plantern : Plant
 	/// </summary>
 	public Plantern(nint pointer) : base(pointer)
 	{
+	}
+
+	// UltimatePlantern.cs
+	private static readonly nint NativeFieldInfoPtr_row;
+
+	private static readonly nint NativeFieldInfoPtr_energy;
+
+	private static readonly nint NativeFieldInfoPtr_upper;
+
+	private static readonly nint NativeFieldInfoPtr_lower;
+
+	private static readonly nint NativeFieldInfoPtr__lastAttribute;
+
+	private static readonly nint NativeFieldInfoPtr_lightScript;
+
+	private static readonly nint NativeFieldInfoPtr_lightSource;
+
+	private static readonly nint NativeFieldInfoPtr_lightGunSourceMaterial;
+
+	public unsafe int row
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_row));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_row)) = value;
+	}
+
+	public unsafe int energy
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_energy));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_energy)) = value;
+	}
+
+	public unsafe int upper
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upper));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upper)) = value;
+	}
+
+	public unsafe int lower
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lower));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lower)) = value;
+	}
+
+	public unsafe int _lastAttribute
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lastAttribute));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lastAttribute)) = value;
+	}
+
+	public unsafe UnityEngine.Rendering.Universal.Light2D lightScript
+	{
+		get
+		{
+			nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lightScript));
+			return value == (nint)0 ? null : Il2CppObjectPool.Get<UnityEngine.Rendering.Universal.Light2D>(value);
+		}
+		set
+		{
+			nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lightScript), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe MonoBehaviour lightSource
+	{
+		get
+		{
+			nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lightSource));
+			return value == (nint)0 ? null : Il2CppObjectPool.Get<MonoBehaviour>(value);
+		}
+		set
+		{
+			nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lightSource), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Material lightGunSourceMaterial
+	{
+		get
+		{
+			nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lightGunSourceMaterial));
+			return value == (nint)0 ? null : Il2CppObjectPool.Get<Material>(value);
+		}
+		set
+		{
+			nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lightGunSourceMaterial), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
 	}
 }

@@ -275,6 +275,10 @@ public partial class Zombie
         NativeFieldInfoPtr_eatable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "eatable");
         NativeFieldInfoPtr__die = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "_die");
         NativeFieldInfoPtr_shaderCtrl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "shaderCtrl");
+        // UltimatePlantern.cs
+        NativeFieldInfoPtr_dead = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "dead");
+        NativeMethodInfoPtr_IsInField_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "IsInField", "System.Boolean");
+        NativeMethodInfoPtr_ZombiePreview_Public_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ZombiePreview", "GameObject");
     }
 
     public unsafe bool isAlive
@@ -670,5 +674,32 @@ public partial class Zombie
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shaderCtrl), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
+    }
+
+    // UltimatePlantern.cs
+    static nint NativeFieldInfoPtr_dead;
+
+    static nint NativeMethodInfoPtr_IsInField_Public_Boolean_0;
+
+    static nint NativeMethodInfoPtr_ZombiePreview_Public_GameObject_0;
+
+    public unsafe bool dead
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dead));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dead)) = value;
+    }
+
+    public unsafe bool IsInField()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInField_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public unsafe GameObject ZombiePreview()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZombiePreview_Public_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(result);
     }
 }

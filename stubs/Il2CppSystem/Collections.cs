@@ -50,6 +50,31 @@ public class List<T> : Object
         {
         }
     }
+
+    // UltimatePlantern.cs: the items that match, as a new list; the items that do not, kept;
+    // each item converted, as a new list.
+    public List<T> FindAll(System.Predicate<T> match)
+    {
+        var found = new List<T>();
+        found.items.AddRange(items.FindAll(match));
+        return found;
+    }
+
+    public int RemoveAll(System.Predicate<T> match) => items.RemoveAll(match);
+
+    public List<TOutput> ConvertAll<TOutput>(System.Converter<T, TOutput> converter)
+    {
+        var converted = new List<TOutput>();
+        foreach (T item in items)
+        {
+            converted.Add(converter(item));
+        }
+        return converted;
+    }
+
+    // UltimatePlantern.cs: a managed list of the same items, where the project keeps one.
+    public static implicit operator System.Collections.Generic.List<T>(List<T> list)
+        => list == null ? null : new System.Collections.Generic.List<T>(list.items);
 }
 
 public class Dictionary<TKey, TValue> : Object

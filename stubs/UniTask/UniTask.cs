@@ -35,4 +35,10 @@ public readonly struct UniTask
 
         public void UnsafeOnCompleted(Action continuation) => awaiter.UnsafeOnCompleted(continuation);
     }
+
+    // UltimatePlantern.cs (CysharpTokenHelper): no frame loop runs here, so no frames are waited
+    // for and the task is already complete.
+    public static UniTask CompletedTask => new UniTask(Task.CompletedTask);
+
+    public static UniTask DelayFrame(int delayFrameCount) => new UniTask(Task.CompletedTask);
 }

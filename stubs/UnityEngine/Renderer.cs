@@ -10,5 +10,8 @@ namespace UnityEngine
         }
 
         public Material sharedMaterial { get; set; }
+
+        // UltimatePlantern.cs: a renderer is enabled until it is turned off.
+        public bool enabled { get; set; } = true;
     }
 }

@@ -53,6 +53,15 @@ namespace UnityEngine
             }
             return copy;
         }
+
+        // UltimatePlantern.cs: a copy placed under parent, keeping its local place.
+        public static T Instantiate<T>(T original, Transform parent) where T : Object
+        {
+            T copy = Instantiate(original);
+            Transform t = copy is GameObject g ? g.transform : copy is Component c ? c.transform : null;
+            t?.SetParent(parent, false);
+            return copy;
+        }
     }
 
     public class MonoBehaviour : Behaviour
@@ -171,6 +180,12 @@ namespace UnityEngine
         public static GameObject Find(string name)
         {
             lock (live) return live.Find(o => !o.destroyed && o.active && o.name == name);
+        }
+
+        // UltimatePlantern.cs: a new, empty object of that name.
+        public GameObject(string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
+        {
+            this.name = name;
         }
     }
 

@@ -13,4 +13,11 @@ public class TMP_Text : MaskableGraphic
     public virtual string text { get; set; }
 
     public void SetText(string sourceText, bool syncTextInputBox = true) => text = sourceText;
+
+    // UltimatePlantern.cs
+    public bool autoSizeTextContainer { get; set; }
+
+    public TextAlignmentOptions alignment { get; set; }
+
+    public float fontSize { get; set; } = 36f;
 }

@@ -8,4 +8,9 @@ public class TextMeshPro : TMP_Text
     public TextMeshPro(IntPtr pointer) : base(pointer)
     {
     }
+
+    // UltimatePlantern.cs: the order and layer it is drawn in.
+    public int sortingOrder { get; set; }
+
+    public string sortingLayerName { get; set; } = "Default";
 }

@@ -14,4 +14,7 @@ public class Graphic : UIBehaviour
     public virtual void OnPopulateMesh(VertexHelper vh)
     {
     }
+
+    // UltimatePlantern.cs: the tint, white unless set.
+    public virtual Color color { get; set; } = new Color(1f, 1f, 1f, 1f);
 }

@@ -1,0 +1,4 @@
+public enum LaserType
+{
+    L2R
+}
