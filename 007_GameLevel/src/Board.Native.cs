@@ -289,9 +289,9 @@ public partial class Board
         }
     }
 
-    public unsafe Il2CppSystem.Collections.Generic.List<Plant> plantArray
+    public unsafe PlantArray plantArray
     {
-        get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Plant>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantArray)));
+        get => Il2CppObjectPool.Get<PlantArray>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantArray)));
         set
         {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -524,5 +524,33 @@ public partial class Board
         args[3] = IL2CPP.Il2CppObjectBaseToPtr(source);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpawnLaser_Public_Void_GameObject_Int32_LaserType_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // Solar.cs
+    private static readonly IntPtr NativeMethodInfoPtr_GetPlants_Public_List_1_Plant_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "GetPlants", "System.Collections.Generic.List<Plant>");
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetZombies_Public_List_1_Zombie_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "GetZombies", "System.Collections.Generic.List<Zombie>");
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetHighestYShift_Public_Int32_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "GetHighestYShift", "System.Int32");
+
+    public unsafe Il2CppSystem.Collections.Generic.List<Plant> GetPlants()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlants_Public_List_1_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Plant>>(result);
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.List<Zombie> GetZombies()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetZombies_Public_List_1_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Zombie>>(result);
+    }
+
+    public unsafe int GetHighestYShift()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHighestYShift_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
     }
 }

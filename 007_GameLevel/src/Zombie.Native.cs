@@ -279,6 +279,10 @@ public partial class Zombie
         NativeFieldInfoPtr_dead = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "dead");
         NativeMethodInfoPtr_IsInField_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "IsInField", "System.Boolean");
         NativeMethodInfoPtr_ZombiePreview_Public_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ZombiePreview", "GameObject");
+        // Solar.cs
+        NativeFieldInfoPtr_zombieType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "zombieType");
+        NativeMethodInfoPtr_IsZombotany_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "IsZombotany", "System.Boolean");
+        NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "TakeDamage", "System.Void", "System.Int32", "System.UInt32");
     }
 
     public unsafe bool isAlive
@@ -701,5 +705,34 @@ public partial class Zombie
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZombiePreview_Public_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(result);
+    }
+
+    // Solar.cs
+    static nint NativeFieldInfoPtr_zombieType;
+
+    static nint NativeMethodInfoPtr_IsZombotany_Public_Boolean_0;
+
+    static nint NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_UInt32_0;
+
+    public unsafe ZombieType zombieType
+    {
+        get => *(ZombieType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieType));
+        set => *(ZombieType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieType)) = value;
+    }
+
+    public unsafe bool IsZombotany()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsZombotany_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public unsafe void TakeDamage(int damage, uint damageType)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&damage);
+        args[1] = (IntPtr)(&damageType);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -62,6 +62,9 @@ public class List<T> : Object
 
     public int RemoveAll(System.Predicate<T> match) => items.RemoveAll(match);
 
+    // Solar.cs: the items the IL2CPP predicate matches, removed.
+    public int RemoveAll(Il2CppSystem.Predicate<T> match) => items.RemoveAll(item => match.Invoke(item));
+
     public List<TOutput> ConvertAll<TOutput>(System.Converter<T, TOutput> converter)
     {
         var converted = new List<TOutput>();

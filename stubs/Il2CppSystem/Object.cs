@@ -65,6 +65,16 @@ namespace Il2CppSystem
         public Predicate(IntPtr pointer) : base(pointer)
         {
         }
+
+        // Solar.cs: its class, so that DelegateSupport.ConvertDelegate can make one; Invoke runs
+        // the managed delegate that it was made from.
+        static Predicate()
+        {
+            Il2CppClassPointerStore<Predicate<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Predicate`1");
+        }
+
+        public bool Invoke(T obj)
+            => Il2CppInterop.Runtime.DelegateSupport.Managed.TryGetValue(this, out System.Delegate managed) && (bool)managed.DynamicInvoke(obj);
     }
 }
 

@@ -34,5 +34,14 @@ namespace UnityEngine
 
         public static implicit operator Vector2(Vector3 v) => new Vector2(v.x, v.y);
         public static implicit operator Vector3(Vector2 v) => new Vector3(v.x, v.y, 0f);
+
+        // Solar.cs: the angle in degrees between the two directions, 0 to 180.
+        public static float Angle(Vector2 from, Vector2 to)
+        {
+            double lengths = System.Math.Sqrt((from.x * from.x + from.y * from.y) * (to.x * to.x + to.y * to.y));
+            if (lengths < 1E-15) return 0f;
+            double cos = System.Math.Clamp((from.x * to.x + from.y * to.y) / lengths, -1.0, 1.0);
+            return (float)(System.Math.Acos(cos) * 180.0 / System.Math.PI);
+        }
     }
 }
