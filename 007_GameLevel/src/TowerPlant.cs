@@ -1,15 +1,16 @@
+using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 
 public class TowerPlant : Plant
 {
-    protected override void Awake()
+    public override void Awake()
     {
         base.Awake();
     }
 
-    protected override void Start()
+    public override void Start()
     {
         base.Start();
     }
@@ -25,21 +26,21 @@ public class TowerPlant : Plant
         this.TowardsMoveWay = this.TowardsToMoveWay();
     }
 
-    protected override void Update()
+    public override void Update()
     {
         base.Update();
     }
 
-    protected virtual void ShootUpdate()
+    public virtual void ShootUpdate()
     {
     }
 
-    protected override bool Shootable()
+    public override bool Shootable()
     {
         return true;
     }
 
-    protected virtual bool CheckGrave()
+    public virtual bool CheckGrave()
     {
         return true;
     }
@@ -76,7 +77,7 @@ public class TowerPlant : Plant
     /// Every tower needs an Attack/FrontWardTrigger child, because a left or right tower that finds
     /// nothing on its side falls through to the forward box.
     /// </summary>
-    protected override GameObject SearchZombie()
+    public override GameObject SearchZombie()
     {
         if (this.towards == Towards.Left)
         {
@@ -109,7 +110,7 @@ public class TowerPlant : Plant
         return null;
     }
 
-    protected virtual bool CheckZombie(Zombie zombie)
+    public virtual bool CheckZombie(Zombie zombie)
     {
         return zombie != null;
     }
@@ -142,4 +143,14 @@ public class TowerPlant : Plant
     public float attackTimer;
 
     public float attackInterval;
+
+    public TowerPlant(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    // A tower turned left or right sends its bullets off along an angle, the one way BulletMoveWay names.
+    private BulletMoveWay TowardsToMoveWay()
+    {
+        return BulletMoveWay.Angle;
+    }
 }

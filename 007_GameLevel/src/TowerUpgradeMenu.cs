@@ -103,7 +103,7 @@ public class TowerUpgradeMenu : BaseMenu
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void*)(&intPtr));
             // A zero pointer means no menu is registered; null is returned instead of a wrapper
             // around address zero.
-            bool flag = intPtr == 0;
+            bool flag = intPtr == IntPtr.Zero;
             TowerUpgradeMenu result;
             if (flag)
             {
@@ -133,7 +133,7 @@ public class TowerUpgradeMenu : BaseMenu
             // on every access.
             var intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plant));
             // An empty native field yields null rather than a wrapper.
-            bool flag = *(IntPtr*)intPtr == 0;
+            bool flag = *(IntPtr*)intPtr == IntPtr.Zero;
             TowerPlant result;
             if (flag)
             {
@@ -166,7 +166,7 @@ public class TowerUpgradeMenu : BaseMenu
         {
             var intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                     (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upgrade1));
-            bool flag = *(IntPtr*)intPtr == 0;
+            bool flag = *(IntPtr*)intPtr == IntPtr.Zero;
             GameObject result;
             if (flag)
             {
@@ -191,7 +191,7 @@ public class TowerUpgradeMenu : BaseMenu
         {
             var intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                     (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upgrade2));
-            bool flag = *(IntPtr*)intPtr == 0;
+            bool flag = *(IntPtr*)intPtr == IntPtr.Zero;
             GameObject result;
             if (flag)
             {
@@ -216,7 +216,7 @@ public class TowerUpgradeMenu : BaseMenu
         {
             var intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                     (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upgrade3));
-            bool flag = *(IntPtr*)intPtr == 0;
+            bool flag = *(IntPtr*)intPtr == IntPtr.Zero;
             GameObject result;
             if (flag)
             {
@@ -244,7 +244,7 @@ public class TowerUpgradeMenu : BaseMenu
         {
             var intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                     (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_des));
-            bool flag = *(IntPtr*)intPtr == 0;
+            bool flag = *(IntPtr*)intPtr == IntPtr.Zero;
             TextMeshProUGUI result;
             if (flag)
             {
@@ -269,7 +269,7 @@ public class TowerUpgradeMenu : BaseMenu
         {
             var intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                     (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_des2));
-            bool flag = *(IntPtr*)intPtr == 0;
+            bool flag = *(IntPtr*)intPtr == IntPtr.Zero;
             TextMeshProUGUI result;
             if (flag)
             {
@@ -294,7 +294,7 @@ public class TowerUpgradeMenu : BaseMenu
         {
             var intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                     (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shootButton));
-            bool flag = *(IntPtr*)intPtr == 0;
+            bool flag = *(IntPtr*)intPtr == IntPtr.Zero;
             GameObject result;
             if (flag)
             {

@@ -29,5 +29,22 @@ namespace UnityEngine
         private readonly HashSet<string> triggers = new HashSet<string>();
 
         public void SetTrigger(string name) => triggers.Add(name);
+
+        // TowerPlant.cs
+        public void SetFloat(string name, float value) => floats[name] = value;
+
+        // The parameters this animator knows: every one that has been given a value, each once.
+        public AnimatorControllerParameter[] parameters
+        {
+            get
+            {
+                var names = new List<string>();
+                foreach (string name in bools.Keys) if (!names.Contains(name)) names.Add(name);
+                foreach (string name in ints.Keys) if (!names.Contains(name)) names.Add(name);
+                foreach (string name in floats.Keys) if (!names.Contains(name)) names.Add(name);
+                foreach (string name in triggers) if (!names.Contains(name)) names.Add(name);
+                return names.ConvertAll(name => new AnimatorControllerParameter(name)).ToArray();
+            }
+        }
     }
 }

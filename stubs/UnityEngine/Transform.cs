@@ -112,5 +112,18 @@ namespace UnityEngine
                 throw new Exception("Transform child out of bounds");
             return children[index];
         }
+
+        // TowerPlant.cs
+        // The descendant at a path of child names separated by '/'; null when one step is missing.
+        public Transform Find(string n)
+        {
+            Transform found = this;
+            foreach (string step in n.Split('/'))
+            {
+                found = found.children.Find(child => child.gameObject.name == step);
+                if (found == null) return null;
+            }
+            return found;
+        }
     }
 }
