@@ -127,7 +127,7 @@ public class Tower_BigSunShroom : TowerProducer
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// One 8-byte argument slot, holding the native pointer of the sun.
-		void** ptr = (void**)stackalloc byte[(int)checked(unchecked((nuint)1) * (nuint)8u)];
+		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(sun);
 		// Invoked directly rather than through virtual lookup, so it always runs this class's own
 		// method.
