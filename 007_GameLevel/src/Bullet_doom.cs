@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class Bullet_doom : Bullet
 {
-	protected override void HitZombie(Zombie zombie)
+	public override void HitZombie(Zombie zombie)
 	{
 	}
 
@@ -10,11 +10,11 @@ public class Bullet_doom : Bullet
 	{
 	}
 
-	protected override void HitPlant(Plant plant)
+	public override void HitPlant(Plant plant)
 	{
 	}
 
-	protected override void Awake()
+	public override void Awake()
 	{
 		base.Awake();
 	}
@@ -22,7 +22,7 @@ public class Bullet_doom : Bullet
 	/// <summary>
 	/// Does not call base.Update, so the base bullet's per-frame logic is skipped.
 	/// </summary>
-	protected override void Update()
+	public override void Update()
 	{
 	}
 

@@ -5,11 +5,11 @@ public class Bullet_doomCactus : Bullet_pierce
 	/// <summary>
 	/// Replaces the pierce base's penetration timing; the base version is not called.
 	/// </summary>
-	protected override void SetPenetrationTime()
+	public override void SetPenetrationTime()
 	{
 	}
 
-	protected override void HitZombie(Zombie zombie)
+	public override void HitZombie(Zombie zombie)
 	{
 	}
 

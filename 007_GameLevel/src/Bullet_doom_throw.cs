@@ -5,11 +5,11 @@ public class Bullet_doom_throw : Bullet
 	/// <summary>
 	/// Does not call base.Update, so the base bullet's per-frame logic never runs.
 	/// </summary>
-	protected override void Update()
+	public override void Update()
 	{
 	}
 
-	protected override void HitZombie(Zombie zombie)
+	public override void HitZombie(Zombie zombie)
 	{
 	}
 

@@ -12,7 +12,7 @@ public class Bullet_melon_portal : Bullet_melon
 	{
 	}
 
-	protected override void HitZombie(Zombie zombie)
+	public override void HitZombie(Zombie zombie)
 	{
 	}
 }
