@@ -5,10 +5,18 @@ public class Bullet_smallSun : Bullet_pea
 {
 	public Animator Animator;
 
+	public Bullet_smallSun()
+	{
+	}
+
+	public Bullet_smallSun(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	/// <summary>
 	/// Replaces base Awake entirely; animation runs at a fifth of normal speed.
 	/// </summary>
-	protected override void Awake()
+	public override void Awake()
 	{
 		Animator.speed = 0.2f;
 		Animator.SetTrigger("trigger");
@@ -18,14 +26,14 @@ public class Bullet_smallSun : Bullet_pea
 	{
 	}
 
-	protected override void FixedUpdate()
+	public override void FixedUpdate()
 	{
 		// Drifts left; at times 1 with 0.02 s steps, 0.008 units per step.
 		Vector3 position = base.transform.position + new Vector3(-0.4f, 0f, 0f) * Time.fixedDeltaTime * Manage.times;
 		base.transform.position = position;
 	}
 
-	protected override void HitZombie(Zombie zombie)
+	public override void HitZombie(Zombie zombie)
 	{
 		Manage.r.PlayDelayAudio(ResourcesLoad.audioSources[ResourcesLoad.audioClips["splat" + Manage.r.Random(1, 3)]], 0.2f);
 		StatTrackManager.SendStats(5, Manage.statTracker.WavesFast, Manage.currLevelNumber);
@@ -43,7 +51,7 @@ public class Bullet_snowBall : Bullet_melon
 	{
 	}
 
-	protected override void HitZombie(Zombie zombie)
+	public override void HitZombie(Zombie zombie)
 	{
 		Manage.r.PlayDelayAudio(ResourcesLoad.audioSources[ResourcesLoad.audioClips["fire"]], 0.2f);
 		StatTrackManager.SendStats(5, Manage.statTracker.FreezeBehaviour, Manage.currLevelNumber);
@@ -53,7 +61,7 @@ public class Bullet_snowBall : Bullet_melon
 		Object.Destroy(base.gameObject);
 	}
 
-	protected override void HitPlant(Plant p)
+	public override void HitPlant(Plant p)
 	{
 	}
 }
@@ -61,11 +69,19 @@ public class Bullet_snowPea : Bullet_pea
 {
 	public Transform tail;
 
-    protected override void Awake()
+	public Bullet_snowPea()
+	{
+	}
+
+	public Bullet_snowPea(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
+    public override void Awake()
     {
     }
 
-	protected override void Update()
+	public override void Update()
 	{
 		ResourcesLoad.spriteShapes.TryGetValue("snowtail", out var value);
 		// First frame only assigns the "snowtail" shape and caches the child as tail; trailing
@@ -102,7 +118,7 @@ public class Bullet_snowPea : Bullet_pea
 		component.spline.SetPosition(component.spline.GetPointCount() - 1, tail.localPosition);
 	}
 
-	protected override void HitZombie(Zombie zombie)
+	public override void HitZombie(Zombie zombie)
 	{
 		Manage.r.PlayDelayAudio(ResourcesLoad.audioSources[ResourcesLoad.audioClips["hit" + Manage.r.Random(1, 3)]], 0.2f);
 		StatTrackManager.SendStats(5, Manage.statTracker.PoleBehaviour, Manage.currLevelNumber);
@@ -114,7 +130,7 @@ public class Bullet_snowPea : Bullet_pea
 	{
 	}
 
-	protected override void HitPlant(Plant plant)
+	public override void HitPlant(Plant plant)
 	{
 	}
 }

@@ -131,4 +131,10 @@ public class Bullet : MonoBehaviour
     public void CannonBulletUpdate() { }
     public void RightFreeUpdate() { }
     public void ConvoluteUpdate() { }
+    // Bullet.2.cs: where the bullet was, which Bullet_snowPea heads its trail away from.
+    public Vector3 lastPos { get; set; }
+    // Bullet_melon_small.cs: the sound of a hit, what rides along with a hit, and the bullet's end.
+    public AudioClip audioClipHit { get; set; }
+    public object theExtraData { get; set; }
+    public void DestroyBullet() => Destroy(gameObject);
 }

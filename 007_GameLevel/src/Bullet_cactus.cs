@@ -67,4 +67,23 @@ public class Bullet_cactus : Bullet_pierce
 	{
 		penetrationTime = 4;
 	}
+
+	// Bullet_lourCactus.cs
+	public Bullet_cactus()
+	{
+	}
+
+	public Bullet_cactus(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
+	/// <summary>
+	/// The key of this bullet's entry in the "ConstHelper" config.
+	/// </summary>
+	public string product;
+
+	/// <summary>
+	/// This bullet's entry in the "ConstHelper" config, read as InitData reads it.
+	/// </summary>
+	private ConstColdDownTime conf => ConfigManager.inst.GetSwitch("ConstHelper").getJsonObj<ConstColdDownTime>(product);
 }

@@ -5,7 +5,7 @@ using Random = UnityEngine.Random;
 
 public class Bullet_melon_small : Bullet
 {
-	protected override void HitZombie(Zombie zombie)
+	public override void HitZombie(Zombie zombie)
 	{
 		bool isDeath = zombie.GetComponent<Health>().isDeath;
 		// Already-dead zombies are skipped, so corpses get neither a hit sound nor further damage.

@@ -5,7 +5,7 @@ using Random = UnityEngine.Random;
 
 public class Bullet_melon_ulti : Bullet_melon_small
 {
-	protected override void HitZombie(Zombie zombie)
+	public override void HitZombie(Zombie zombie)
 	{
 		bool isDeath = zombie.GetComponent<Health>().isDeath;
 		if (!isDeath)

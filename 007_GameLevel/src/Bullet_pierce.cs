@@ -76,6 +76,11 @@ public class Bullet_pierce : Bullet
 		// Method handles are resolved once here by metadata token, and every wrapper call uses
 		// these fields.
 		Bullet_pierce.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Bullet_pierce>.NativeClassPtr, 100665047);
+		// Bullet_cactus.cs
+		Bullet_pierce.NativeFieldInfoPtr_pierceZombies = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bullet_pierce>.NativeClassPtr, "pierceZombies");
+		Bullet_pierce.NativeFieldInfoPtr_penetrationTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bullet_pierce>.NativeClassPtr, "penetrationTime");
+		Bullet_pierce.NativeMethodInfoPtr_IsInHitRange_Protected_Boolean_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet_pierce>.NativeClassPtr, false, "IsInHitRange", "System.Boolean", "Zombie");
+		Bullet_pierce.NativeMethodInfoPtr_GetPierceZombiePos_Protected_Vector2Int_Zombie_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bullet_pierce>.NativeClassPtr, false, "GetPierceZombiePos", "UnityEngine.Vector2Int", "Zombie");
 	}
 
 	/// <summary>
@@ -94,4 +99,51 @@ public class Bullet_pierce : Bullet
 	private static readonly IntPtr NativeMethodInfoPtr_TrackZombie_Public_Virtual_Void_Zombie_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	// Bullet_cactus.cs
+	private static readonly IntPtr NativeFieldInfoPtr_pierceZombies;
+
+	private static readonly IntPtr NativeFieldInfoPtr_penetrationTime;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IsInHitRange_Protected_Boolean_Zombie_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetPierceZombiePos_Protected_Vector2Int_Zombie_0;
+
+	public unsafe Il2CppSystem.Collections.Generic.List<Zombie> pierceZombies
+	{
+		get
+		{
+			IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet_pierce.NativeFieldInfoPtr_pierceZombies));
+			return pointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Zombie>>(pointer);
+		}
+		set
+		{
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(Bullet_pierce.NativeFieldInfoPtr_pierceZombies), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe int penetrationTime
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet_pierce.NativeFieldInfoPtr_penetrationTime));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bullet_pierce.NativeFieldInfoPtr_penetrationTime)) = value;
+	}
+
+	public unsafe bool IsInHitRange(Zombie zombie)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Bullet_pierce.NativeMethodInfoPtr_IsInHitRange_Protected_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public unsafe Vector2Int GetPierceZombiePos(Zombie zombie)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Bullet_pierce.NativeMethodInfoPtr_GetPierceZombiePos_Protected_Vector2Int_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		return *(Vector2Int*)IL2CPP.il2cpp_object_unbox(result);
+	}
 }

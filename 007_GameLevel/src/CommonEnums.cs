@@ -506,6 +506,8 @@ public enum EffectType
     Immune,
     Fragile,
     Imitate = 100,
+    Slow,
+    Control,
 }
 
 public enum Empowerment

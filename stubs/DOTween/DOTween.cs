@@ -8,5 +8,8 @@ namespace DG.Tweening
         public DOTween(IntPtr pointer) : base(pointer)
         {
         }
+
+        // Bullet_cactus.cs: a new empty sequence.
+        public static Sequence Sequence() => new Sequence();
     }
 }

@@ -9,5 +9,9 @@ namespace DG.Tweening
         public Tween(IntPtr pointer) : base(pointer)
         {
         }
+
+        // Bullet_cactus.cs: the seconds the tween runs and its easing; nothing plays here.
+        internal float duration;
+        internal Ease easeType;
     }
 }

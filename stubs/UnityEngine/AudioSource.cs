@@ -17,5 +17,13 @@ namespace UnityEngine
         public void Play() => isPlaying = true;
 
         public void Stop() => isPlaying = false;
+
+        // Bullet.2.cs: starts playing after delay seconds; nothing sounds, so it counts as playing.
+        public void PlayDelayed(float delay) => isPlaying = true;
+
+        // Bullet_melon_small.cs: plays clip once beside whatever the source plays; nothing sounds here.
+        public void PlayOneShot(AudioClip clip)
+        {
+        }
     }
 }

@@ -112,5 +112,16 @@ namespace UnityEngine
                 throw new Exception("Transform child out of bounds");
             return children[index];
         }
+
+        // Bullet.2.cs, Bullet_cactus.cs: the world rotation, this transform's angles turned by each parent's.
+        public Quaternion rotation
+        {
+            get => parentTransform == null ? Quaternion.Euler(angles.x, angles.y, angles.z) : parentTransform.rotation * Quaternion.Euler(angles.x, angles.y, angles.z);
+            set
+            {
+                Quaternion p = parentTransform == null ? Quaternion.identity : parentTransform.rotation;
+                localEulerAngles = (new Quaternion(-p.x, -p.y, -p.z, p.w) * value).eulerAngles;
+            }
+        }
     }
 }

@@ -8,5 +8,10 @@ namespace UnityEngine.U2D
         public SpriteShapeController(IntPtr pointer) : base(pointer)
         {
         }
+
+        // Bullet.2.cs: the shape drawn along the spline, and the spline's points.
+        public SpriteShape spriteShape { get; set; }
+
+        public Spline spline { get; } = new Spline();
     }
 }
