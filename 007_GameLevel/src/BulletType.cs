@@ -1,3 +1,6 @@
 public enum BulletType
 {
+    Cabbage,
+    Melon,
+    Puff,
 }

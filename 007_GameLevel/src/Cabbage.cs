@@ -1,3 +1,4 @@
+using System;
 using UnityEngine;
 
 public class Cabbage : Thrower
@@ -5,8 +6,16 @@ public class Cabbage : Thrower
     /// <summary>
     /// Lobbing plant whose only change is throwing the plain cabbage projectile.
     /// </summary>
-    protected override BulletType GetBulletType()
+    public override BulletType GetBulletType()
     {
         return BulletType.Cabbage;
+    }
+
+    public Cabbage()
+    {
+    }
+
+    public Cabbage(IntPtr pointer) : base(pointer)
+    {
     }
 }

@@ -5,7 +5,7 @@ public class CabbageMelon : Cabbage
     /// <summary>
     /// Keeps Cabbage behaviour but swaps its projectile for the melon.
     /// </summary>
-    protected override BulletType GetBulletType()
+    public override BulletType GetBulletType()
     {
         return BulletType.Melon;
     }

@@ -5,7 +5,7 @@ public class CabbagePuff : Thrower
     /// <summary>
     /// Same lobbing behaviour as Cabbage, but throws the puff projectile.
     /// </summary>
-    protected override BulletType GetBulletType()
+    public override BulletType GetBulletType()
     {
         return BulletType.Puff;
     }
