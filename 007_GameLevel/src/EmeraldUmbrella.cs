@@ -96,7 +96,7 @@ public class EmeraldUmbrella : SuperUmbrella
         }
     }
 
-    protected override int GetDamage(int damage, int vegetableAttack = 1)
+    public override int GetDamage(int damage, int vegetableAttack = 1)
     {
         int num = 0;
         if (LevelManager._instance.time % 20L == 0L)
@@ -152,7 +152,7 @@ public class EmeraldUmbrella : SuperUmbrella
         }
     }
 
-    protected override void ConvertZombie(Zombie zombie, float timeAmount, float percent)
+    public override void ConvertZombie(Zombie zombie, float timeAmount, float percent)
     {
         if ((bool)MapFormula.isCooking)
         {

@@ -4,19 +4,19 @@ using UnityEngine.UI;
 
 public class FrozenPear : Plant
 {
-	protected override void Awake()
+	public override void Awake()
 	{
 		base.Awake();
 		this.changeSprite = base.transform.Find("ShootPos").gameObject;
 	}
 
-	protected override void AttributeEvent()
+	public override void AttributeEvent()
 	{
 		base.AttributeEvent();
 		this.plantType = 58;
 	}
 
-	protected override void ReplaceSprite()
+	public override void ReplaceSprite()
 	{
 		base.ReplaceSprite();
 		this.image.sprite = this.sprites[0];
@@ -34,7 +34,7 @@ public class FrozenPear : Plant
 		}
 	}
 
-	protected override void FixedUpdate()
+	public override void FixedUpdate()
 	{
 		base.FixedUpdate();
 		if (this.dragon == null)

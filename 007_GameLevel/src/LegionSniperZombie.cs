@@ -3,11 +3,11 @@ using UnityEngine;
 
 public class LegionSniperZombie : Zombie
 {
-	protected override void ChangeArmSpirte(GameObject arm)
+	public override void ChangeArmSpirte(GameObject arm)
 	{
 	}
 
-	protected override void OnTriggerStay2D(Collider2D collision)
+	public override void OnTriggerStay2D(Collider2D collision)
 	{
 	}
 
@@ -41,7 +41,7 @@ public class LegionSniperZombie : Zombie
 		this._bulletProps.ShootFly();
 	}
 
-	protected override void OnFixedUpdate()
+	public override void OnFixedUpdate()
 	{
 	}
 
@@ -52,7 +52,7 @@ public class LegionSniperZombie : Zombie
 	{
 	}
 
-	protected override void FirstArmorBroken()
+	public override void FirstArmorBroken()
 	{
 		base.myAnim.SetBool("Break", true);
 		// Cleared before the replacement so a later shoot animation event spawns no bullet.
@@ -62,7 +62,7 @@ public class LegionSniperZombie : Zombie
 		this.ReplaceZombie<BaseZombie>(null);
 	}
 
-	protected override int FirstArmorTakeDamage(int damage, int damageReal)
+	public override int FirstArmorTakeDamage(int damage, int damageReal)
 	{
 		// Passes zero for both amounts whatever damage arrives, so the base armour step runs with
 		// no damage.

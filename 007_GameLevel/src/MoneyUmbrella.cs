@@ -99,4 +99,15 @@ public class MoneyUmbrella : CornUmbrella
         NativeMethodInfoPtr_OnCreate_Public_Virtual_Void_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<MoneyUmbrella>.NativeClassPtr, 100667769);
         NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<MoneyUmbrella>.NativeClassPtr, 100667770);
     }
+
+    // EmeraldUmbrella.cs
+    public virtual unsafe void ConvertZombie(Zombie zombie, float timeAmount, float percent)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+        args[1] = (IntPtr)(&timeAmount);
+        args[2] = (IntPtr)(&percent);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_ConvertZombie_Protected_Virtual_New_Void_Zombie_Single_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
 }

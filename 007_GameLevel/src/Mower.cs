@@ -15,7 +15,7 @@ public class Mower : MonoBehaviour
     {
     }
 
-    protected virtual void Update()
+    public virtual void Update()
     {
         this.MoveWaterUpdate();             
     }
@@ -55,7 +55,7 @@ public class Mower : MonoBehaviour
 		}        
     }
 
-    protected virtual void AttackZombie(Zombie zombie)
+    public virtual void AttackZombie(Zombie zombie)
     {
 		zombie.DropDown();
 		started = true;
@@ -89,4 +89,9 @@ public class Mower : MonoBehaviour
     public Animator anim;
 
     public LayerMask zombieLayer;
+
+    // LawnShooter.cs
+    public Mower(System.IntPtr pointer) : base(pointer)
+    {
+    }
 }

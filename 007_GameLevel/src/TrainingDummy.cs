@@ -42,7 +42,7 @@ public class TrainingDummy : Zombie
         this.lastDamage = 0;
     }
 
-    protected override void Update()
+    public override void Update()
     {
         base.Update();
 
@@ -114,7 +114,7 @@ public class TrainingDummy : Zombie
     }
 
     // Block trigger interaction
-    protected override void OnTriggerStay2D(Collider2D collision)
+    public override void OnTriggerStay2D(Collider2D collision)
     {
     }
 

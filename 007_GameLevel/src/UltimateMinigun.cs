@@ -7,12 +7,12 @@ using Il2CppInterop.Runtime.Injection;
 
 public class UltimateMinigun : Shooter
 {
-	protected override bool Shootable()
+	public override bool Shootable()
 	{
 		return true;
 	}
 
-	protected override Bullet Shoot1()
+	public override Bullet Shoot1()
 	{
 		Bullet bullet = this.gameManager.CreateBullet(1, BulletType.Squash);
 		// Two percent of attack, rounded half up: 100 gives 2, while anything below 25 gives 0.
