@@ -131,4 +131,13 @@ public class Bullet : MonoBehaviour
     public void CannonBulletUpdate() { }
     public void RightFreeUpdate() { }
     public void ConvoluteUpdate() { }
+
+    // UltimateMinigun.cs
+    public int attack { get; set; }
+
+    // Lets the bullet hit again: its collider is switched on.
+    public void ColliderOn()
+    {
+        if (this.col != null) this.col.enabled = true;
+    }
 }

@@ -1,3 +1,7 @@
 public enum BulletType
 {
+    // ThreeTorch.cs
+    Bullet_Blue,
+    // UltimateMinigun.cs
+    Squash,
 }

@@ -164,4 +164,19 @@ public class CreateBullet : UnityEngine.MonoBehaviour
     private static readonly IntPtr NativeMethodInfoPtr_RemoveFromList_Public_Void_Bullet_0;
     private static readonly IntPtr NativeMethodInfoPtr_SetLayer_Public_Void_Bullet_Int32_0;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    // ThreeTorch.cs
+    public unsafe Bullet SetBullet(float x, float y, int row, BulletType type, BulletMoveWay moveWay, bool zombieBullet)
+    {
+        IntPtr* args = stackalloc IntPtr[6];
+        args[0] = (IntPtr)(&x);
+        args[1] = (IntPtr)(&y);
+        args[2] = (IntPtr)(&row);
+        args[3] = (IntPtr)(&type);
+        args[4] = (IntPtr)(&moveWay);
+        args[5] = (IntPtr)(&zombieBullet);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBullet_Public_Bullet_Single_Single_Int32_BulletType_BulletMoveWay_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return Il2CppObjectPool.Get<Bullet>(result);
+    }
 }

@@ -18,4 +18,23 @@ public partial class ThreeTorch : Plant
         // Release last, after both copies have read the original's values.
         this.boomBulletPool.Release(bullet);
     }
+
+    // ThreeTorch.cs: what FirePeas uses.
+    public float attackRange;
+
+    public UnityEngine.Pool.ObjectPool<Bullet> boomBulletPool;
+
+    // A new bullet of the given type and move way where the original is, in its row, turned by
+    // angle degrees, with the damage given and flying no farther than range past its start.
+    public Bullet CreateInheritedBullet(Bullet bullet, Zombie target, float angle, float damage, float range, BulletType type, BulletMoveWay moveWay)
+    {
+        Vector3 position = bullet.transform.position;
+        Bullet inherited = CreateBullet.Instance.SetBullet(position.x, position.y, bullet.theBulletRow, type, moveWay, false);
+        inherited.transform.Rotate(0f, 0f, angle);
+        inherited.damage = damage;
+        inherited.maxX = position.x + range;
+        inherited.targetZombie = target;
+        inherited.from = this;
+        return inherited;
+    }
 }

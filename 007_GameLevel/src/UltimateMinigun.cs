@@ -21,4 +21,18 @@ public class UltimateMinigun : Shooter
 		base.StartCoroutine(this.Shoot());
 		return bullet;
 	}
+
+	// What Shoot1 uses: the plant's attack, and the pause after each shot before the shooter's
+	// next one is counted.
+	public int attack
+	{
+		get => this.attackDamage;
+		set => this.attackDamage = value;
+	}
+
+	private System.Collections.IEnumerator Shoot()
+	{
+		yield return new WaitForSeconds(0.1f);
+		this.OnShoot();
+	}
 }

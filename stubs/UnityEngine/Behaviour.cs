@@ -8,5 +8,8 @@ namespace UnityEngine
         public Behaviour(IntPtr pointer) : base(pointer)
         {
         }
+
+        // UltimateMinigun.cs, LilyPad.cs: only the flag, as Unity keeps it.
+        public bool enabled { get; set; } = true;
     }
 }
