@@ -137,4 +137,13 @@ public class Bullet : MonoBehaviour
     public AudioClip audioClipHit { get; set; }
     public object theExtraData { get; set; }
     public void DestroyBullet() => Destroy(gameObject);
+
+    // UltimateMinigun.cs
+    public int attack { get; set; }
+
+    // Lets the bullet hit again: its collider is switched on.
+    public void ColliderOn()
+    {
+        if (this.col != null) this.col.enabled = true;
+    }
 }

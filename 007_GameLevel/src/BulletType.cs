@@ -3,4 +3,8 @@ public enum BulletType
     Cabbage,
     Melon,
     Puff,
+    // ThreeTorch.cs
+    Bullet_Blue,
+    // UltimateMinigun.cs
+    Squash,
 }

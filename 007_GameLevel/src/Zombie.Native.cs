@@ -281,6 +281,8 @@ public partial class Zombie
         NativeFieldInfoPtr_headAnim = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "headAnim");
         NativeMethodInfoPtr_ChangeState_Public_Void_ZombieState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ChangeState", "System.Void", "ZombieState");
         NativeMethodInfoPtr_RemoveEffect_Public_Void_ZombieEffect_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "RemoveEffect", "System.Void", "ZombieEffect");
+        // LegionSniperZombie.cs
+        NativeMethodInfoPtr_FirstArmorTakeDamage_Public_Virtual_New_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "FirstArmorTakeDamage", "System.Int32", "System.Int32", "System.Int32");
     }
 
     public unsafe bool isAlive
@@ -634,6 +636,10 @@ public partial class Zombie
     }
 
     public unsafe void GetHurt(float arg0, int arg1)
+    // LegionSniperZombie.cs
+    private static readonly IntPtr NativeMethodInfoPtr_FirstArmorTakeDamage_Public_Virtual_New_Int32_Int32_Int32_0;
+
+    public virtual unsafe int FirstArmorTakeDamage(int arg0, int arg1)
     {
         IntPtr* args = stackalloc IntPtr[2];
         args[0] = (IntPtr)(&arg0);
@@ -724,5 +730,8 @@ public partial class Zombie
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(zombieEffect0);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveEffect_Public_Void_ZombieEffect_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_FirstArmorTakeDamage_Public_Virtual_New_Int32_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
     }
 }
