@@ -62,7 +62,7 @@ public class AutoChessMenu : BaseMenu
         }
     }
     //繪製自定義遊戲臺卡牌坑位
-    public AutoChessCard CreateCard(AutoChessCard.PlantType type, Transform parent)
+    public AutoChessCard CreateCard(PlantType type, Transform parent)
     {
         GameObject card = Instantiate(cardPrefab, parent);
         AutoChessCard cardManage = card.GetComponent<AutoChessCard>();

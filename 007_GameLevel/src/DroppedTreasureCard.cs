@@ -135,11 +135,11 @@ public class DroppedTreasureCard : MonoBehaviour
         {
             // The field offset is looked up on every access; the value is read straight from the
             // native object's memory, so this getter throws if the wrapper has no native object.
-            return *(PlantType*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DroppedTreasureCard.NativeFieldInfoPtr_thePlantType));
+            return *(PlantType*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(DroppedTreasureCard.NativeFieldInfoPtr_thePlantType));
         }
         set
         {
-            *(PlantType*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DroppedTreasureCard.NativeFieldInfoPtr_thePlantType)) = value;
+            *(PlantType*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(DroppedTreasureCard.NativeFieldInfoPtr_thePlantType)) = value;
         }
     }
 
@@ -147,7 +147,7 @@ public class DroppedTreasureCard : MonoBehaviour
     {
         get
         {
-            IntPtr reference = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DroppedTreasureCard.NativeFieldInfoPtr_shadow));
+            IntPtr reference = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(DroppedTreasureCard.NativeFieldInfoPtr_shadow));
             RectTransform result;
             // A zero native reference maps to null; any other reference is wrapped through the
             // object pool.
@@ -179,7 +179,7 @@ public class DroppedTreasureCard : MonoBehaviour
     {
         get
         {
-            IntPtr reference = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DroppedTreasureCard.NativeFieldInfoPtr_sprites));
+            IntPtr reference = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(DroppedTreasureCard.NativeFieldInfoPtr_sprites));
             Il2CppSystem.Collections.Generic.List<Sprite> result;
             if (reference == (IntPtr)0)
             {
@@ -202,7 +202,7 @@ public class DroppedTreasureCard : MonoBehaviour
     {
         get
         {
-            IntPtr reference = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DroppedTreasureCard.NativeFieldInfoPtr_image));
+            IntPtr reference = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(DroppedTreasureCard.NativeFieldInfoPtr_image));
             Image result;
             if (reference == (IntPtr)0)
             {
@@ -225,11 +225,11 @@ public class DroppedTreasureCard : MonoBehaviour
     {
         get
         {
-            return *(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DroppedTreasureCard.NativeFieldInfoPtr_active));
+            return *(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(DroppedTreasureCard.NativeFieldInfoPtr_active));
         }
         set
         {
-            *(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DroppedTreasureCard.NativeFieldInfoPtr_active)) = value;
+            *(bool*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(DroppedTreasureCard.NativeFieldInfoPtr_active)) = value;
         }
     }
 
@@ -241,11 +241,11 @@ public class DroppedTreasureCard : MonoBehaviour
     {
         get
         {
-            return *(float*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DroppedTreasureCard.NativeFieldInfoPtr_timer));
+            return *(float*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(DroppedTreasureCard.NativeFieldInfoPtr_timer));
         }
         set
         {
-            *(float*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DroppedTreasureCard.NativeFieldInfoPtr_timer)) = value;
+            *(float*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(DroppedTreasureCard.NativeFieldInfoPtr_timer)) = value;
         }
     }
 
@@ -253,11 +253,11 @@ public class DroppedTreasureCard : MonoBehaviour
     {
         get
         {
-            return *(float*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DroppedTreasureCard.NativeFieldInfoPtr_maxTimer));
+            return *(float*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(DroppedTreasureCard.NativeFieldInfoPtr_maxTimer));
         }
         set
         {
-            *(float*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DroppedTreasureCard.NativeFieldInfoPtr_maxTimer)) = value;
+            *(float*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(DroppedTreasureCard.NativeFieldInfoPtr_maxTimer)) = value;
         }
     }
 
@@ -265,7 +265,7 @@ public class DroppedTreasureCard : MonoBehaviour
     {
         get
         {
-            IntPtr reference = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DroppedTreasureCard.NativeFieldInfoPtr_col));
+            IntPtr reference = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(DroppedTreasureCard.NativeFieldInfoPtr_col));
             Collider2D result;
             if (reference == (IntPtr)0)
             {

@@ -33,6 +33,8 @@ public class GameAPP : MonoBehaviour
         Il2CppClassPointerStore<GameAPP>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GameAPP");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameAPP>.NativeClassPtr);
         NativeFieldInfoPtr_resourcesManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "resourcesManager");
+        // Lava.cs
+        NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "board");
     }
 
     public GameAPP(IntPtr pointer) : base(pointer)
@@ -40,4 +42,21 @@ public class GameAPP : MonoBehaviour
     }
 
     private static readonly IntPtr NativeFieldInfoPtr_resourcesManager;
+
+    // Lava.cs
+    private static readonly IntPtr NativeFieldInfoPtr_board;
+
+    /// <summary>
+    /// The board of the level being played. Null while the native field is unset.
+    /// </summary>
+    public unsafe static Board board
+    {
+        get
+        {
+            IntPtr intPtr;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_board, (void*)(&intPtr));
+            return intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<Board>(intPtr) : null;
+        }
+        set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_board, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
 }

@@ -268,6 +268,9 @@ public partial class Zombie
         NativeFieldInfoPtr_frozenTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "frozenTimer");
         NativeMethodInfoPtr_DropDown_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "DropDown", "System.Void");
         NativeMethodInfoPtr_TakeDamage_Public_Void_Single_PlantType_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "TakeDamage", "System.Void", "System.Single", "PlantType", "System.Boolean");
+        // JumpSun.cs
+        NativeFieldInfoPtr_currentRect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "currentRect");
+        NativeMethodInfoPtr_Attack_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Attack", "System.Void", "System.Int32");
     }
 
     public unsafe bool isAlive
@@ -607,6 +610,24 @@ public partial class Zombie
         args[0] = (IntPtr)(&arg0);
         args[1] = (IntPtr)(&knockBackReason1);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_KnockBack_Public_Virtual_New_Void_Single_KnockBackReason_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // JumpSun.cs
+    private static readonly IntPtr NativeFieldInfoPtr_currentRect;
+    private static readonly IntPtr NativeMethodInfoPtr_Attack_Public_Void_Int32_0;
+
+    public unsafe Rect currentRect
+    {
+        get => *(Rect*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentRect));
+        set => *(Rect*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentRect)) = value;
+    }
+
+    public unsafe void Attack(int damage)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&damage);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Attack_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

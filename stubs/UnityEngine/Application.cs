@@ -8,5 +8,14 @@ namespace UnityEngine
         public Application(IntPtr pointer) : base(pointer)
         {
         }
+
+        // ErrorHandler.cs
+        public delegate void LogCallback(string condition, string stackTrace, LogType type);
+
+        // Raised for each message logged; nothing logs through it here unless the host raises it.
+        public static event LogCallback logMessageReceived;
+
+        internal static void CallLogCallback(string condition, string stackTrace, LogType type)
+            => logMessageReceived?.Invoke(condition, stackTrace, type);
     }
 }

@@ -8,5 +8,9 @@ namespace UnityEngine
         public Collision2D(IntPtr pointer) : base(pointer)
         {
         }
+
+        // BrickBall.cs
+        // The object that was hit; whoever reports the collision sets it.
+        public GameObject gameObject { get; set; }
     }
 }

@@ -29,5 +29,21 @@ namespace UnityEngine
         }
 
         public bool CompareTag(string tag) => gameObject.tag == tag;
+
+        // CoinSun.cs, Lava.cs, AutoChessCard.cs
+        // The components of type T on this object and on every object below it, depth first.
+        public T[] GetComponentsInChildren<T>()
+        {
+            System.Collections.Generic.List<T> found = new System.Collections.Generic.List<T>();
+            Collect(transform, found);
+            return found.ToArray();
+        }
+
+        private static void Collect<T>(Transform node, System.Collections.Generic.List<T> found)
+        {
+            node.gameObject.CollectComponents(found);
+            for (int i = 0; i < node.childCount; i++)
+                Collect(node.GetChild(i), found);
+        }
     }
 }

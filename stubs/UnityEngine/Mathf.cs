@@ -19,5 +19,12 @@ namespace UnityEngine
 
         // t is clamped to [0, 1], as in Unity.
         public static float Lerp(float a, float b, float t) => a + (b - a) * Clamp01(t);
+
+        // Follow.cs, CoinSun.cs
+        // 1 for zero or more, -1 below zero, as in Unity.
+        public static float Sign(float f) => f >= 0f ? 1f : -1f;
+
+        // Rounds half to even, as Unity's (System.Math.Round) does.
+        public static int RoundToInt(float f) => (int)System.Math.Round(f);
     }
 }

@@ -21,5 +21,19 @@ namespace UnityEngine
             => minInclusive + (float)Source.NextDouble() * (maxInclusive - minInclusive);
 
         public static float value => (float)Source.NextDouble();
+
+        // CoinSun.cs
+        // A point inside the unit sphere: tried in the enclosing cube until one falls inside.
+        public static Vector3 insideUnitSphere
+        {
+            get
+            {
+                while (true)
+                {
+                    Vector3 p = new Vector3(Range(-1f, 1f), Range(-1f, 1f), Range(-1f, 1f));
+                    if (p.x * p.x + p.y * p.y + p.z * p.z <= 1f) return p;
+                }
+            }
+        }
     }
 }

@@ -11,5 +11,13 @@ namespace UnityEngine
 
         // Plain state: no physics steps here.
         public Vector2 velocity { get; set; }
+
+        // BrickBall.cs
+        // Unity 6's name for the same velocity.
+        public Vector2 linearVelocity
+        {
+            get => velocity;
+            set => velocity = value;
+        }
     }
 }

@@ -112,5 +112,8 @@ namespace UnityEngine
                 throw new Exception("Transform child out of bounds");
             return children[index];
         }
+
+        // AutoChessCard.cs
+        public int childCount => children.Count;
     }
 }

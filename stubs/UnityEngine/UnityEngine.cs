@@ -38,6 +38,10 @@ namespace UnityEngine
             if (copy is GameObject gameObject) gameObject.tag = ((GameObject)(Object)original).tag;
             return copy;
         }
+
+        // JumpSun.cs
+        // No frames pass here, so a delayed destroy marks the object at once.
+        public static void Destroy(Object obj, float t) => Destroy(obj);
     }
 
     public class MonoBehaviour : Behaviour
@@ -118,6 +122,14 @@ namespace UnityEngine
                 if (component is T found)
                     return found;
             return default;
+        }
+
+        // Component.GetComponentsInChildren: every component of type T on this object.
+        internal void CollectComponents<T>(System.Collections.Generic.List<T> found)
+        {
+            foreach (Component component in components)
+                if (component is T match)
+                    found.Add(match);
         }
 
         // Every object has a Transform, made with it when the object is first asked for one.

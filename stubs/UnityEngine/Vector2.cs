@@ -34,5 +34,29 @@ namespace UnityEngine
 
         public static implicit operator Vector2(Vector3 v) => new Vector2(v.x, v.y);
         public static implicit operator Vector3(Vector2 v) => new Vector3(v.x, v.y, 0f);
+
+        // CoinSun.cs
+        // Unity's critically damped spring towards target over about smoothTime seconds, over one
+        // frame of Time.deltaTime; the speed is not capped.
+        public static Vector2 SmoothDamp(Vector2 current, Vector2 target, ref Vector2 currentVelocity, float smoothTime)
+        {
+            float deltaTime = Time.deltaTime;
+            smoothTime = Mathf.Max(0.0001f, smoothTime);
+            float omega = 2f / smoothTime;
+            float x = omega * deltaTime;
+            float exp = 1f / (1f + x + 0.48f * x * x + 0.235f * x * x * x);
+            Vector2 change = current - target;
+            Vector2 temp = (currentVelocity + omega * change) * deltaTime;
+            currentVelocity = (currentVelocity - omega * temp) * exp;
+            Vector2 output = target + (change + temp) * exp;
+            // It does not overshoot the target.
+            Vector2 toTarget = target - current, toOutput = output - target;
+            if (toTarget.x * toOutput.x + toTarget.y * toOutput.y > 0f)
+            {
+                output = target;
+                currentVelocity = (output - target) / Mathf.Max(deltaTime, 0.0001f);
+            }
+            return output;
+        }
     }
 }

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public class Il2CppArrayBase<T> : Il2CppObjectBase
+public class Il2CppArrayBase<T> : Il2CppObjectBase, System.Collections.Generic.IEnumerable<T>
 {
     private readonly T[] items;
 
@@ -23,6 +23,9 @@ public class Il2CppArrayBase<T> : Il2CppObjectBase
     }
 
     public System.Collections.Generic.IEnumerator<T> GetEnumerator() => ((System.Collections.Generic.IEnumerable<T>)items).GetEnumerator();
+
+    // JumpSun.cs: LINQ over an array, as Il2CppInterop's arrays allow.
+    System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
     public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
         => (Il2CppArrayBase<T>)Il2CppObjectPool.Get(typeof(Il2CppArrayBase<T>), pointer);
