@@ -483,4 +483,44 @@ public partial class Board
             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombies), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
+
+    // IZManager.cs
+    private static readonly IntPtr NativeFieldInfoPtr_boardZombies = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "boardZombies");
+
+    // The zombies of each row, one entry per row.
+    public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<ZombieRow> boardZombies
+    {
+        get => Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<ZombieRow>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boardZombies)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boardZombies), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    // One row of the board's zombies: the zombies it controls.
+    public sealed class ZombieRow : Il2CppSystem.Object
+    {
+        private static readonly IntPtr NativeFieldInfoPtr_controlObjects;
+
+        static ZombieRow()
+        {
+            Il2CppClassPointerStore<ZombieRow>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Board>.NativeClassPtr, "ZombieRow");
+            NativeFieldInfoPtr_controlObjects = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ZombieRow>.NativeClassPtr, "controlObjects");
+        }
+
+        public ZombieRow(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public unsafe Il2CppSystem.Collections.Generic.List<Zombie> controlObjects
+        {
+            get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Zombie>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controlObjects)));
+            set
+            {
+                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controlObjects), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+    }
 }

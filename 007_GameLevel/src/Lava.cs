@@ -29,11 +29,11 @@ public class Lava : MonoBehaviour
 		
 		foreach (var p in GameAPP.board.GetComponentsInChildren<Plant>())
 		{
-			if (p.plantType == 72 && MyHelper.CanPlant(p.myRow, p.myCol) && GameAPP.board.GetComponentsInChildren<Plant>().Any(p => p.myCol == p.myCol && p.myRow == p.myRow && (p.plantType == 39 || p.plantType == 46 || p.plantType == 52)))
+			if ((int)p.plantType == 72 && MyHelper.CanPlant(p.myRow, p.myCol) && GameAPP.board.GetComponentsInChildren<Plant>().Any(p => p.myCol == p.myCol && p.myRow == p.myRow && ((int)p.plantType == 39 || (int)p.plantType == 46 || (int)p.plantType == 52)))
             {
 				p.Die();
 			}
-			if (p.plantType == 19 && p.myRow == this.theRow && p.myCol == this.theColumn && GameAPP.board.GetComponentsInChildren<Plant>().Max(p => p.myCol) >= this.theColumn)
+			if ((int)p.plantType == 19 && p.myRow == this.theRow && p.myCol == this.theColumn && GameAPP.board.GetComponentsInChildren<Plant>().Max(p => p.myCol) >= this.theColumn)
 			{
 				p.canAttack = true;
 			}
