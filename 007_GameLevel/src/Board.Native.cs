@@ -523,4 +523,13 @@ public partial class Board
             }
         }
     }
+
+    // LourFly.cs
+    private static readonly IntPtr NativeFieldInfoPtr_myRect = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "myRect");
+
+    public unsafe UnityEngine.Rect myRect
+    {
+        get => *(UnityEngine.Rect*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myRect));
+        set => *(UnityEngine.Rect*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myRect)) = value;
+    }
 }

@@ -131,4 +131,15 @@ public class Bullet : MonoBehaviour
     public void CannonBulletUpdate() { }
     public void RightFreeUpdate() { }
     public void ConvoluteUpdate() { }
+
+    // LourFly.cs
+    // The enemy this bullet's raycast has picked, if any.
+    public Zombie enemyRaycastTarget { get; set; }
+
+    // The bullet's type under a shorter name.
+    public BulletType type
+    {
+        get => theBulletType;
+        set => theBulletType = value;
+    }
 }

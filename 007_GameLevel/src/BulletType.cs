@@ -1,3 +1,6 @@
 public enum BulletType
 {
+    // LourFly.cs
+    Blover,
+    Bullet
 }

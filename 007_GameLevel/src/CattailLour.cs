@@ -61,6 +61,10 @@ public class CattailLour : CattailPlant
 		CattailLour.NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CattailLour>.NativeClassPtr, 100668799);
 		CattailLour.NativeMethodInfoPtr_DieEvent_Protected_Virtual_Void_DieReason_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CattailLour>.NativeClassPtr, 100668800);
 		CattailLour.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CattailLour>.NativeClassPtr, 100668801);
+		// LourFly.cs
+		CattailLour.NativeFieldInfoPtr_maxY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CattailLour>.NativeClassPtr, "maxY");
+		CattailLour.NativeFieldInfoPtr_cols = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CattailLour>.NativeClassPtr, "cols");
+		CattailLour.NativeMethodInfoPtr_Ff_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CattailLour>.NativeClassPtr, false, "Ff", "System.Void");
 	}
 
 	public unsafe GameObject flyPrefab
@@ -125,5 +129,43 @@ public class CattailLour : CattailPlant
 
 	public CattailLour(IntPtr pointer) : base(pointer)
 	{
+	}
+
+	// LourFly.cs
+	private static readonly IntPtr NativeFieldInfoPtr_maxY;
+
+	private static readonly IntPtr NativeFieldInfoPtr_cols;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Ff_Public_Void_0;
+
+	public unsafe static float maxY
+	{
+		get
+		{
+			// A whole static slot is copied out, so it is read into one that size.
+			ulong slot;
+			IL2CPP.il2cpp_field_static_get_value(CattailLour.NativeFieldInfoPtr_maxY, (void*)(&slot));
+			return *(float*)(&slot);
+		}
+		set => IL2CPP.il2cpp_field_static_set_value(CattailLour.NativeFieldInfoPtr_maxY, (void*)(&value));
+	}
+
+	public unsafe static int cols
+	{
+		get
+		{
+			// A whole static slot is copied out, so it is read into one that size.
+			ulong slot;
+			IL2CPP.il2cpp_field_static_get_value(CattailLour.NativeFieldInfoPtr_cols, (void*)(&slot));
+			return *(int*)(&slot);
+		}
+		set => IL2CPP.il2cpp_field_static_set_value(CattailLour.NativeFieldInfoPtr_cols, (void*)(&value));
+	}
+
+	public unsafe void Ff()
+	{
+		IntPtr intPtr;
+		IL2CPP.il2cpp_runtime_invoke(CattailLour.NativeMethodInfoPtr_Ff_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }

@@ -295,6 +295,9 @@ public partial class Plant
         NativeFieldInfoPtr_myCol = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "myCol");
         NativeFieldInfoPtr_canAttack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "canAttack");
         NativeMethodInfoPtr_Die_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Die", "System.Void");
+        // FlyingDragon.cs
+        NativeFieldInfoPtr_column = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "column");
+        NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "TakeDamage", "System.Void", "System.Int32", "System.Int32", "System.String");
     }
 
     public unsafe int BulletCount
@@ -860,6 +863,26 @@ public partial class Plant
     public unsafe void Die()
     {
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Die_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // FlyingDragon.cs
+    private static readonly IntPtr NativeFieldInfoPtr_column;
+    private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_String_0;
+
+    public unsafe int column
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_column));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_column)) = value;
+    }
+
+    public unsafe void TakeDamage(int damage, int damageType, string source)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&damage);
+        args[1] = (IntPtr)(&damageType);
+        args[2] = IL2CPP.ManagedStringToIl2Cpp(source);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

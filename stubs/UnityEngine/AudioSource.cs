@@ -17,5 +17,8 @@ namespace UnityEngine
         public void Play() => isPlaying = true;
 
         public void Stop() => isPlaying = false;
+
+        // FlyingDragon.cs
+        public bool loop { get; set; }
     }
 }

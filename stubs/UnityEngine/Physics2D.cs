@@ -8,5 +8,29 @@ namespace UnityEngine
         public Physics2D(IntPtr pointer) : base(pointer)
         {
         }
+
+        // FlyingDragon.cs
+        // No physics runs here: the colliders are those of live, not destroyed objects whose
+        // position lies in the box (centre point, size, turned by angle degrees).
+        public static Collider2D[] OverlapBoxAll(Vector2 point, Vector2 size, float angle)
+        {
+            double a = -angle * System.Math.PI / 180.0;
+            float c = (float)System.Math.Cos(a), s = (float)System.Math.Sin(a);
+            return LiveColliders(p =>
+            {
+                float dx = p.x - point.x, dy = p.y - point.y;
+                float lx = dx * c - dy * s, ly = dx * s + dy * c;
+                return System.Math.Abs(lx) <= size.x / 2f && System.Math.Abs(ly) <= size.y / 2f;
+            });
+        }
+
+        internal static Collider2D[] LiveColliders(Func<Vector2, bool> contains)
+        {
+            System.Collections.Generic.List<Collider2D> found = new System.Collections.Generic.List<Collider2D>();
+            foreach (var entry in UnityEngine.Object.Live)
+                if (entry.Key is Collider2D collider && collider && contains(collider.transform.position))
+                    found.Add(collider);
+            return found.ToArray();
+        }
     }
 }

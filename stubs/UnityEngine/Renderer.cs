@@ -10,5 +10,11 @@ namespace UnityEngine
         }
 
         public Material sharedMaterial { get; set; }
+
+        // LourFly.cs, ChessManager.cs
+        // Plain state: nothing is drawn here.
+        public int sortingOrder { get; set; }
+
+        public string sortingLayerName { get; set; } = "Default";
     }
 }

@@ -14,5 +14,9 @@ namespace UnityEngine
 
         // Likewise set by the host: seconds since the start.
         public static float time { get; set; }
+
+        // FlyingDragon.cs
+        // Set by the host like deltaTime: the last frame's seconds, not scaled by timeScale.
+        public static float unscaledDeltaTime { get; set; }
     }
 }

@@ -103,6 +103,13 @@ namespace UnityEngine
             lock (live) live.Add(this);
         }
 
+        // AutoChessCard.cs, LourFly.cs
+        // A new empty object with that name.
+        public GameObject(string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
+        {
+            this.name = name;
+        }
+
         public string tag { get; set; }
 
         public static Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<GameObject> FindGameObjectsWithTag(string tag)
@@ -207,5 +214,8 @@ namespace UnityEngine
         public static void LogError(object message) => Console.Error.WriteLine(message);
 
         public static void Log(object message) => Console.WriteLine(message);
+
+        // FlyingDragon.cs
+        public static void LogWarning(object message) => Console.WriteLine(message);
     }
 }

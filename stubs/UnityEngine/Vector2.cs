@@ -58,5 +58,15 @@ namespace UnityEngine
             }
             return output;
         }
+
+        // LourFly.cs
+        // Moves current towards target by at most maxDistanceDelta, without passing it.
+        public static Vector2 MoveTowards(Vector2 current, Vector2 target, float maxDistanceDelta)
+        {
+            Vector2 toTarget = target - current;
+            float distance = toTarget.magnitude;
+            if (distance <= maxDistanceDelta || distance == 0f) return target;
+            return current + toTarget / distance * maxDistanceDelta;
+        }
     }
 }

@@ -1,0 +1,6 @@
+// The kinds of object that ObjectPool keeps.
+public enum GameObjectID
+{
+    // LourFly.cs
+    Bullet
+}
