@@ -145,5 +145,15 @@ public class Bullet : MonoBehaviour
     public void ColliderOn()
     {
         if (this.col != null) this.col.enabled = true;
+
+    // LourFly.cs
+    // The enemy this bullet's raycast has picked, if any.
+    public Zombie enemyRaycastTarget { get; set; }
+
+    // The bullet's type under a shorter name.
+    public BulletType type
+    {
+        get => theBulletType;
+        set => theBulletType = value;
     }
 }

@@ -7,4 +7,7 @@ public enum BulletType
     Bullet_Blue,
     // UltimateMinigun.cs
     Squash,
+    // LourFly.cs
+    Blover,
+    Bullet
 }

@@ -25,5 +25,7 @@ namespace UnityEngine
         public void PlayOneShot(AudioClip clip)
         {
         }
+        // FlyingDragon.cs
+        public bool loop { get; set; }
     }
 }

@@ -25,5 +25,11 @@ namespace UnityEngine
 
         // The angle in radians of the point (x, y) from the x axis, in [-PI, PI].
         public static float Atan2(float y, float x) => (float)System.Math.Atan2(y, x);
+        // Follow.cs, CoinSun.cs
+        // 1 for zero or more, -1 below zero, as in Unity.
+        public static float Sign(float f) => f >= 0f ? 1f : -1f;
+
+        // Rounds half to even, as Unity's (System.Math.Round) does.
+        public static int RoundToInt(float f) => (int)System.Math.Round(f);
     }
 }

@@ -134,5 +134,7 @@ namespace UnityEngine
                 localEulerAngles = (new Quaternion(-p.x, -p.y, -p.z, p.w) * value).eulerAngles;
             }
         }
+        // AutoChessCard.cs
+        public int childCount => children.Count;
     }
 }

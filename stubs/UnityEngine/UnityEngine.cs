@@ -38,6 +38,10 @@ namespace UnityEngine
             if (copy is GameObject gameObject) gameObject.tag = ((GameObject)(Object)original).tag;
             return copy;
         }
+
+        // JumpSun.cs
+        // No frames pass here, so a delayed destroy marks the object at once.
+        public static void Destroy(Object obj, float t) => Destroy(obj);
     }
 
     public class MonoBehaviour : Behaviour
@@ -99,6 +103,13 @@ namespace UnityEngine
             lock (live) live.Add(this);
         }
 
+        // AutoChessCard.cs, LourFly.cs
+        // A new empty object with that name.
+        public GameObject(string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
+        {
+            this.name = name;
+        }
+
         public string tag { get; set; }
 
         public static Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<GameObject> FindGameObjectsWithTag(string tag)
@@ -118,6 +129,14 @@ namespace UnityEngine
                 if (component is T found)
                     return found;
             return default;
+        }
+
+        // Component.GetComponentsInChildren: every component of type T on this object.
+        internal void CollectComponents<T>(System.Collections.Generic.List<T> found)
+        {
+            foreach (Component component in components)
+                if (component is T match)
+                    found.Add(match);
         }
 
         // Every object has a Transform, made with it when the object is first asked for one.
@@ -195,5 +214,8 @@ namespace UnityEngine
         public static void LogError(object message) => Console.Error.WriteLine(message);
 
         public static void Log(object message) => Console.WriteLine(message);
+
+        // FlyingDragon.cs
+        public static void LogWarning(object message) => Console.WriteLine(message);
     }
 }
