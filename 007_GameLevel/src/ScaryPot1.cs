@@ -5,7 +5,7 @@ public class ScaryPot1 : ScaryPotLevel
 {
     public override string Name => base.Name;
 
-    protected override ChallengeLevel Level => base.Level;
+    public override ChallengeLevel Level => base.Level;
 
     /// <summary>
     /// Four of the nine columns start empty, leaving five columns by two rows: ten pot cells.
@@ -18,7 +18,7 @@ public class ScaryPot1 : ScaryPotLevel
 
     public override int GreenCount => base.GreenCount;
 
-    public override List<PlantType> Plants => base.Plants;
+    public override Il2CppSystem.Collections.Generic.List<PlantType> Plants => base.Plants;
 
-    public override List<ZombieType> Zombies => base.Zombies;
+    public override Il2CppSystem.Collections.Generic.List<ZombieType> Zombies => base.Zombies;
 }

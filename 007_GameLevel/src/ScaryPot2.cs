@@ -4,7 +4,7 @@ public class ScaryPot2 : ScaryPotLevel
 {
     public override string Name => base.Name;
 
-    protected override ChallengeLevel Level => base.Level;
+    public override ChallengeLevel Level => base.Level;
 
     /// <summary>
     /// Six of the twelve columns start empty, leaving six; the row count comes from the base stage.
@@ -17,7 +17,7 @@ public class ScaryPot2 : ScaryPotLevel
 
     public override int GreenCount => base.GreenCount;
 
-    public override List<PlantType> Plants => base.Plants;
+    public override Il2CppSystem.Collections.Generic.List<PlantType> Plants => base.Plants;
 
-    public override List<ZombieType> Zombies => base.Zombies;
+    public override Il2CppSystem.Collections.Generic.List<ZombieType> Zombies => base.Zombies;
 }
