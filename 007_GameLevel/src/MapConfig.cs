@@ -60,4 +60,44 @@ public partial class MapConfig : MonoBehaviour
 	public float minDistance;
 
 	public float EndPoint { private set; get; }
+
+	// MapConfig.cs: the members that Awake, GetPosition and InitMapConfig call
+	public float speed;
+
+	/// <summary>
+	/// Resamples pathPointList into points the given distance apart along the route (the last
+	/// point closes it), keeps that spacing in minDistance, and sets EndPoint to the time the
+	/// route takes at speed, the time range that GetPosition accepts.
+	/// </summary>
+	public void CalculateDistance(float distance)
+	{
+		if (this.pathPointList == null || this.pathPointList.Count < 2 || distance <= 0f)
+		{
+			return;
+		}
+		List<Vector3> points = new List<Vector3> { this.pathPointList[0] };
+		Vector3 from = this.pathPointList[0];
+		float need = distance;
+		for (int i = 1; i < this.pathPointList.Count; i++)
+		{
+			Vector3 to = this.pathPointList[i];
+			float length = (to - from).magnitude;
+			while (length >= need)
+			{
+				from += (to - from).normalized * need;
+				points.Add(from);
+				length -= need;
+				need = distance;
+			}
+			need -= length;
+			from = to;
+		}
+		if (need < distance)
+		{
+			points.Add(from);
+		}
+		this.pathPointList = points;
+		this.minDistance = distance;
+		this.EndPoint = this.speed > 0f ? (points.Count - 1) * distance / this.speed : 0f;
+	}
 }
