@@ -41,6 +41,8 @@ public class BaseLevelStrategy : Il2CppSystem.Object
         NativeMethodInfoPtr_CreateMission_Public_Virtual_New_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseLevelStrategy>.NativeClassPtr, false, "CreateMission", "AdvantureMission", "Board");
         NativeMethodInfoPtr_SetupBoard_Public_Virtual_New_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseLevelStrategy>.NativeClassPtr, false, "SetupBoard", "System.Void", "Board");
         NativeMethodInfoPtr_OnBoardStart_Public_Virtual_New_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseLevelStrategy>.NativeClassPtr, false, "OnBoardStart", "System.Void", "Board");
+        // Roof3Strategy.cs
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseLevelStrategy>.NativeClassPtr, false, ".ctor", "System.Void");
     }
 
     public BaseLevelStrategy(IntPtr pointer) : base(pointer)
@@ -146,6 +148,16 @@ public class BaseLevelStrategy : Il2CppSystem.Object
         *args = IL2CPP.Il2CppObjectBaseToPtr(board);
         IntPtr exc;
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnBoardStart_Public_Virtual_New_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // Roof3Strategy.cs
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    public unsafe BaseLevelStrategy() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseLevelStrategy>.NativeClassPtr))
+    {
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -271,5 +271,40 @@ public partial class Board : MonoBehaviour
 		Board.NativeMethodInfoPtr__SetVictoryCondition_b__121_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666004);
 		Board.NativeMethodInfoPtr__SetEvePlants_b__149_0_Private_Boolean_PlantType_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666005);
 		Board.NativeMethodInfoPtr__StartNextRound_b__170_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666006);
+		// PVP.cs
+		NativeFieldInfoPtr_delayAfterRestrictions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "delayAfterRestrictions");
+		NativeFieldInfoPtr_expectedDuration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "expectedDuration");
+	}
+
+	// PVP.cs
+	private static readonly IntPtr NativeFieldInfoPtr_delayAfterRestrictions;
+	private static readonly IntPtr NativeFieldInfoPtr_expectedDuration;
+
+	public unsafe float delayAfterRestrictions
+	{
+		get
+		{
+			var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_delayAfterRestrictions);
+			return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)__offset);
+		}
+		set
+		{
+			var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_delayAfterRestrictions);
+			*(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)__offset) = value;
+		}
+	}
+
+	public unsafe float expectedDuration
+	{
+		get
+		{
+			var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_expectedDuration);
+			return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)__offset);
+		}
+		set
+		{
+			var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_expectedDuration);
+			*(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)__offset) = value;
+		}
 	}
 }

@@ -353,6 +353,7 @@ public enum AdvantureLevel
     UltimateStar,
     PoolEndless = 1500,
     AutoChess = 2026,
+    Red3
 }
 
 public enum ArmorBonus

@@ -10,7 +10,7 @@ public class PVP : ScaryPotLevel
         }
     }
 
-    protected override ChallengeLevel Level
+    public override ChallengeLevel Level
     {
         get
         {

@@ -10,7 +10,7 @@ public class ScaryPot6 : ScaryPotLevel
         }
     }
 
-    protected override ChallengeLevel Level
+    public override ChallengeLevel Level
     {
         get
         {

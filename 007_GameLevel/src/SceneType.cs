@@ -1,3 +1,5 @@
 public enum SceneType
 {
+    Night,
+    VSMode
 }

@@ -1,3 +1,5 @@
 public enum ZombieType
 {
+    Dolphin,
+    Catapult
 }

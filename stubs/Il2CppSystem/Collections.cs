@@ -50,6 +50,16 @@ public class List<T> : Object
         {
         }
     }
+
+    // Roof3Strategy.cs
+    public static implicit operator List<T>(System.Collections.Generic.List<T> list)
+    {
+        if (list == null)
+            return null;
+        var result = new List<T>();
+        result.items.AddRange(list);
+        return result;
+    }
 }
 
 public class Dictionary<TKey, TValue> : Object
