@@ -47,4 +47,5 @@ public enum PlantType
     Marigold,
     MelonPult,
     AloeVera
+    CherryBomb
 }
