@@ -155,5 +155,30 @@ public class Bullet : MonoBehaviour
     {
         get => theBulletType;
         set => theBulletType = value;
+
+    // SeaFume.cs, UltimateSunGatlingPuff.cs
+    public float speed { get; set; }
+    public GameObject owner { get; set; }
+
+    // Gives the bullet its damage, its speed and the object that shot it; returns the bullet.
+    public Bullet Init(int damage, float baseDamage, float speed, GameObject owner)
+    {
+        this._damage = damage;
+        this.damage = baseDamage;
+        this.speed = speed;
+        this.owner = owner;
+        return this;
+    }
+
+    // UltimateMelon.cs
+    public int attack { get; set; }
+
+    // Turns the bullet's collider on, so that it can hit.
+    public void ColliderOn()
+    {
+        if (this.col != null)
+        {
+            this.col.enabled = true;
+        }
     }
 }

@@ -10,4 +10,6 @@ public enum BulletType
     // LourFly.cs
     Blover,
     Bullet
+    Type_sun,
+    Squash,
 }

@@ -48,4 +48,10 @@ public enum PlantType
     MelonPult,
     AloeVera
     CherryBomb
+    PeaShooter,
+    SunFlower,
+    Napalm,
+    Starfruit,
+    SuperBrains,
+    UltimateMelon
 }

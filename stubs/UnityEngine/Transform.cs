@@ -136,5 +136,7 @@ namespace UnityEngine
         }
         // AutoChessCard.cs
         public int childCount => children.Count;
+        // UltimateSunGatlingPuff.cs: the topmost transform above this one (itself when it has no parent).
+        public Transform root => parentTransform == null ? this : parentTransform.root;
     }
 }
