@@ -1,3 +1,4 @@
 public enum BulletType
 {
+    Bullet_star,
 }

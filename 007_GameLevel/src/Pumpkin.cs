@@ -20,6 +20,9 @@ public class Pumpkin : WallNut
 		global::Pumpkin.NativeMethodInfoPtr_OnTriggerStay2D_Protected_Virtual_Void_Collider2D_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Pumpkin>.NativeClassPtr, 100667933);
 		global::Pumpkin.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Pumpkin>.NativeClassPtr, 100667934);
 		global::Pumpkin.NativeMethodInfoPtr_OnTriggerEnter2D_Public_Virtual_New_Void_Collider2D_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Pumpkin>.NativeClassPtr, false, "OnTriggerEnter2D", "System.Void", "UnityEngine.Collider2D");
+		// BloomSharp/Source/Plant/CherryPumpkin.cs
+		NativeFieldInfoPtr_fireWall = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Pumpkin>.NativeClassPtr, "fireWall");
+		NativeFieldInfoPtr_attackInterval = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Pumpkin>.NativeClassPtr, "attackInterval");
 	}
 
 	[CallerCount(0)]
@@ -66,4 +69,24 @@ public class Pumpkin : WallNut
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Public_Virtual_New_Void_Collider2D_0;
+
+	// BloomSharp/Source/Plant/CherryPumpkin.cs
+	private static readonly IntPtr NativeFieldInfoPtr_fireWall;
+	private static readonly IntPtr NativeFieldInfoPtr_attackInterval;
+
+	public unsafe FireWall fireWall
+	{
+		get => Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<FireWall>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fireWall)));
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fireWall), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe float attackInterval
+	{
+		get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackInterval));
+		set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackInterval)) = value;
+	}
 }

@@ -211,6 +211,8 @@ public class Shooter : Attacker
         Shooter.NativeMethodInfoPtr_GetBulletType_Protected_Virtual_New_BulletType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooter>.NativeClassPtr, 100668720);
         Shooter.NativeMethodInfoPtr_GetBulletMoveWay_Protected_Virtual_New_BulletMoveWay_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooter>.NativeClassPtr, 100668721);
         Shooter.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooter>.NativeClassPtr, 100668722);
+        // SolreZo/ProtalPea.cs, SolreZo/PotatoPuff.cs
+        NativeMethodInfoPtr_GetShootBullet_Public_Bullet_Int32_Vector3_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Shooter>.NativeClassPtr, false, "GetShootBullet", "Bullet", "System.Int32", "Vector3", "System.Int32");
     }
 
     /// <summary>
@@ -218,5 +220,19 @@ public class Shooter : Attacker
     /// </summary>
     public Shooter(IntPtr pointer) : base(pointer)
     {
+    }
+
+    // SolreZo/ProtalPea.cs, SolreZo/PotatoPuff.cs
+    private static readonly IntPtr NativeMethodInfoPtr_GetShootBullet_Public_Bullet_Int32_Vector3_Int32_0;
+
+    public unsafe Bullet GetShootBullet(int arg0, UnityEngine.Vector3 arg1, int arg2)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetShootBullet_Public_Bullet_Int32_Vector3_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return Il2CppObjectPool.Get<Bullet>(result);
     }
 }

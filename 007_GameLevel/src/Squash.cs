@@ -229,6 +229,12 @@ public class Squash : Plant
 		Squash.NativeMethodInfoPtr_EaseInOut_Private_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Squash>.NativeClassPtr, 100668040);
 		Squash.NativeMethodInfoPtr_AnimMove_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Squash>.NativeClassPtr, 100668041);
 		Squash.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Squash>.NativeClassPtr, 100668042);
+		// BloomSharp/Source/Plant/CherrySquash.cs
+		NativeFieldInfoPtr_recordedZombies = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Squash>.NativeClassPtr, "recordedZombies");
+		NativeFieldInfoPtr_soundSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Squash>.NativeClassPtr, "soundSource");
+		NativeFieldInfoPtr_squashSound = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Squash>.NativeClassPtr, "squashSound");
+		NativeFieldInfoPtr_IsAttacked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Squash>.NativeClassPtr, "IsAttacked");
+		NativeMethodInfoPtr_GetSpecificZombies_Public_List_1_Zombie_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Squash>.NativeClassPtr, false, "GetSpecificZombies", "System.Collections.Generic.List<Zombie>", "System.Boolean", "System.Boolean", "System.Boolean");
 	}
 	
 	// Namespace: <global>
@@ -705,4 +711,58 @@ public class Squash : Plant
 	
 	// Namespace: <global>
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	// BloomSharp/Source/Plant/CherrySquash.cs
+	private static readonly IntPtr NativeFieldInfoPtr_recordedZombies;
+	private static readonly IntPtr NativeFieldInfoPtr_soundSource;
+	private static readonly IntPtr NativeFieldInfoPtr_squashSound;
+	private static readonly IntPtr NativeFieldInfoPtr_IsAttacked;
+	private static readonly IntPtr NativeMethodInfoPtr_GetSpecificZombies_Public_List_1_Zombie_Boolean_Boolean_Boolean_0;
+
+	public unsafe Il2CppSystem.Collections.Generic.List<Zombie> recordedZombies
+	{
+		get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Zombie>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_recordedZombies)));
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_recordedZombies), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe AudioSource soundSource
+	{
+		get => Il2CppObjectPool.Get<AudioSource>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_soundSource)));
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_soundSource), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe AudioClip squashSound
+	{
+		get => Il2CppObjectPool.Get<AudioClip>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_squashSound)));
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_squashSound), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe bool IsAttacked
+	{
+		get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAttacked));
+		set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAttacked)) = value;
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.List<Zombie> GetSpecificZombies(bool spikeWeed, bool mushroom, bool tangleKelp)
+	{
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = (IntPtr)(&spikeWeed);
+		args[1] = (IntPtr)(&mushroom);
+		args[2] = (IntPtr)(&tangleKelp);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSpecificZombies_Public_List_1_Zombie_Boolean_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Zombie>>(result);
+	}
 }

@@ -16,4 +16,7 @@ public class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObject
     public Il2CppReferenceArray(T[] array) : base((T[])array.Clone())
     {
     }
+
+    // EventNodes_ValueNodes.cs
+    public static implicit operator Il2CppReferenceArray<T>(T[] arr) => arr == null ? null : new Il2CppReferenceArray<T>(arr);
 }

@@ -59,6 +59,10 @@ public partial class Type
         }
     }
 
+    // GameLevel/EventNodes/EventNodes_ValueNodes.cs: a managed type given where an Il2CppSystem.Type
+    // is kept, as typeof(int) for a port's data type; one Type object per managed type.
+    public static implicit operator Type(System.Type type) => type == null ? null : internal_from_handle(IL2CPP.Handle("type|" + type.AssemblyQualifiedName));
+
     public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = handle };
 
     // A closed generic type: one stable handle per definition and type arguments.

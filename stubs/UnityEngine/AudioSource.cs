@@ -17,5 +17,11 @@ namespace UnityEngine
         public void Play() => isPlaying = true;
 
         public void Stop() => isPlaying = false;
+
+        // BloomSharp/Source/Plant/CherrySquash.cs: a one-shot sounds over the source's own clip and
+        // leaves the source's state as it is.
+        public void PlayOneShot(AudioClip clip)
+        {
+        }
     }
 }

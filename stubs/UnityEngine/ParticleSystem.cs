@@ -20,5 +20,10 @@ namespace UnityEngine
         public struct ShapeModule
         {
         }
+
+        // Source/Plants/Chrysantheautumn.cs
+        public bool isPlaying { get; private set; }
+
+        public void Play() => isPlaying = true;
     }
 }

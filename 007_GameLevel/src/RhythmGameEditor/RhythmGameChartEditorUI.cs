@@ -80,7 +80,7 @@ namespace RhythmGameEditor
 
         // ==================== ç”Ÿå‘½å‘¨æœŸæ–¹æ³• ====================
 
-        protected override void Awake()
+        public override void Awake()
         {
             // Subsystems are created before binding, because BindUIEvents subscribes to
             // noteRecorder and timelineRenderer events and UpdateUI reads both.

@@ -71,7 +71,7 @@ namespace CloneMorePlantsR5.Plants
 
         }
 
-        protected override bool Instead(int attackType)
+        public override bool Instead(int attackType)
         {
             return false;
         }

@@ -21,6 +21,8 @@ public class EventNodeBase : Il2CppSystem.Object
         NativeMethodInfoPtr_GetOutputPorts_Public_Virtual_New_Il2CppReferenceArray_1_PortDefinition_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetOutputPorts", "GameLevel.EventNodes.PortDefinition[]");
         NativeMethodInfoPtr_Execute_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Execute", "System.Void");
         NativeMethodInfoPtr_InitializeConnections_Public_Virtual_New_Void_EventNodeGraph_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InitializeConnections", "System.Void", "GameLevel.EventNodes.EventNodeGraph");
+        // GameLevel/EventNodes/EventNodes_ValueNodes.cs
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventNodeBase>.NativeClassPtr, false, ".ctor", "System.Void");
     }
 
     public EventNodeBase(IntPtr pointer) : base(pointer)
@@ -56,6 +58,15 @@ public class EventNodeBase : Il2CppSystem.Object
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(graph);
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitializeConnections_Public_Virtual_New_Void_EventNodeGraph_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // GameLevel/EventNodes/EventNodes_ValueNodes.cs
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    public unsafe EventNodeBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EventNodeBase>.NativeClassPtr))
+    {
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

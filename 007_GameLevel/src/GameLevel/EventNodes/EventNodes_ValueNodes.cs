@@ -16,7 +16,7 @@ namespace GameLevel.EventNodes
         /// Each call builds a new array, so callers can keep or change it without affecting the
         /// node.
         /// </summary>
-        public override PortDefinition[] GetInputPorts()
+        public override Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PortDefinition> GetInputPorts()
         {
             return new PortDefinition[] {
                 new PortDefinition {
@@ -29,7 +29,7 @@ namespace GameLevel.EventNodes
             }};
         }
 
-        public override PortDefinition[] GetOutputPorts()
+        public override Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PortDefinition> GetOutputPorts()
         {
             return new PortDefinition[] {
                 new PortDefinition {
@@ -50,7 +50,7 @@ namespace GameLevel.EventNodes
         public PlantType value;
         public string value_PortName;
 
-        public override PortDefinition[] GetInputPorts()
+        public override Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PortDefinition> GetInputPorts()
         {
             return new PortDefinition[] {
                 new PortDefinition {
@@ -63,7 +63,7 @@ namespace GameLevel.EventNodes
             }};
         }
 
-        public override PortDefinition[] GetOutputPorts()
+        public override Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PortDefinition> GetOutputPorts()
         {
             return new PortDefinition[] {
                 new PortDefinition {

@@ -29,6 +29,12 @@ public class PortDefinition : Il2CppSystem.Object
         // The constructor is looked up by metadata token, not by name, so the token must match the
         // loaded Assembly-CSharp.dll.
         NativeMethodInfoPtr__ctor_Public_Void_String_PortType_PortDirection_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PortDefinition>.NativeClassPtr, 100676674);
+    	// GameLevel/EventNodes/EventNodes_ValueNodes.cs
+    	NativeFieldInfoPtr_dataType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PortDefinition>.NativeClassPtr, "dataType");
+    	NativeFieldInfoPtr_canExport = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PortDefinition>.NativeClassPtr, "canExport");
+    	NativeFieldInfoPtr_canInput = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PortDefinition>.NativeClassPtr, "canInput");
+    	// GameLevel/EventNodes/EventNodes_ValueNodes.cs
+    	NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortDefinition>.NativeClassPtr, false, ".ctor", "System.Void");
     }
 
 	public unsafe string portName
@@ -82,4 +88,40 @@ public class PortDefinition : Il2CppSystem.Object
 		: base(pointer)
     {
     }
+
+	// GameLevel/EventNodes/EventNodes_ValueNodes.cs
+	private static readonly IntPtr NativeFieldInfoPtr_dataType;
+	private static readonly IntPtr NativeFieldInfoPtr_canExport;
+	private static readonly IntPtr NativeFieldInfoPtr_canInput;
+
+	public unsafe Il2CppSystem.Type dataType
+	{
+		get => Il2CppObjectPool.Get<Il2CppSystem.Type>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dataType)));
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dataType), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe bool canExport
+	{
+		get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canExport));
+		set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canExport)) = value;
+	}
+
+	public unsafe bool canInput
+	{
+		get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canInput));
+		set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canInput)) = value;
+	}
+
+	// GameLevel/EventNodes/EventNodes_ValueNodes.cs
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	public unsafe PortDefinition() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PortDefinition>.NativeClassPtr))
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 }

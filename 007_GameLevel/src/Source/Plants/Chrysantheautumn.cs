@@ -23,5 +23,12 @@ namespace Source.Plants
         {
             light.Play();
         }
+
+        // Source/Plants/Chrysantheautumn.cs
+        public static Chrysantheautumn instance;
+        public float Discharging;
+        public float Overdrive;
+        public float OverDischarge;
+        public ParticleSystem light;
     }
 }
