@@ -271,5 +271,20 @@ public partial class Board : MonoBehaviour
 		Board.NativeMethodInfoPtr__SetVictoryCondition_b__121_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666004);
 		Board.NativeMethodInfoPtr__SetEvePlants_b__149_0_Private_Boolean_PlantType_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666005);
 		Board.NativeMethodInfoPtr__StartNextRound_b__170_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666006);
+		// UpheaverOfRarity/Invest____.cs
+		NativeFieldInfoPtr_plants = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "plants");
+	}
+
+	// UpheaverOfRarity/Invest____.cs
+	private static readonly IntPtr NativeFieldInfoPtr_plants;
+
+	public unsafe Il2CppSystem.Collections.Generic.List<Plant> plants
+	{
+		get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Plant>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plants)));
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plants), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
 	}
 }

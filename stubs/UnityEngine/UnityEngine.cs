@@ -157,6 +157,20 @@ namespace UnityEngine
         {
             lock (live) return live.Find(o => !o.destroyed && o.active && o.name == name);
         }
+
+        // GameLevel/CustomMenuPage_event.cs, RhythmGameEditor/NoteObject.cs: a new named object with
+        // a component of each type given; a Transform among them (RectTransform) is its transform.
+        public GameObject(string name, params Type[] components) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
+        {
+            this.name = name;
+            foreach (Type type in components)
+            {
+                Component component = (Component)Activator.CreateInstance(type, IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", type.Name)));
+                component.gameObject = this;
+                this.components.Add(component);
+                if (component is Transform t && ownTransform == null) ownTransform = t;
+            }
+        }
     }
 
     public sealed class Sprite : Object

@@ -87,4 +87,18 @@ public class CustomMenuPage_event : CustomMenu_page
     {
         manager.SaveNodeEvents();
     }
+
+    // GameLevel/CustomMenuPage_event.cs
+    // The node editor's manager: it loads and saves the page's node events.
+    public EventNodes.NodeEditorManager manager;
+
+    public CustomMenuPage_event(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
+    // A new UI object of that name, laid out by a RectTransform of its own.
+    private GameObject CreateDefaultUiElement(string name)
+    {
+        return new GameObject(name, typeof(RectTransform));
+    }
 }

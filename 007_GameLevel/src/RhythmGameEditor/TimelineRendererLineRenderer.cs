@@ -244,7 +244,7 @@ namespace RhythmGameEditor
 				// A zero pointer is returned as null. Otherwise the pool hands back a managed
 				// wrapper for the existing native object.
 				IntPtr intPtr = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(TimelineRendererLineRenderer.NativeFieldInfoPtr_timelineContainer));
-				return (intPtr == 0) ? null : Il2CppObjectPool.Get<RectTransform>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<RectTransform>(intPtr);
 			}
 			set
 			{
@@ -462,7 +462,7 @@ namespace RhythmGameEditor
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(TimelineRendererLineRenderer.NativeFieldInfoPtr_noteObjects));
-				return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<NoteObject>>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<NoteObject>>(intPtr);
 			}
 			set
 			{
@@ -496,7 +496,7 @@ namespace RhythmGameEditor
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(TimelineRendererLineRenderer.NativeFieldInfoPtr_beatLinePool));
-				return (intPtr == 0) ? null : Il2CppObjectPool.Get<ObjectPool<GameObject>>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ObjectPool<GameObject>>(intPtr);
 			}
 			set
 			{
@@ -513,7 +513,7 @@ namespace RhythmGameEditor
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(TimelineRendererLineRenderer.NativeFieldInfoPtr_activeBeatLines));
-				return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.HashSet<GameObject>>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.HashSet<GameObject>>(intPtr);
 			}
 			set
 			{
@@ -530,7 +530,7 @@ namespace RhythmGameEditor
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(TimelineRendererLineRenderer.NativeFieldInfoPtr_playheadLine));
-				return (intPtr == 0) ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
 			}
 			set
 			{
@@ -547,7 +547,7 @@ namespace RhythmGameEditor
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(TimelineRendererLineRenderer.NativeFieldInfoPtr_audioSource));
-				return (intPtr == 0) ? null : Il2CppObjectPool.Get<AudioSource>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AudioSource>(intPtr);
 			}
 			set
 			{
@@ -564,7 +564,7 @@ namespace RhythmGameEditor
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(TimelineRendererLineRenderer.NativeFieldInfoPtr_uiCamera));
-				return (intPtr == 0) ? null : Il2CppObjectPool.Get<Camera>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Camera>(intPtr);
 			}
 			set
 			{
@@ -599,7 +599,7 @@ namespace RhythmGameEditor
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(TimelineRendererLineRenderer.NativeFieldInfoPtr_OnNoteSelected));
-				return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<int>>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<int>>(intPtr);
 			}
 			set
 			{
@@ -617,7 +617,7 @@ namespace RhythmGameEditor
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(TimelineRendererLineRenderer.NativeFieldInfoPtr_OnPositionClicked));
-				return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<float>>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<float>>(intPtr);
 			}
 			set
 			{
@@ -635,7 +635,7 @@ namespace RhythmGameEditor
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(TimelineRendererLineRenderer.NativeFieldInfoPtr_OnNoteDragged));
-				return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<NoteData>>(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<NoteData>>(intPtr);
 			}
 			set
 			{
@@ -784,7 +784,7 @@ namespace RhythmGameEditor
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TimelineRendererLineRenderer.NativeMethodInfoPtr__CreateBeatLinePool_b__31_0_Private_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero result becomes null instead of a wrapper around a zero pointer.
-			return (result == 0) ? null : Il2CppObjectPool.Get<GameObject>(result);
+			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(result);
 		}
 
 		/// <summary>
@@ -896,7 +896,7 @@ namespace RhythmGameEditor
 					// no instance offset involved.
 					IL2CPP.il2cpp_field_static_get_value(TimelineRendererLineRenderer.__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
 					// Zero means the static field is empty, and the getter returns null.
-					return (intPtr == 0) ? null : Il2CppObjectPool.Get<TimelineRendererLineRenderer.__c>(intPtr);
+					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TimelineRendererLineRenderer.__c>(intPtr);
 				}
 				set
 				{
@@ -914,7 +914,7 @@ namespace RhythmGameEditor
 				{
 					IntPtr intPtr;
 					IL2CPP.il2cpp_field_static_get_value(TimelineRendererLineRenderer.__c.NativeFieldInfoPtr___9__31_1, (void*)(&intPtr));
-					return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<GameObject>>(intPtr);
+					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<GameObject>>(intPtr);
 				}
 				set
 				{
@@ -932,7 +932,7 @@ namespace RhythmGameEditor
 				{
 					IntPtr intPtr;
 					IL2CPP.il2cpp_field_static_get_value(TimelineRendererLineRenderer.__c.NativeFieldInfoPtr___9__31_2, (void*)(&intPtr));
-					return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<GameObject>>(intPtr);
+					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<GameObject>>(intPtr);
 				}
 				set
 				{
@@ -950,7 +950,7 @@ namespace RhythmGameEditor
 				{
 					IntPtr intPtr;
 					IL2CPP.il2cpp_field_static_get_value(TimelineRendererLineRenderer.__c.NativeFieldInfoPtr___9__31_3, (void*)(&intPtr));
-					return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<GameObject>>(intPtr);
+					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<GameObject>>(intPtr);
 				}
 				set
 				{

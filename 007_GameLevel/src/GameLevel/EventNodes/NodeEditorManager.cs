@@ -48,5 +48,31 @@ namespace GameLevel.EventNodes
         public void SaveToLevelData()
         {
         }
+
+        // GameLevel/CustomMenuPage_event.cs
+        // The panel the editor is shown in.
+        public RectTransform visualPanel;
+
+        // Raised once the node events are loaded into the editor.
+        public event System.Action OnStoryEventsLoaded;
+
+        // The runtime editor that holds the loaded nodes.
+        public RuntimeEventNodeEditor CompleteRuntimeEditor => editor;
+
+        // Builds the editor's nodes from its graph, then tells the listeners.
+        public void LoadNodeEvents()
+        {
+            if (editor != null)
+            {
+                editor.LoadGraph();
+            }
+            OnStoryEventsLoaded?.Invoke();
+        }
+
+        // Writes the edited node events back to the level data.
+        public void SaveNodeEvents()
+        {
+            SaveToLevelData();
+        }
     }
 }

@@ -1231,5 +1231,29 @@ public class RuntimeEventNodeEditor : MonoBehaviour
 		NativeMethodInfoPtr_PasteNodes_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, 100677298);
 		NativeMethodInfoPtr_CloneNode_Private_EventNodeBase_EventNodeBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, 100677299);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, 100677300);
+		// GameLevel/CustomMenuPage_event.cs
+		NativeFieldInfoPtr_nodeContainerRect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, "nodeContainerRect");
+		NativeMethodInfoPtr_GetHomeNodes_Public_List_1_EventNodeBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, false, "GetHomeNodes", "System.Collections.Generic.List<EventNodeBase>");
+	}
+
+	// GameLevel/CustomMenuPage_event.cs
+	private static readonly nint NativeFieldInfoPtr_nodeContainerRect;
+	private static readonly nint NativeMethodInfoPtr_GetHomeNodes_Public_List_1_EventNodeBase_0;
+
+	public unsafe RectTransform nodeContainerRect
+	{
+		get => Il2CppObjectPool.Get<RectTransform>(*(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nodeContainerRect)));
+		set
+		{
+			nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nodeContainerRect), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.List<EventNodeBase> GetHomeNodes()
+	{
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHomeNodes_Public_List_1_EventNodeBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<EventNodeBase>>(result);
 	}
 }
