@@ -305,6 +305,20 @@ public partial class Board : MonoBehaviour
 		{
 			var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_expectedDuration);
 			*(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)__offset) = value;
+		// UpheaverOfRarity/Invest____.cs
+		NativeFieldInfoPtr_plants = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "plants");
+	}
+
+	// UpheaverOfRarity/Invest____.cs
+	private static readonly IntPtr NativeFieldInfoPtr_plants;
+
+	public unsafe Il2CppSystem.Collections.Generic.List<Plant> plants
+	{
+		get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Plant>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plants)));
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plants), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

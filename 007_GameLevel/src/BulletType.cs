@@ -12,4 +12,5 @@ public enum BulletType
     Bullet
     Type_sun,
     Squash,
+    Bullet_star,
 }

@@ -27,5 +27,10 @@ namespace UnityEngine
         }
         // FlyingDragon.cs
         public bool loop { get; set; }
+        // BloomSharp/Source/Plant/CherrySquash.cs: a one-shot sounds over the source's own clip and
+        // leaves the source's state as it is.
+        public void PlayOneShot(AudioClip clip)
+        {
+        }
     }
 }
