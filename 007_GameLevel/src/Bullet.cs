@@ -145,6 +145,7 @@ public class Bullet : MonoBehaviour
     public void ColliderOn()
     {
         if (this.col != null) this.col.enabled = true;
+    }
 
     // LourFly.cs
     // The enemy this bullet's raycast has picked, if any.
@@ -155,6 +156,7 @@ public class Bullet : MonoBehaviour
     {
         get => theBulletType;
         set => theBulletType = value;
+    }
 
     // SeaFume.cs, UltimateSunGatlingPuff.cs
     public float speed { get; set; }

@@ -9,8 +9,7 @@ public enum BulletType
     Squash,
     // LourFly.cs
     Blover,
-    Bullet
+    Bullet,
     Type_sun,
-    Squash,
     Bullet_star,
 }

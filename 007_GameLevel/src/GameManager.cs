@@ -4,12 +4,6 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 /// <summary>
-/// Wraps the game's native GameManager; calls are forwarded into the game through IL2CPP.
-/// </summary>
-public class GameManager : MonoBehaviour
-{
-    private static readonly IntPtr NativeMethodInfoPtr_CreateBullet_Public_Bullet_Int32_BulletType_0;
-
 /// Wrapper over the native GameManager: the grid, the rows, bullets, objects and sound of a level.
 /// </summary>
 public class GameManager : Il2CppSystem.Object
@@ -18,7 +12,6 @@ public class GameManager : Il2CppSystem.Object
     {
         Il2CppClassPointerStore<GameManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GameManager");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameManager>.NativeClassPtr);
-        NativeMethodInfoPtr_CreateBullet_Public_Bullet_Int32_BulletType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "CreateBullet", "Bullet", "System.Int32", "BulletType");
         NativeMethodInfoPtr_GetPlantOnGrid_Public_Plant_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "GetPlantOnGrid", "Plant", "System.Int32", "System.Int32");
         NativeMethodInfoPtr_SelectRow_Public_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "SelectRow", "System.Int32", "System.Int32");
         NativeMethodInfoPtr_CanShoot_Public_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "CanShoot", "System.Boolean", "System.Int32", "System.Int32");
@@ -31,14 +24,6 @@ public class GameManager : Il2CppSystem.Object
     {
     }
 
-    public unsafe Bullet CreateBullet(int arg0, BulletType bulletType1)
-    {
-        IntPtr* args = stackalloc IntPtr[2];
-        args[0] = (IntPtr)(&arg0);
-        args[1] = (IntPtr)(&bulletType1);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateBullet_Public_Bullet_Int32_BulletType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return Il2CppObjectPool.Get<Bullet>(result);
     private static readonly IntPtr NativeMethodInfoPtr_GetPlantOnGrid_Public_Plant_Int32_Int32_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_SelectRow_Public_Int32_Int32_0;

@@ -290,6 +290,9 @@ public partial class Plant
         NativeFieldInfoPtr_nameText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "nameText");
         NativeFieldInfoPtr_animator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "animator");
         NativeMethodInfoPtr_SetGrid_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "SetGrid", "System.Void");
+        // CabbageBlover.cs, CabbageFume.cs
+        NativeFieldInfoPtr_Mark = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Mark");
+        NativeMethodInfoPtr_Shoot4_Public_Bullet_BulletType_Bullet_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Shoot4", "Bullet", "BulletType", "Bullet", "System.Boolean");
         // EmeraldUmbrella.cs
         NativeMethodInfoPtr_GetDamage_Public_Virtual_New_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetDamage", "System.Int32", "System.Int32", "System.Int32");
         // ThreeTorch.cs
@@ -878,6 +881,31 @@ public partial class Plant
         }
     }
 
+    // CabbageBlover.cs, CabbageFume.cs
+    private static readonly IntPtr NativeFieldInfoPtr_Mark;
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot4_Public_Bullet_BulletType_Bullet_Boolean_0;
+
+    public unsafe Mark Mark
+    {
+        get => Il2CppObjectPool.Get<Mark>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mark)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mark), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Bullet Shoot4(BulletType bulletType0, Bullet bullet1, bool arg2)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&bulletType0);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(bullet1);
+        args[2] = (IntPtr)(&arg2);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shoot4_Public_Bullet_BulletType_Bullet_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return Il2CppObjectPool.Get<Bullet>(result);
+    }
+
     // EmeraldUmbrella.cs
     private static readonly IntPtr NativeMethodInfoPtr_GetDamage_Public_Virtual_New_Int32_Int32_Int32_0;
 
@@ -913,6 +941,8 @@ public partial class Plant
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameManager), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
+    }
+
     // Lava.cs
     private static readonly IntPtr NativeFieldInfoPtr_myRow;
     private static readonly IntPtr NativeFieldInfoPtr_myCol;
@@ -961,6 +991,8 @@ public partial class Plant
         args[2] = IL2CPP.ManagedStringToIl2Cpp(source);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     // NutTorch.cs, NutPumpkin.cs, NuclearDoomCherry.cs
     static nint NativeFieldInfoPtr_Row;
 
@@ -1259,6 +1291,8 @@ public partial class Plant
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetColumn_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
     // UpheaverOfRarity/Invest____.cs
     private static readonly IntPtr NativeFieldInfoPtr_health;
     private static readonly IntPtr NativeMethodInfoPtr_IsDie_Public_Boolean_0;

@@ -17,6 +17,10 @@ public enum PlantType
     Counter,
     Celery,
     None,
+    Hellcup,
+    Bush,
+    LeienPlant,
+    Bomb_Plant,
     // IZManager.cs
     Peashooter,
     Sunflower,
@@ -46,12 +50,11 @@ public enum PlantType
     Umbrella,
     Marigold,
     MelonPult,
-    AloeVera
-    CherryBomb
+    AloeVera,
     PeaShooter,
     SunFlower,
     Napalm,
     Starfruit,
     SuperBrains,
-    UltimateMelon
+    UltimateMelon,
 }

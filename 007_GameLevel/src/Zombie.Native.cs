@@ -655,10 +655,6 @@ public partial class Zombie
     }
 
     public unsafe void GetHurt(float arg0, int arg1)
-    // LegionSniperZombie.cs
-    private static readonly IntPtr NativeMethodInfoPtr_FirstArmorTakeDamage_Public_Virtual_New_Int32_Int32_Int32_0;
-
-    public virtual unsafe int FirstArmorTakeDamage(int arg0, int arg1)
     {
         IntPtr* args = stackalloc IntPtr[2];
         args[0] = (IntPtr)(&arg0);
@@ -749,9 +745,21 @@ public partial class Zombie
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(zombieEffect0);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveEffect_Public_Void_ZombieEffect_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // LegionSniperZombie.cs
+    private static readonly IntPtr NativeMethodInfoPtr_FirstArmorTakeDamage_Public_Virtual_New_Int32_Int32_Int32_0;
+
+    public virtual unsafe int FirstArmorTakeDamage(int arg0, int arg1)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_FirstArmorTakeDamage_Public_Virtual_New_Int32_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
     // JumpSun.cs
     private static readonly IntPtr NativeFieldInfoPtr_currentRect;
     private static readonly IntPtr NativeMethodInfoPtr_Attack_Public_Void_Int32_0;
@@ -817,6 +825,7 @@ public partial class Zombie
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
+
     // UltimateJacksonTurn.cs
     static nint NativeFieldInfoPtr_direction;
 
@@ -871,6 +880,7 @@ public partial class Zombie
             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shaderCtrl), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
+
     // BloomSharp/Source/Plant/CherrySquash.cs
     private static readonly IntPtr NativeMethodInfoPtr_BecomeCharred_Public_Void_Boolean_0;
 

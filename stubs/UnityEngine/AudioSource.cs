@@ -21,16 +21,11 @@ namespace UnityEngine
         // Bullet.2.cs: starts playing after delay seconds; nothing sounds, so it counts as playing.
         public void PlayDelayed(float delay) => isPlaying = true;
 
-        // Bullet_melon_small.cs: plays clip once beside whatever the source plays; nothing sounds here.
+        // Bullet_melon_small.cs, BloomSharp/Source/Plant/CherrySquash.cs: plays clip once beside whatever the source plays; nothing sounds here.
         public void PlayOneShot(AudioClip clip)
         {
         }
         // FlyingDragon.cs
         public bool loop { get; set; }
-        // BloomSharp/Source/Plant/CherrySquash.cs: a one-shot sounds over the source's own clip and
-        // leaves the source's state as it is.
-        public void PlayOneShot(AudioClip clip)
-        {
-        }
     }
 }

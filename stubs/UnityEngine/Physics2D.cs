@@ -28,6 +28,9 @@ namespace UnityEngine
                 double x = dx * c - dy * s, y = dx * s + dy * c;
                 if (Math.Abs(x) <= size.x / 2f && Math.Abs(y) <= size.y / 2f) found.Add(collider);
             }
+            return found.ToArray();
+        }
+
         // FlyingDragon.cs
         // No physics runs here: the colliders are those of live, not destroyed objects whose
         // position lies in the box (centre point, size, turned by angle degrees).

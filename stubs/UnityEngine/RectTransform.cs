@@ -12,15 +12,7 @@ namespace UnityEngine
         // Plain state: no layout pass runs here. Unity's default: the pivot at the centre.
         public Vector2 pivot { get; set; } = new Vector2(0.5f, 0.5f);
 
-        // Chess.cs
-        // Plain state: no layout pass runs here.
-        public Vector2 anchoredPosition { get; set; }
-
-        // JumpSun.cs
-        // The size of the rectangle (anchors are not modelled); the rect lies around the pivot.
-        public Vector2 sizeDelta { get; set; }
-
-        // GameLevel/CustomMenuPage_event.cs, RhythmGameEditor/NoteObject.cs
+        // Chess.cs, JumpSun.cs, GameLevel/CustomMenuPage_event.cs, RhythmGameEditor/NoteObject.cs
         // Unity's defaults for a new RectTransform: anchored at the centre, 100 x 100.
         public Vector2 anchoredPosition { get; set; }
         public Vector2 sizeDelta { get; set; } = new Vector2(100f, 100f);

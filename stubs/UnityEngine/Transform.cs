@@ -124,6 +124,8 @@ namespace UnityEngine
                 if (found == null) return null;
             }
             return found;
+        }
+
         // Bullet.2.cs, Bullet_cactus.cs: the world rotation, this transform's angles turned by each parent's.
         public Quaternion rotation
         {
