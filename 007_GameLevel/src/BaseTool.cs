@@ -293,5 +293,67 @@ public class BaseTool : MonoBehaviour
         NativeMethodInfoPtr_Take_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseTool>.NativeClassPtr, 100672206);
         NativeMethodInfoPtr_PutDown_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseTool>.NativeClassPtr, 100672207);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseTool>.NativeClassPtr, 100672208);
+        // Garden.cs
+        NativeFieldInfoPtr_Id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseTool>.NativeClassPtr, "Id");
+        NativeMethodInfoPtr_UnSelect_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseTool>.NativeClassPtr, false, "UnSelect", "System.Void");
+        NativeMethodInfoPtr_FreeToSelected_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseTool>.NativeClassPtr, false, "FreeToSelected", "System.Void");
+        NativeMethodInfoPtr_InvokeFunction_Public_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseTool>.NativeClassPtr, false, "InvokeFunction", "System.Void", "System.Int32", "System.Int32");
+        NativeMethodInfoPtr_OnDirectLoadPlant_Public_Void_Int32_Int32_BigGardenPlant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseTool>.NativeClassPtr, false, "OnDirectLoadPlant", "System.Void", "System.Int32", "System.Int32", "BigGardenPlant");
+        NativeMethodInfoPtr_OnDirectLoadEquipment_Public_Void_Int32_Int32_GardenEquipment_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseTool>.NativeClassPtr, false, "OnDirectLoadEquipment", "System.Void", "System.Int32", "System.Int32", "GardenEquipment");
+    }
+
+    // Garden.cs
+    private static readonly IntPtr NativeFieldInfoPtr_Id;
+    private static readonly IntPtr NativeMethodInfoPtr_UnSelect_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FreeToSelected_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InvokeFunction_Public_Void_Int32_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnDirectLoadPlant_Public_Void_Int32_Int32_BigGardenPlant_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnDirectLoadEquipment_Public_Void_Int32_Int32_GardenEquipment_0;
+
+    public unsafe int Id
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id)) = value;
+    }
+
+    public unsafe void UnSelect()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnSelect_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void FreeToSelected()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FreeToSelected_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void InvokeFunction(int x, int y)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&x);
+        args[1] = (IntPtr)(&y);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeFunction_Public_Void_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void OnDirectLoadPlant(int x, int y, BigGardenPlant plant)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&x);
+        args[1] = (IntPtr)(&y);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr(plant);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDirectLoadPlant_Public_Void_Int32_Int32_BigGardenPlant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void OnDirectLoadEquipment(int x, int y, GardenEquipment equipment)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&x);
+        args[1] = (IntPtr)(&y);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr(equipment);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDirectLoadEquipment_Public_Void_Int32_Int32_GardenEquipment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -499,6 +499,16 @@ public class BigGardenPlant : MonoBehaviour
 		BigGardenPlant.NativeMethodInfoPtr_UpdateBubbleSprite_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BigGardenPlant>.NativeClassPtr, 100672221);
 		BigGardenPlant.NativeMethodInfoPtr_Grow_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BigGardenPlant>.NativeClassPtr, 100672222);
 		BigGardenPlant.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BigGardenPlant>.NativeClassPtr, 100672223);
+		// Garden.cs
+		NativeFieldInfoPtr_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigGardenPlant>.NativeClassPtr, "type");
+		NativeFieldInfoPtr_highLightTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigGardenPlant>.NativeClassPtr, "highLightTimer");
+		NativeFieldInfoPtr_picture = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigGardenPlant>.NativeClassPtr, "picture");
+		NativeFieldInfoPtr_beforeColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigGardenPlant>.NativeClassPtr, "beforeColor");
+		NativeFieldInfoPtr_bigPlantData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigGardenPlant>.NativeClassPtr, "bigPlantData");
+		NativeFieldInfoPtr_gridX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigGardenPlant>.NativeClassPtr, "gridX");
+		NativeFieldInfoPtr_gridY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BigGardenPlant>.NativeClassPtr, "gridY");
+		NativeMethodInfoPtr_DirectPut_Public_Void_Int32_Int32_TreasureCardData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigGardenPlant>.NativeClassPtr, false, "DirectPut", "System.Void", "System.Int32", "System.Int32", "TreasureCardData");
+		NativeMethodInfoPtr_UpdateSprite_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BigGardenPlant>.NativeClassPtr, false, "UpdateSprite", "System.Void");
 	}
 
 	/// <summary>
@@ -718,5 +728,90 @@ public class BigGardenPlant : MonoBehaviour
 			BigGardenPlant._Grow_d__27.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BigGardenPlant._Grow_d__27>.NativeClassPtr, 100672228);
 			BigGardenPlant._Grow_d__27.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BigGardenPlant._Grow_d__27>.NativeClassPtr, 100672229);
 		}
+	}
+
+	// Garden.cs
+	private static readonly IntPtr NativeFieldInfoPtr_type;
+	private static readonly IntPtr NativeFieldInfoPtr_highLightTimer;
+	private static readonly IntPtr NativeFieldInfoPtr_picture;
+	private static readonly IntPtr NativeFieldInfoPtr_beforeColor;
+	private static readonly IntPtr NativeFieldInfoPtr_bigPlantData;
+	private static readonly IntPtr NativeFieldInfoPtr_gridX;
+	private static readonly IntPtr NativeFieldInfoPtr_gridY;
+	private static readonly IntPtr NativeMethodInfoPtr_DirectPut_Public_Void_Int32_Int32_TreasureCardData_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateSprite_Public_Void_0;
+
+	public unsafe PlantType type
+	{
+		get => *(PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
+		set => *(PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type)) = value;
+	}
+
+	public unsafe float highLightTimer
+	{
+		get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_highLightTimer));
+		set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_highLightTimer)) = value;
+	}
+
+	public unsafe SpriteRenderer picture
+	{
+		get
+		{
+			IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_picture));
+			return pointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SpriteRenderer>(pointer);
+		}
+		set
+		{
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_picture), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Color beforeColor
+	{
+		get => *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_beforeColor));
+		set => *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_beforeColor)) = value;
+	}
+
+	public unsafe GardenPlantData bigPlantData
+	{
+		get
+		{
+			IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bigPlantData));
+			return pointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GardenPlantData>(pointer);
+		}
+		set
+		{
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bigPlantData), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe int gridX
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gridX));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gridX)) = value;
+	}
+
+	public unsafe int gridY
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gridY));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gridY)) = value;
+	}
+
+	public unsafe void DirectPut(int x, int y, TreasureCardData data)
+	{
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = (IntPtr)(&x);
+		args[1] = (IntPtr)(&y);
+		args[2] = IL2CPP.Il2CppObjectBaseToPtr(data);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DirectPut_Public_Void_Int32_Int32_TreasureCardData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void UpdateSprite()
+	{
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSprite_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -532,5 +532,7 @@ public enum EquipmentType
     AutoWater,
     AutoFertilizer,
     AutoBugSpray,
-    AutoPhonograph
+    AutoPhonograph,
+    Fence,
+    NetHouse
 }

@@ -201,5 +201,16 @@ public class GardenPlayer : MonoBehaviour
         NativeMethodInfoPtr_ExitWater_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GardenPlayer>.NativeClassPtr, 100672295);
         NativeMethodInfoPtr_InputUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GardenPlayer>.NativeClassPtr, 100672296);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GardenPlayer>.NativeClassPtr, 100672297);
+        // Garden.cs
+        NativeFieldInfoPtr_money = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GardenPlayer>.NativeClassPtr, "money");
+    }
+
+    // Garden.cs
+    private static readonly IntPtr NativeFieldInfoPtr_money;
+
+    public unsafe float money
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_money));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_money)) = value;
     }
 }

@@ -259,6 +259,17 @@ public class GardenEquipment : MonoBehaviour
 		GardenEquipment.NativeMethodInfoPtr_SetEquipmentPreviewWithShadow_Public_Static_GameObject_EquipmentType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GardenEquipment>.NativeClassPtr, 100672283);
 		GardenEquipment.NativeMethodInfoPtr_SetEquipmentPreview_Public_Static_GameObject_Garden_EquipmentType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GardenEquipment>.NativeClassPtr, 100672284);
 		GardenEquipment.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GardenEquipment>.NativeClassPtr, 100672285);
+		// Garden.cs
+		NativeFieldInfoPtr_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GardenEquipment>.NativeClassPtr, "type");
+		NativeFieldInfoPtr_Id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GardenEquipment>.NativeClassPtr, "Id");
+		NativeFieldInfoPtr_highLightTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GardenEquipment>.NativeClassPtr, "highLightTimer");
+		NativeFieldInfoPtr_picture = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GardenEquipment>.NativeClassPtr, "picture");
+		NativeFieldInfoPtr_beforeColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GardenEquipment>.NativeClassPtr, "beforeColor");
+		NativeFieldInfoPtr_width = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GardenEquipment>.NativeClassPtr, "width");
+		NativeFieldInfoPtr_height = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GardenEquipment>.NativeClassPtr, "height");
+		NativeMethodInfoPtr_DirectPut_Public_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GardenEquipment>.NativeClassPtr, false, "DirectPut", "System.Void", "System.Int32", "System.Int32");
+		NativeMethodInfoPtr_UpdateTransformByViewPoint_Public_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GardenEquipment>.NativeClassPtr, false, "UpdateTransformByViewPoint", "System.Void", "System.Int32", "System.Int32");
+		GardenEquipment.NativeFieldInfoPtr_fallFunction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GardenEquipment>.NativeClassPtr, "fallFunction");
 	}
 
 	/// <summary>
@@ -298,6 +309,105 @@ public class GardenEquipment : MonoBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_SetEquipmentPreview_Public_Static_GameObject_Garden_EquipmentType_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	// Garden.cs
+	private static readonly IntPtr NativeFieldInfoPtr_type;
+	private static readonly IntPtr NativeFieldInfoPtr_Id;
+	private static readonly IntPtr NativeFieldInfoPtr_highLightTimer;
+	private static readonly IntPtr NativeFieldInfoPtr_picture;
+	private static readonly IntPtr NativeFieldInfoPtr_beforeColor;
+	private static readonly IntPtr NativeFieldInfoPtr_width;
+	private static readonly IntPtr NativeFieldInfoPtr_height;
+	private static readonly IntPtr NativeMethodInfoPtr_DirectPut_Public_Void_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateTransformByViewPoint_Public_Void_Int32_Int32_0;
+
+	public unsafe EquipmentType type
+	{
+		get => *(EquipmentType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
+		set => *(EquipmentType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type)) = value;
+	}
+
+	public unsafe int Id
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id)) = value;
+	}
+
+	public unsafe float highLightTimer
+	{
+		get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_highLightTimer));
+		set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_highLightTimer)) = value;
+	}
+
+	public unsafe SpriteRenderer picture
+	{
+		get
+		{
+			IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_picture));
+			return pointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SpriteRenderer>(pointer);
+		}
+		set
+		{
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_picture), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Color beforeColor
+	{
+		get => *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_beforeColor));
+		set => *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_beforeColor)) = value;
+	}
+
+	public unsafe int width
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_width));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_width)) = value;
+	}
+
+	public unsafe int height
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_height));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_height)) = value;
+	}
+
+	public unsafe void DirectPut(int x, int y)
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&x);
+		args[1] = (IntPtr)(&y);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DirectPut_Public_Void_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void UpdateTransformByViewPoint(int id, int viewPointId)
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&id);
+		args[1] = (IntPtr)(&viewPointId);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTransformByViewPoint_Public_Void_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_fallFunction;
+
+	/// <summary>
+	/// What runs when the equipment falls; stored as the native Il2CppSystem.Action that runs the
+	/// managed delegate.
+	/// </summary>
+	public unsafe System.Action fallFunction
+	{
+		get
+		{
+			IntPtr pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_fallFunction));
+			return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(pointer).Invoke;
+		}
+		set
+		{
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(GardenEquipment.NativeFieldInfoPtr_fallFunction), IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value)));
+		}
+	}
 }
 
 /// <summary>
@@ -334,6 +444,8 @@ public class GardenGlove : BaseTool
 		GardenGlove.NativeFieldInfoPtr_gold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GardenGlove>.NativeClassPtr, "gold");
 		GardenGlove.NativeMethodInfoPtr_Update_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GardenGlove>.NativeClassPtr, 100672286);
 		GardenGlove.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GardenGlove>.NativeClassPtr, 100672287);
+		// Garden.cs
+		NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GardenGlove>.NativeClassPtr, "target");
 	}
 
 	public GardenGlove(IntPtr pointer) : base(pointer)
@@ -357,6 +469,15 @@ public class GardenGlove : BaseTool
 	private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_Void_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	// Garden.cs
+	private static readonly IntPtr NativeFieldInfoPtr_target;
+
+	public unsafe PlantType target
+	{
+		get => *(PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target));
+		set => *(PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target)) = value;
+	}
 }
 
 /// <summary>

@@ -16,5 +16,9 @@ public enum PlantType
     InstantPlant,
     Counter,
     Celery,
-    None
+    None,
+    Hellcup,
+    Bush,
+    LeienPlant,
+    Bomb_Plant
 }

@@ -8,6 +8,15 @@ public sealed class Action : MulticastDelegate
     public Action(IntPtr pointer) : base(pointer)
     {
     }
+
+    // Garden.cs (GardenEquipment.fallFunction)
+    static Action()
+    {
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<Action>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action");
+    }
+
+    // Runs the managed delegate this one was converted from; nothing when there is none.
+    public void Invoke() => managed?.DynamicInvoke();
 }
 
 public sealed class Action<T> : MulticastDelegate

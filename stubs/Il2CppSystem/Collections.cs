@@ -50,6 +50,16 @@ public class List<T> : Object
         {
         }
     }
+
+    // Garden.cs: a new list of the items match accepts, in order.
+    public List<T> FindAll(Predicate<T> match)
+    {
+        var result = new List<T>();
+        foreach (T item in items)
+            if (match.Invoke(item))
+                result.Add(item);
+        return result;
+    }
 }
 
 public class Dictionary<TKey, TValue> : Object
@@ -93,4 +103,9 @@ public class Dictionary<TKey, TValue> : Object
         {
         }
     }
+
+    // Garden.cs: the keys, and the values in the same order.
+    public System.Collections.Generic.Dictionary<TKey, TValue>.KeyCollection Keys => entries.Keys;
+
+    public System.Collections.Generic.Dictionary<TKey, TValue>.ValueCollection Values => entries.Values;
 }

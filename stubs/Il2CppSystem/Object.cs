@@ -60,11 +60,24 @@ namespace Il2CppSystem
         public override int GetHashCode() => HashCode.Combine(Item1, Item2);
     }
 
-    public sealed class Predicate<T> : Object
+    public sealed class Predicate<T> : Object, IManagedDelegateHolder
     {
         public Predicate(IntPtr pointer) : base(pointer)
         {
         }
+
+        // Garden.cs, through DelegateSupport.ConvertDelegate and List.FindAll.
+        static Predicate()
+        {
+            Il2CppClassPointerStore<Predicate<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Predicate`1");
+        }
+
+        private System.Delegate managed;
+
+        System.Delegate IManagedDelegateHolder.Managed { get => managed; set => managed = value; }
+
+        // Runs the managed delegate this one was converted from.
+        public bool Invoke(T obj) => (bool)managed.DynamicInvoke(obj);
     }
 }
 

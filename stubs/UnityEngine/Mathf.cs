@@ -25,5 +25,8 @@ namespace UnityEngine
 
         // The angle in radians of the point (x, y) from the x axis, in [-PI, PI].
         public static float Atan2(float y, float x) => (float)System.Math.Atan2(y, x);
+
+        // Garden.cs: the largest int not above f, e.g. -0.5 gives -1.
+        public static int FloorToInt(float f) => (int)System.Math.Floor(f);
     }
 }

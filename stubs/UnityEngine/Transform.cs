@@ -123,5 +123,12 @@ namespace UnityEngine
                 localEulerAngles = (new Quaternion(-p.x, -p.y, -p.z, p.w) * value).eulerAngles;
             }
         }
+
+        // Garden.cs: the world rotation as Euler angles in degrees.
+        public Vector3 eulerAngles
+        {
+            get => rotation.eulerAngles;
+            set => rotation = Quaternion.Euler(value);
+        }
     }
 }
