@@ -533,5 +533,7 @@ public enum EquipmentType
     AutoWater,
     AutoFertilizer,
     AutoBugSpray,
-    AutoPhonograph
+    AutoPhonograph,
+    Fence,
+    NetHouse
 }

@@ -136,8 +136,17 @@ namespace UnityEngine
                 localEulerAngles = (new Quaternion(-p.x, -p.y, -p.z, p.w) * value).eulerAngles;
             }
         }
+
+        // Garden.cs: the world rotation as Euler angles in degrees.
+        public Vector3 eulerAngles
+        {
+            get => rotation.eulerAngles;
+            set => rotation = Quaternion.Euler(value);
+        }
+
         // AutoChessCard.cs
         public int childCount => children.Count;
+
         // UltimateSunGatlingPuff.cs: the topmost transform above this one (itself when it has no parent).
         public Transform root => parentTransform == null ? this : parentTransform.root;
     }
