@@ -271,5 +271,31 @@ public partial class Board : MonoBehaviour
 		Board.NativeMethodInfoPtr__SetVictoryCondition_b__121_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666004);
 		Board.NativeMethodInfoPtr__SetEvePlants_b__149_0_Private_Boolean_PlantType_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666005);
 		Board.NativeMethodInfoPtr__StartNextRound_b__170_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666006);
+		// CabbageBlover.cs, CabbageFume.cs
+		Board.NativeMethodInfoPtr_GetZombieAtMarks31_Public_GameObject_Mark_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetZombieAtMarks31", "UnityEngine.GameObject", "Mark");
+		Board.NativeMethodInfoPtr_IsOcean_Public_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsOcean", "System.Boolean", "System.Int32");
+	}
+
+	// CabbageBlover.cs, CabbageFume.cs
+	private static readonly IntPtr NativeMethodInfoPtr_GetZombieAtMarks31_Public_GameObject_Mark_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IsOcean_Public_Boolean_Int32_0;
+
+	public unsafe GameObject GetZombieAtMarks31(Mark mark)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(mark);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetZombieAtMarks31_Public_GameObject_Mark_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return Il2CppObjectPool.Get<GameObject>(result);
+	}
+
+	public unsafe bool IsOcean(int row)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&row);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsOcean_Public_Boolean_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 }

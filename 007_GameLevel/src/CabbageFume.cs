@@ -15,4 +15,6 @@ public class CabbageFume : Plant
             this._animator.Play("CabbageFume_Act_Scarf", 0, 0f);
         }
     }
+
+    private Animator _animator => animator;
 }

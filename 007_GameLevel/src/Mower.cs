@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 
@@ -89,4 +90,12 @@ public class Mower : MonoBehaviour
     public Animator anim;
 
     public LayerMask zombieLayer;
+
+    public Mower()
+    {
+    }
+
+    public Mower(IntPtr pointer) : base(pointer)
+    {
+    }
 }

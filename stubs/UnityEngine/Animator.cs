@@ -29,5 +29,11 @@ namespace UnityEngine
         private readonly HashSet<string> triggers = new HashSet<string>();
 
         public void SetTrigger(string name) => triggers.Add(name);
+
+        // CabbageFume.cs
+        // The state last played on each layer (nothing plays here).
+        private readonly Dictionary<int, string> playing = new Dictionary<int, string>();
+
+        public void Play(string stateName, int layer, float normalizedTime) => playing[layer] = stateName;
     }
 }
