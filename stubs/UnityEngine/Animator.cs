@@ -46,5 +46,11 @@ namespace UnityEngine
                 return names.ConvertAll(name => new AnimatorControllerParameter(name)).ToArray();
             }
         }
+
+        // CabbageFume.cs
+        // The state last played on each layer (nothing plays here).
+        private readonly Dictionary<int, string> playing = new Dictionary<int, string>();
+
+        public void Play(string stateName, int layer, float normalizedTime) => playing[layer] = stateName;
     }
 }
