@@ -138,15 +138,6 @@ public class Bullet : MonoBehaviour
     public object theExtraData { get; set; }
     public void DestroyBullet() => Destroy(gameObject);
 
-    // UltimateMinigun.cs
-    public int attack { get; set; }
-
-    // Lets the bullet hit again: its collider is switched on.
-    public void ColliderOn()
-    {
-        if (this.col != null) this.col.enabled = true;
-    }
-
     // LourFly.cs
     // The enemy this bullet's raycast has picked, if any.
     public Zombie enemyRaycastTarget { get; set; }
@@ -172,7 +163,7 @@ public class Bullet : MonoBehaviour
         return this;
     }
 
-    // UltimateMelon.cs
+    // UltimateMelon.cs, UltimateMinigun.cs
     public int attack { get; set; }
 
     // Turns the bullet's collider on, so that it can hit.

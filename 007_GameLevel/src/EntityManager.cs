@@ -1,16 +1,3 @@
-<<<<<<< HEAD
-using System.Collections.Generic;
-
-/// <summary>
-/// The battle's entities, as Bullet_cactus.cs asks for them: the zombies hidden in the cold, which
-/// a cactus bullet's landing still reaches.
-/// </summary>
-public class EntityManager
-{
-	private readonly List<Zombie> hideColdZombies = new List<Zombie>();
-
-	public List<Zombie> GetHideColdZombies() => hideColdZombies;
-=======
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -63,5 +50,14 @@ public class EntityManager : Il2CppSystem.Object
             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entityDict), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
->>>>>>> r5-mzplants
+
+    // Bullet_cactus.cs: Battle makes its own; the zombies hidden in the cold, which a cactus
+    // bullet's landing still reaches.
+    public EntityManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EntityManager>.NativeClassPtr))
+    {
+    }
+
+    private readonly System.Collections.Generic.List<Zombie> hideColdZombies = new System.Collections.Generic.List<Zombie>();
+
+    public System.Collections.Generic.List<Zombie> GetHideColdZombies() => hideColdZombies;
 }

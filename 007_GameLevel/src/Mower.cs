@@ -98,9 +98,4 @@ public class Mower : MonoBehaviour
     public Mower(IntPtr pointer) : base(pointer)
     {
     }
-
-    // LawnShooter.cs
-    public Mower(System.IntPtr pointer) : base(pointer)
-    {
-    }
 }

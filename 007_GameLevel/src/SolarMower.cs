@@ -18,7 +18,7 @@ public class SolarMower : Mower {
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 52531, XrefRangeEnd = 52540, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    protected override unsafe void Update()
+    public override unsafe void Update()
     {
         // This throws before the native call if the wrapper no longer holds a native object.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -117,8 +117,6 @@ public class Dictionary<TKey, TValue> : Object
     // Garden.cs: the keys, and the values in the same order.
     public System.Collections.Generic.Dictionary<TKey, TValue>.KeyCollection Keys => entries.Keys;
 
-    public System.Collections.Generic.Dictionary<TKey, TValue>.ValueCollection Values => entries.Values;
-
-    // MagnetNut.cs, MagnetPumpkin.cs: the values, in the order their keys were added.
+    // Garden.cs, MagnetNut.cs, MagnetPumpkin.cs: the values, in the order their keys were added.
     public System.Collections.Generic.Dictionary<TKey, TValue>.ValueCollection Values => entries.Values;
 }

@@ -15,7 +15,6 @@ namespace UnityEngine
         public static readonly HashSet<KeyCode> KeysDown = new HashSet<KeyCode>();
 
         public static bool GetKeyDown(KeyCode key) => KeysDown.Contains(key);
-<<<<<<< HEAD
 
         // Garden.cs
         // Keys held down, and the mouse buttons (0 left, 1 right) held, pressed this frame and
@@ -34,7 +33,5 @@ namespace UnityEngine
         public static bool GetMouseButtonDown(int button) => MouseButtonsDown.Contains(button);
 
         public static bool GetMouseButtonUp(int button) => MouseButtonsUp.Contains(button);
-=======
->>>>>>> r5-m2z
     }
 }

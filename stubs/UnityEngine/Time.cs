@@ -15,14 +15,11 @@ namespace UnityEngine
         // Likewise set by the host: seconds since the start.
         public static float time { get; set; }
 
-        // Bullet.2.cs: the seconds of a physics step; Unity's default is 0.02.
+        // Bullet.2.cs, MagnetNut.cs: the seconds of a physics step; Unity's default is 0.02.
         public static float fixedDeltaTime { get; set; } = 0.02f;
 
         // FlyingDragon.cs
         // Set by the host like deltaTime: the last frame's seconds, not scaled by timeScale.
         public static float unscaledDeltaTime { get; set; }
-
-        // MagnetNut.cs: the seconds of a fixed step, 0.02 as in Unity unless the host sets it.
-        public static float fixedDeltaTime { get; set; } = 0.02f;
     }
 }
