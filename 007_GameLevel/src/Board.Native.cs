@@ -460,6 +460,68 @@ public partial class Board
         }
     }
 
+    // Lava.cs, JumpSun.cs
+    private static readonly IntPtr NativeFieldInfoPtr_spots = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "spots");
+
+    public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.GameObject> spots
+    {
+        get => Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.GameObject>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spots)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spots), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    // IZManager.cs
+    private static readonly IntPtr NativeFieldInfoPtr_boardZombies = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "boardZombies");
+
+    // The zombies of each row, one entry per row.
+    public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<ZombieRow> boardZombies
+    {
+        get => Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<ZombieRow>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boardZombies)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boardZombies), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    // One row of the board's zombies: the zombies it controls.
+    public sealed class ZombieRow : Il2CppSystem.Object
+    {
+        private static readonly IntPtr NativeFieldInfoPtr_controlObjects;
+
+        static ZombieRow()
+        {
+            Il2CppClassPointerStore<ZombieRow>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Board>.NativeClassPtr, "ZombieRow");
+            NativeFieldInfoPtr_controlObjects = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ZombieRow>.NativeClassPtr, "controlObjects");
+        }
+
+        public ZombieRow(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public unsafe Il2CppSystem.Collections.Generic.List<Zombie> controlObjects
+        {
+            get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Zombie>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controlObjects)));
+            set
+            {
+                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controlObjects), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+    }
+
+    // LourFly.cs
+    private static readonly IntPtr NativeFieldInfoPtr_myRect = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "myRect");
+
+    public unsafe UnityEngine.Rect myRect
+    {
+        get => *(UnityEngine.Rect*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myRect));
+        set => *(UnityEngine.Rect*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myRect)) = value;
+    }
+
     // MagnetNut.cs
     private static readonly IntPtr NativeFieldInfoPtr_bulletArray = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "bulletArray");
 
@@ -496,7 +558,7 @@ public partial class Board
         }
     }
 
-    // UltimatePlantern.cs
+    // UltimatePlantern.cs, JumpSun.cs (one list for both: FindAll/RemoveAll, and ToList)
     private static readonly IntPtr NativeFieldInfoPtr_zombies = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "zombies");
 
     private static readonly IntPtr NativeMethodInfoPtr_SpawnLaser_Public_Void_GameObject_Int32_LaserType_Plant_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "SpawnLaser", "System.Void", "GameObject", "System.Int32", "LaserType", "Plant");

@@ -50,4 +50,14 @@ public class EntityManager : Il2CppSystem.Object
             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entityDict), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
+
+    // Bullet_cactus.cs: Battle makes its own; the zombies hidden in the cold, which a cactus
+    // bullet's landing still reaches.
+    public EntityManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EntityManager>.NativeClassPtr))
+    {
+    }
+
+    private readonly System.Collections.Generic.List<Zombie> hideColdZombies = new System.Collections.Generic.List<Zombie>();
+
+    public System.Collections.Generic.List<Zombie> GetHideColdZombies() => hideColdZombies;
 }

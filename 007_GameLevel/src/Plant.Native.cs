@@ -290,6 +290,21 @@ public partial class Plant
         NativeFieldInfoPtr_nameText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "nameText");
         NativeFieldInfoPtr_animator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "animator");
         NativeMethodInfoPtr_SetGrid_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "SetGrid", "System.Void");
+        // CabbageBlover.cs, CabbageFume.cs
+        NativeFieldInfoPtr_Mark = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Mark");
+        NativeMethodInfoPtr_Shoot4_Public_Bullet_BulletType_Bullet_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Shoot4", "Bullet", "BulletType", "Bullet", "System.Boolean");
+        // EmeraldUmbrella.cs
+        NativeMethodInfoPtr_GetDamage_Public_Virtual_New_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetDamage", "System.Int32", "System.Int32", "System.Int32");
+        // ThreeTorch.cs
+        NativeMethodInfoPtr_OnTriggerEnter2D_Public_Void_Collider2D_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "OnTriggerEnter2D", "System.Void", "UnityEngine.Collider2D");
+        // Lava.cs
+        NativeFieldInfoPtr_myRow = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "myRow");
+        NativeFieldInfoPtr_myCol = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "myCol");
+        NativeFieldInfoPtr_canAttack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "canAttack");
+        NativeMethodInfoPtr_Die_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Die", "System.Void");
+        // FlyingDragon.cs
+        NativeFieldInfoPtr_column = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "column");
+        NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "TakeDamage", "System.Void", "System.Int32", "System.Int32", "System.String");
         // NutTorch.cs, NutPumpkin.cs, NuclearDoomCherry.cs
         NativeFieldInfoPtr_Row = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Row");
         NativeFieldInfoPtr_Plant_Group = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Plant_Group");
@@ -325,6 +340,11 @@ public partial class Plant
         NativeFieldInfoPtr_plantsClamp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "plantsClamp");
         // Solar.cs
         NativeFieldInfoPtr_furnLoaded = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "furnLoaded");
+        // UpheaverOfRarity/Invest____.cs
+        NativeFieldInfoPtr_health = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "health");
+        NativeMethodInfoPtr_IsDie_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "IsDie", "System.Boolean");
+        NativeMethodInfoPtr_UpPlantHealth_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "UpPlantHealth", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_AddEffect_Public_Void_PlantEffectId_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "AddEffect", "System.Void", "Basalt.MyEnum.PlantEffectId", "System.Int32");
     }
 
     public unsafe int BulletCount
@@ -863,6 +883,105 @@ public partial class Plant
         }
     }
 
+    // CabbageBlover.cs, CabbageFume.cs
+    private static readonly IntPtr NativeFieldInfoPtr_Mark;
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot4_Public_Bullet_BulletType_Bullet_Boolean_0;
+
+    public unsafe Mark Mark
+    {
+        get => Il2CppObjectPool.Get<Mark>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mark)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mark), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Bullet Shoot4(BulletType bulletType0, Bullet bullet1, bool arg2)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&bulletType0);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(bullet1);
+        args[2] = (IntPtr)(&arg2);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shoot4_Public_Bullet_BulletType_Bullet_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return Il2CppObjectPool.Get<Bullet>(result);
+    }
+
+    // EmeraldUmbrella.cs
+    private static readonly IntPtr NativeMethodInfoPtr_GetDamage_Public_Virtual_New_Int32_Int32_Int32_0;
+
+    public virtual unsafe int GetDamage(int arg0, int arg1)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_GetDamage_Public_Virtual_New_Int32_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    // ThreeTorch.cs
+    private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Public_Void_Collider2D_0;
+
+    public unsafe void OnTriggerEnter2D(Collider2D collision)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(collision);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter2D_Public_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // Lava.cs
+    private static readonly IntPtr NativeFieldInfoPtr_myRow;
+    private static readonly IntPtr NativeFieldInfoPtr_myCol;
+    private static readonly IntPtr NativeFieldInfoPtr_canAttack;
+    private static readonly IntPtr NativeMethodInfoPtr_Die_Public_Void_0;
+
+    public unsafe int myRow
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myRow));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myRow)) = value;
+    }
+
+    public unsafe int myCol
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myCol));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myCol)) = value;
+    }
+
+    public unsafe bool canAttack
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canAttack));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canAttack)) = value;
+    }
+
+    public unsafe void Die()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Die_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // FlyingDragon.cs
+    private static readonly IntPtr NativeFieldInfoPtr_column;
+    private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_String_0;
+
+    public unsafe int column
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_column));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_column)) = value;
+    }
+
+    public unsafe void TakeDamage(int damage, int damageType, string source)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&damage);
+        args[1] = (IntPtr)(&damageType);
+        args[2] = IL2CPP.ManagedStringToIl2Cpp(source);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     // NutTorch.cs, NutPumpkin.cs, NuclearDoomCherry.cs
     static nint NativeFieldInfoPtr_Row;
 
@@ -1187,5 +1306,41 @@ public partial class Plant
     {
         get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_furnLoaded));
         set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_furnLoaded)) = value;
+    }
+
+    // UpheaverOfRarity/Invest____.cs
+    private static readonly IntPtr NativeFieldInfoPtr_health;
+    private static readonly IntPtr NativeMethodInfoPtr_IsDie_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UpPlantHealth_Public_Void_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AddEffect_Public_Void_PlantEffectId_Int32_0;
+
+    public unsafe int health
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_health));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_health)) = value;
+    }
+
+    public unsafe bool IsDie()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsDie_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public unsafe void UpPlantHealth(int arg0)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpPlantHealth_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void AddEffect(Basalt.MyEnum.PlantEffectId arg0, int arg1)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddEffect_Public_Void_PlantEffectId_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

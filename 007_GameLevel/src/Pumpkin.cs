@@ -22,6 +22,9 @@ public class Pumpkin : WallNut
 		global::Pumpkin.NativeMethodInfoPtr_OnTriggerEnter2D_Public_Virtual_New_Void_Collider2D_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Pumpkin>.NativeClassPtr, false, "OnTriggerEnter2D", "System.Void", "UnityEngine.Collider2D");
 		// MagnetPumpkin.cs
 		NativeFieldInfoPtr_shooter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Pumpkin>.NativeClassPtr, "shooter");
+		// BloomSharp/Source/Plant/CherryPumpkin.cs
+		NativeFieldInfoPtr_fireWall = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Pumpkin>.NativeClassPtr, "fireWall");
+		NativeFieldInfoPtr_attackInterval = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Pumpkin>.NativeClassPtr, "attackInterval");
 	}
 
 	[CallerCount(0)]
@@ -85,5 +88,25 @@ public class Pumpkin : WallNut
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shooter), IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase));
 		}
+	}
+
+	// BloomSharp/Source/Plant/CherryPumpkin.cs
+	private static readonly IntPtr NativeFieldInfoPtr_fireWall;
+	private static readonly IntPtr NativeFieldInfoPtr_attackInterval;
+
+	public unsafe FireWall fireWall
+	{
+		get => Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<FireWall>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fireWall)));
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fireWall), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe float attackInterval
+	{
+		get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackInterval));
+		set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackInterval)) = value;
 	}
 }

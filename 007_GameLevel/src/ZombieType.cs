@@ -1,4 +1,6 @@
 public enum ZombieType
 {
     Invalid,
+    Dolphin,
+    Catapult
 }

@@ -78,6 +78,29 @@ public class List<T> : Object
     // UltimatePlantern.cs: a managed list of the same items, where the project keeps one.
     public static implicit operator System.Collections.Generic.List<T>(List<T> list)
         => list == null ? null : new System.Collections.Generic.List<T>(list.items);
+
+    // JumpSun.cs (Board.zombies): a managed copy of the items, as LINQ's ToList gives.
+    public System.Collections.Generic.List<T> ToList() => new System.Collections.Generic.List<T>(items);
+
+    // Garden.cs: a new list of the items match accepts, in order.
+    public List<T> FindAll(Predicate<T> match)
+    {
+        var result = new List<T>();
+        foreach (T item in items)
+            if (match.Invoke(item))
+                result.Add(item);
+        return result;
+    }
+
+    // Roof3Strategy.cs
+    public static implicit operator List<T>(System.Collections.Generic.List<T> list)
+    {
+        if (list == null)
+            return null;
+        var result = new List<T>();
+        result.items.AddRange(list);
+        return result;
+    }
 }
 
 public class Dictionary<TKey, TValue> : Object
@@ -122,6 +145,9 @@ public class Dictionary<TKey, TValue> : Object
         }
     }
 
-    // MagnetNut.cs, MagnetPumpkin.cs: the values, in the order their keys were added.
+    // Garden.cs: the keys, and the values in the same order.
+    public System.Collections.Generic.Dictionary<TKey, TValue>.KeyCollection Keys => entries.Keys;
+
+    // Garden.cs, MagnetNut.cs, MagnetPumpkin.cs: the values, in the order their keys were added.
     public System.Collections.Generic.Dictionary<TKey, TValue>.ValueCollection Values => entries.Values;
 }

@@ -60,21 +60,24 @@ namespace Il2CppSystem
         public override int GetHashCode() => HashCode.Combine(Item1, Item2);
     }
 
-    public sealed class Predicate<T> : Object
+    public sealed class Predicate<T> : Object, IManagedDelegateHolder
     {
         public Predicate(IntPtr pointer) : base(pointer)
         {
         }
 
-        // Solar.cs: its class, so that DelegateSupport.ConvertDelegate can make one; Invoke runs
-        // the managed delegate that it was made from.
+        // Garden.cs, through DelegateSupport.ConvertDelegate and List.FindAll.
         static Predicate()
         {
             Il2CppClassPointerStore<Predicate<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Predicate`1");
         }
 
-        public bool Invoke(T obj)
-            => Il2CppInterop.Runtime.DelegateSupport.Managed.TryGetValue(this, out System.Delegate managed) && (bool)managed.DynamicInvoke(obj);
+        private System.Delegate managed;
+
+        System.Delegate IManagedDelegateHolder.Managed { get => managed; set => managed = value; }
+
+        // Runs the managed delegate this one was converted from.
+        public bool Invoke(T obj) => (bool)managed.DynamicInvoke(obj);
     }
 }
 

@@ -13,5 +13,11 @@ namespace UnityEngine
 
         // UltimatePlantern.cs: a renderer is enabled until it is turned off.
         public bool enabled { get; set; } = true;
+
+        // LourFly.cs, ChessManager.cs
+        // Plain state: nothing is drawn here.
+        public int sortingOrder { get; set; }
+
+        public string sortingLayerName { get; set; } = "Default";
     }
 }

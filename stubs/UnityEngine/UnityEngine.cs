@@ -39,6 +39,9 @@ namespace UnityEngine
             return copy;
         }
 
+        // JumpSun.cs
+        // No frames pass here, so a delayed destroy marks the object at once.
+        public static void Destroy(Object obj, float t) => Destroy(obj);
         // NutTorch.cs, NuclearSquash.cs, NuclearDoomCherry.cs: a copy placed at position, turned by
         // rotation, under parent.
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
@@ -123,6 +126,13 @@ namespace UnityEngine
             lock (live) live.Add(this);
         }
 
+        // AutoChessCard.cs, LourFly.cs
+        // A new empty object with that name.
+        public GameObject(string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
+        {
+            this.name = name;
+        }
+
         public string tag { get; set; }
 
         public static Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<GameObject> FindGameObjectsWithTag(string tag)
@@ -142,6 +152,14 @@ namespace UnityEngine
                 if (component is T found)
                     return found;
             return default;
+        }
+
+        // Component.GetComponentsInChildren: every component of type T on this object.
+        internal void CollectComponents<T>(System.Collections.Generic.List<T> found)
+        {
+            foreach (Component component in components)
+                if (component is T match)
+                    found.Add(match);
         }
 
         // Every object has a Transform, made with it when the object is first asked for one.
@@ -182,10 +200,18 @@ namespace UnityEngine
             lock (live) return live.Find(o => !o.destroyed && o.active && o.name == name);
         }
 
-        // UltimatePlantern.cs: a new, empty object of that name.
-        public GameObject(string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
+        // GameLevel/CustomMenuPage_event.cs, RhythmGameEditor/NoteObject.cs: a new named object with
+        // a component of each type given; a Transform among them (RectTransform) is its transform.
+        public GameObject(string name, params Type[] components) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
         {
             this.name = name;
+            foreach (Type type in components)
+            {
+                Component component = (Component)Activator.CreateInstance(type, IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", type.Name)));
+                component.gameObject = this;
+                this.components.Add(component);
+                if (component is Transform t && ownTransform == null) ownTransform = t;
+            }
         }
     }
 
@@ -225,5 +251,8 @@ namespace UnityEngine
         public static void LogError(object message) => Console.Error.WriteLine(message);
 
         public static void Log(object message) => Console.WriteLine(message);
+
+        // FlyingDragon.cs
+        public static void LogWarning(object message) => Console.WriteLine(message);
     }
 }
