@@ -7,5 +7,9 @@ namespace UnityEngine
         public float y;
         public float z;
         public float w;
+
+        // CobCannon.cs
+        // No turn at all.
+        public static Quaternion identity => new Quaternion { x = 0f, y = 0f, z = 0f, w = 1f };
     }
 }

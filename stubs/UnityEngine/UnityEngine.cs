@@ -38,6 +38,17 @@ namespace UnityEngine
             if (copy is GameObject gameObject) gameObject.tag = ((GameObject)(Object)original).tag;
             return copy;
         }
+
+        // CobCannon.cs
+        // A copy placed at the position. The turn is not applied: the stand-in's Transform keeps Euler
+        // angles only, and the callers ask for none (Quaternion.identity).
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
+        {
+            T copy = Instantiate(original);
+            if (copy is GameObject gameObject) gameObject.transform.position = position;
+            else if (copy is Component component) component.transform.position = position;
+            return copy;
+        }
     }
 
     public class MonoBehaviour : Behaviour

@@ -1,3 +1,6 @@
+using System;
+using System.IO;
+using System.Text.Json;
 using UnityEngine;
 
 namespace Source.Plants
@@ -81,6 +84,55 @@ namespace Source.Plants
 
         public void Shoop()
         {
+        }
+
+        public CobCannon()
+        {
+        }
+
+        public CobCannon(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        // The cannon last woken.
+        public static CobCannon instance;
+
+        // Seconds to the next shot.
+        public float timer;
+
+        // How far its shot reaches.
+        public float length;
+
+        // The column it stood in when first loaded.
+        public int OriColumn;
+
+        // The barrel that turns to shoot, the point the shot leaves from, and the shot's prefab.
+        public Transform GoalTrans;
+
+        public Transform Aimer;
+
+        public GameObject bullet;
+
+        // The object holding the PipeGreet that names the plant that plays its sounds.
+        public GameObject CorpMasser;
+
+        // Its shot sounds: SelfSound[0] the usual ones, SelfSound[1] the rare ones.
+        public AudioClip[][] SelfSound;
+
+        // Its settings from CobCannon.json beside the assembly, when there is one: the seconds to the
+        // next shot ("timer").
+        public virtual void ReadJson()
+        {
+            string path = Path.Combine(AppContext.BaseDirectory, "CobCannon.json");
+            if (!File.Exists(path))
+            {
+                return;
+            }
+            using JsonDocument json = JsonDocument.Parse(File.ReadAllText(path));
+            if (json.RootElement.TryGetProperty("timer", out JsonElement value) && value.TryGetSingle(out float seconds))
+            {
+                timer = seconds;
+            }
         }
     }
 }
