@@ -274,6 +274,8 @@ public partial class Board : MonoBehaviour
 		// CabbageBlover.cs, CabbageFume.cs
 		Board.NativeMethodInfoPtr_GetZombieAtMarks31_Public_GameObject_Mark_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetZombieAtMarks31", "UnityEngine.GameObject", "Mark");
 		Board.NativeMethodInfoPtr_IsOcean_Public_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsOcean", "System.Boolean", "System.Int32");
+		// LunarCabbage.cs
+		Board.NativeFieldInfoPtr_cols = IL2CPP.GetIl2CppField(classPtr, "cols");
 	}
 
 	// CabbageBlover.cs, CabbageFume.cs
@@ -298,4 +300,17 @@ public partial class Board : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
+
+	// LunarCabbage.cs
+	private static readonly IntPtr NativeFieldInfoPtr_cols;
+
+	public unsafe int cols
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cols));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cols)) = value;
+	}
+
+	// The plants by column and row. Il2CppInterop wraps one-dimensional arrays only, so the wrapper
+	// keeps this two-dimensional one itself (the object pool hands back the same wrapper for the board).
+	public Plant[,] plantByColArray { get; set; }
 }

@@ -3,4 +3,6 @@ public enum BulletType
     Cabbage,
     Melon,
     Puff,
+    Caterpillar,
+    RedLunarCabbage,
 }

@@ -33,6 +33,9 @@ public class GameAPP : MonoBehaviour
         Il2CppClassPointerStore<GameAPP>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GameAPP");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameAPP>.NativeClassPtr);
         NativeFieldInfoPtr_resourcesManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "resourcesManager");
+        // LunarCabbage.cs
+        NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "board");
+        NativeFieldInfoPtr_isLava = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "isLava");
     }
 
     public GameAPP(IntPtr pointer) : base(pointer)
@@ -40,4 +43,38 @@ public class GameAPP : MonoBehaviour
     }
 
     private static readonly IntPtr NativeFieldInfoPtr_resourcesManager;
+
+    // LunarCabbage.cs
+    private static readonly IntPtr NativeFieldInfoPtr_board;
+
+    private static readonly IntPtr NativeFieldInfoPtr_isLava;
+
+    /// <summary>
+    /// The board being played. Null while the native field is unset.
+    /// </summary>
+    public unsafe static Board board
+    {
+        get
+        {
+            Board result = null;
+            IntPtr intPtr;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_board, (void*)(&intPtr));
+            if (intPtr != IntPtr.Zero)
+            {
+                result = Il2CppObjectPool.Get<Board>(intPtr);
+            }
+            return result;
+        }
+        set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_board, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
+
+    public unsafe static bool isLava
+    {
+        get
+        {
+            bool result = default(bool);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_isLava, &result);
+            return result;
+        }
+    }
 }

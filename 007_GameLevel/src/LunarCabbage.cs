@@ -1,19 +1,20 @@
+using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
 public class LunarCabbage : SolarCabbage
 {
-    protected override void UniqueEffect(Bullet bullet)
+    public override void UniqueEffect(Bullet bullet)
     {
     }
 
-    protected override BulletType GetBulletType()
+    public override BulletType GetBulletType()
     {
         return BulletType.Caterpillar;
     }
 
-    protected override void AttributeEvent()
+    public override void AttributeEvent()
     {
         GetComponent<SpriteRenderer>().color = new Color(1f, 1f, 1f, 0.01f);
         // Invoked by name, so renaming FOG breaks this without a compile error.
@@ -43,6 +44,14 @@ public class LunarCabbage : SolarCabbage
             return base.SuperSkill();
         }
         return false;
+    }
+
+    public LunarCabbage()
+    {
+    }
+
+    public LunarCabbage(IntPtr pointer) : base(pointer)
+    {
     }
 
     public static void CreateLunar(Board board)

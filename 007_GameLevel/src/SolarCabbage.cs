@@ -163,6 +163,9 @@ public class SolarCabbage : Thrower
         SolarCabbage.NativeMethodInfoPtr_SuperStart_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SolarCabbage>.NativeClassPtr, 100669358);
         SolarCabbage.NativeMethodInfoPtr_SuperEnd_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SolarCabbage>.NativeClassPtr, 100669359);
         SolarCabbage.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SolarCabbage>.NativeClassPtr, 100669360);
+        // LunarCabbage.cs
+        SolarCabbage.NativeFieldInfoPtr_UseSkill = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SolarCabbage>.NativeClassPtr, "UseSkill");
+        SolarCabbage.NativeFieldInfoPtr_UsingSkill = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SolarCabbage>.NativeClassPtr, "UsingSkill");
     }
 
     public SolarCabbage(IntPtr pointer) : base(pointer)
@@ -192,4 +195,35 @@ public class SolarCabbage : Thrower
     private static readonly IntPtr NativeMethodInfoPtr_SuperEnd_Private_Void_0;
 
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    // LunarCabbage.cs
+    private static readonly IntPtr NativeFieldInfoPtr_UseSkill;
+
+    private static readonly IntPtr NativeFieldInfoPtr_UsingSkill;
+
+    public unsafe bool UseSkill
+    {
+        get
+        {
+            IntPtr intPtr = (IntPtr)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SolarCabbage.NativeFieldInfoPtr_UseSkill));
+            return *(bool*)(void*)intPtr;
+        }
+        set
+        {
+            *(bool*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SolarCabbage.NativeFieldInfoPtr_UseSkill)) = value;
+        }
+    }
+
+    public unsafe bool UsingSkill
+    {
+        get
+        {
+            IntPtr intPtr = (IntPtr)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SolarCabbage.NativeFieldInfoPtr_UsingSkill));
+            return *(bool*)(void*)intPtr;
+        }
+        set
+        {
+            *(bool*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SolarCabbage.NativeFieldInfoPtr_UsingSkill)) = value;
+        }
+    }
 }

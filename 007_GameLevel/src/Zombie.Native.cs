@@ -268,6 +268,9 @@ public partial class Zombie
         NativeFieldInfoPtr_frozenTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "frozenTimer");
         NativeMethodInfoPtr_DropDown_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "DropDown", "System.Void");
         NativeMethodInfoPtr_TakeDamage_Public_Void_Single_PlantType_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "TakeDamage", "System.Void", "System.Single", "PlantType", "System.Boolean");
+        // LunarCabbage.cs
+        NativeFieldInfoPtr_BoardLocation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "BoardLocation");
+        NativeMethodInfoPtr_SetForzen_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "SetForzen", "System.Void", "System.Single");
     }
 
     public unsafe bool isAlive
@@ -607,6 +610,24 @@ public partial class Zombie
         args[0] = (IntPtr)(&arg0);
         args[1] = (IntPtr)(&knockBackReason1);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_KnockBack_Public_Virtual_New_Void_Single_KnockBackReason_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // LunarCabbage.cs
+    private static readonly IntPtr NativeFieldInfoPtr_BoardLocation;
+    private static readonly IntPtr NativeMethodInfoPtr_SetForzen_Public_Void_Single_0;
+
+    public unsafe BoardLocation BoardLocation
+    {
+        get => *(BoardLocation*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BoardLocation));
+        set => *(BoardLocation*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BoardLocation)) = value;
+    }
+
+    public unsafe void SetForzen(float arg0)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetForzen_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

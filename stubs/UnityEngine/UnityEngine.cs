@@ -91,6 +91,13 @@ namespace UnityEngine
                 if (routine.Current is System.Collections.IEnumerator inner)
                     Run(inner);
         }
+
+        // LunarCabbage.cs
+        // Methods asked to run by name, each after its delay and then every repeat seconds. No frames
+        // pass here, so they are kept and none is called.
+        private readonly System.Collections.Generic.Dictionary<string, (float delay, float repeat)> repeating = new();
+
+        public void InvokeRepeating(string methodName, float time, float repeatRate) => repeating[methodName] = (time, repeatRate);
     }
 
     public sealed class GameObject : Object
