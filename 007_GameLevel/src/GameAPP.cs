@@ -35,6 +35,9 @@ public class GameAPP : MonoBehaviour
         NativeFieldInfoPtr_resourcesManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "resourcesManager");
         // Lava.cs
         NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "board");
+        // LunarCabbage.cs
+        NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "board");
+        NativeFieldInfoPtr_isLava = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "isLava");
     }
 
     public GameAPP(IntPtr pointer) : base(pointer)
@@ -58,5 +61,39 @@ public class GameAPP : MonoBehaviour
             return intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<Board>(intPtr) : null;
         }
         set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_board, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
+
+    // LunarCabbage.cs
+    private static readonly IntPtr NativeFieldInfoPtr_board;
+
+    private static readonly IntPtr NativeFieldInfoPtr_isLava;
+
+    /// <summary>
+    /// The board being played. Null while the native field is unset.
+    /// </summary>
+    public unsafe static Board board
+    {
+        get
+        {
+            Board result = null;
+            IntPtr intPtr;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_board, (void*)(&intPtr));
+            if (intPtr != IntPtr.Zero)
+            {
+                result = Il2CppObjectPool.Get<Board>(intPtr);
+            }
+            return result;
+        }
+        set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_board, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
+
+    public unsafe static bool isLava
+    {
+        get
+        {
+            bool result = default(bool);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_isLava, &result);
+            return result;
+        }
     }
 }

@@ -56,6 +56,17 @@ namespace UnityEngine
             }
             return copy;
         }
+
+        // CobCannon.cs
+        // A copy placed at the position. The turn is not applied: the stand-in's Transform keeps Euler
+        // angles only, and the callers ask for none (Quaternion.identity).
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
+        {
+            T copy = Instantiate(original);
+            if (copy is GameObject gameObject) gameObject.transform.position = position;
+            else if (copy is Component component) component.transform.position = position;
+            return copy;
+        }
     }
 
     public class MonoBehaviour : Behaviour
@@ -98,6 +109,13 @@ namespace UnityEngine
                 if (routine.Current is System.Collections.IEnumerator inner)
                     Run(inner);
         }
+
+        // LunarCabbage.cs
+        // Methods asked to run by name, each after its delay and then every repeat seconds. No frames
+        // pass here, so they are kept and none is called.
+        private readonly System.Collections.Generic.Dictionary<string, (float delay, float repeat)> repeating = new();
+
+        public void InvokeRepeating(string methodName, float time, float repeatRate) => repeating[methodName] = (time, repeatRate);
     }
 
     public sealed class GameObject : Object
