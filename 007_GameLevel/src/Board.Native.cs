@@ -459,4 +459,57 @@ public partial class Board
         {
         }
     }
+
+    // FrozenPear.cs
+    private static readonly IntPtr NativeMethodInfoPtr_CreateBullet_Public_Bullet_Int32_Boolean_Vector3_Single_Int32_Int32_Int32_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "CreateBullet", "Bullet", "System.Int32", "System.Boolean", "UnityEngine.Vector3", "System.Single", "System.Int32", "System.Int32", "System.Int32", "System.Boolean", "System.Boolean");
+    private static readonly IntPtr NativeMethodInfoPtr_CreateFlyingDragon_Public_Void_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "CreateFlyingDragon", "System.Void", "System.Int32", "System.Int32", "System.Int32");
+    private static readonly IntPtr NativeFieldInfoPtr_alsRandom = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "alsRandom");
+    private static readonly IntPtr NativeFieldInfoPtr_colorChangMaterial = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "colorChangMaterial");
+
+    public unsafe Bullet CreateBullet(int arg0, bool arg1, UnityEngine.Vector3 vector2, float arg3, int arg4, int arg5, int arg6, bool arg7, bool arg8)
+    {
+        IntPtr* args = stackalloc IntPtr[9];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&vector2);
+        args[3] = (IntPtr)(&arg3);
+        args[4] = (IntPtr)(&arg4);
+        args[5] = (IntPtr)(&arg5);
+        args[6] = (IntPtr)(&arg6);
+        args[7] = (IntPtr)(&arg7);
+        args[8] = (IntPtr)(&arg8);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateBullet_Public_Bullet_Int32_Boolean_Vector3_Single_Int32_Int32_Int32_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return Il2CppObjectPool.Get<Bullet>(result);
+    }
+
+    public unsafe void CreateFlyingDragon(int arg0, int arg1, int arg2)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFlyingDragon_Public_Void_Int32_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.AudioClip> alsRandom
+    {
+        get => Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.AudioClip>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_alsRandom)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_alsRandom), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe UnityEngine.Material colorChangMaterial
+    {
+        get => Il2CppObjectPool.Get<UnityEngine.Material>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_colorChangMaterial)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_colorChangMaterial), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
 }

@@ -13,7 +13,7 @@ public class FrozenPear : Plant
 	public override void AttributeEvent()
 	{
 		base.AttributeEvent();
-		this.plantType = 58;
+		this.plantType = (PlantType)58;
 	}
 
 	public override void ReplaceSprite()
@@ -61,4 +61,14 @@ public class FrozenPear : Plant
 	}
 
 	private GameObject changeSprite;
+
+	// What its methods use: the column it stands in, the dragon it calls up, where it shoots
+	// from, and the sprites it swaps in.
+	public int plantColumn => this.thePlantColumn;
+
+	public GameObject dragon;
+
+	public Transform shootPos;
+
+	public Sprite[] sprites;
 }

@@ -1,5 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 public class MiniPet : MonoBehaviour
@@ -23,6 +25,9 @@ public class MiniPet : MonoBehaviour
         NativeMethodInfoPtr_AttributeEvent_Public_Virtual_New_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, false, "AttributeEvent", "System.Void");
         NativeMethodInfoPtr_get_Damage_Public_Virtual_New_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, false, "get_Damage", "System.Single");
         NativeMethodInfoPtr_set_Damage_Public_Virtual_New_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, false, "set_Damage", "System.Void", "System.Single");
+        // PetFootball.cs
+        NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "target");
+        NativeFieldInfoPtr_attackPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "attackPosition");
     }
 
     public MiniPet(IntPtr pointer) : base(pointer)
@@ -71,6 +76,30 @@ public class MiniPet : MonoBehaviour
             IntPtr exc;
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Damage_Public_Virtual_New_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+    }
+
+    // PetFootball.cs
+    private static readonly IntPtr NativeFieldInfoPtr_target;
+    private static readonly IntPtr NativeFieldInfoPtr_attackPosition;
+
+    public unsafe Plant target
+    {
+        get => Il2CppObjectPool.Get<Plant>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_target), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppReferenceArray<Plant> attackPosition
+    {
+        get => Il2CppObjectPool.Get<Il2CppReferenceArray<Plant>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackPosition)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackPosition), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

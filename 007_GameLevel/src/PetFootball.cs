@@ -19,4 +19,8 @@ public class PetFootball : MiniPet
         // Replaces the base choice with the plant that has the most health plus shield.
         target = Utils.MaxTargetNoNull(attackPosition, (Plant p) => p.healthAndShield);
     }
+
+    public PetFootball(System.IntPtr pointer) : base(pointer)
+    {
+    }
 }

@@ -90,7 +90,9 @@ public partial class Plant : Entity
 		EndlessFire,
 		DoomExplode,
 		NormalExplode,
-		UltimateBamboo
+		UltimateBamboo,
+		// SuperJalaNut.cs
+		Normal
 	}
 
 	public enum DieReason

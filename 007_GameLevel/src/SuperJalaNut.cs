@@ -44,4 +44,24 @@ public partial class SuperJalaNut : WallNut
 	public SuperJalaNut(IntPtr pointer) : base(pointer)
 	{
 	}
+
+	// What LimHealth and SummonAndRecover use: the nut itself, its object and its full health.
+	public Plant myPlant => this;
+
+	public GameObject myGameObject => base.gameObject;
+
+	public int maxHealth => this.thePlantMaxHealth;
+
+	// Lights the torchwoods of the nut's row that stand at x or to its right.
+	public void FireTorchwood(float x)
+	{
+		if (this.board == null || this.board.plantArray == null) return;
+		foreach (Plant plant in this.board.plantArray)
+		{
+			if (plant is TorchWood torchWood && plant.thePlantRow == this.thePlantRow && plant.x >= x)
+			{
+				torchWood.Charge();
+			}
+		}
+	}
 }

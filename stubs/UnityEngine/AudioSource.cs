@@ -17,5 +17,10 @@ namespace UnityEngine
         public void Play() => isPlaying = true;
 
         public void Stop() => isPlaying = false;
+
+        // FrozenPear.cs: a clip played over whatever plays; the last one is kept.
+        private AudioClip oneShot;
+
+        public void PlayOneShot(AudioClip clip) => oneShot = clip;
     }
 }

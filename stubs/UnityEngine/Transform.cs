@@ -112,5 +112,18 @@ namespace UnityEngine
                 throw new Exception("Transform child out of bounds");
             return children[index];
         }
+
+        // FrozenPear.cs: the child of that name, or down a path of names split by '/'; null when
+        // there is none.
+        public Transform Find(string n)
+        {
+            Transform current = this;
+            foreach (string part in n.Split('/'))
+            {
+                current = current.children.Find(c => c.gameObject != null && c.gameObject.name == part);
+                if (current == null) return null;
+            }
+            return current;
+        }
     }
 }

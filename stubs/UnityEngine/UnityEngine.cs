@@ -80,6 +80,14 @@ namespace UnityEngine
                 if (routine.Current is System.Collections.IEnumerator inner)
                     Run(inner);
         }
+
+        // SuperJalaNut.cs, DoomTorch.cs: no frames pass here either, so the named method of the
+        // script runs at once, whatever the delay; a name it does not have runs nothing.
+        public void Invoke(string methodName, float time)
+        {
+            System.Reflection.MethodInfo method = GetType().GetMethod(methodName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+            method?.Invoke(this, null);
+        }
     }
 
     public sealed class GameObject : Object

@@ -14,4 +14,7 @@ public class Graphic : UIBehaviour
     public virtual void OnPopulateMesh(VertexHelper vh)
     {
     }
+
+    // FrozenPear.cs: the material it is drawn with; kept, as nothing renders here.
+    public Material material { get; set; }
 }

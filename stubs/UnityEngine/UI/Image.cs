@@ -8,5 +8,8 @@ namespace UnityEngine.UI
         public Image(IntPtr pointer) : base(pointer)
         {
         }
+
+        // FrozenPear.cs: the sprite it shows.
+        public Sprite sprite { get; set; }
     }
 }

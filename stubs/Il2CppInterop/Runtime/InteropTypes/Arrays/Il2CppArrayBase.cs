@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public class Il2CppArrayBase<T> : Il2CppObjectBase
+public class Il2CppArrayBase<T> : Il2CppObjectBase, System.Collections.Generic.IEnumerable<T>
 {
     private readonly T[] items;
 
@@ -26,4 +26,7 @@ public class Il2CppArrayBase<T> : Il2CppObjectBase
 
     public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
         => (Il2CppArrayBase<T>)Il2CppObjectPool.Get(typeof(Il2CppArrayBase<T>), pointer);
+
+    // PetFootball.cs: enumerable as the real Il2CppArrayBase<T> is, so LINQ and Utils read it.
+    System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 }

@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+
+/// <summary>
+/// Target picking for the pets: from the places a pet can attack, the one a key ranks first.
+/// Null entries (empty places) are never picked; with none left the answer is null.
+/// </summary>
+public static class Utils
+{
+    // PetFootball.cs: the entry with the greatest key.
+    public static T MaxTargetNoNull<T>(IEnumerable<T> items, Func<T, float> key) where T : class
+    {
+        T best = null;
+        float bestKey = float.MinValue;
+        if (items == null) return null;
+        foreach (T item in items)
+        {
+            if (item == null) continue;
+            float value = key(item);
+            if (best == null || value > bestKey)
+            {
+                best = item;
+                bestKey = value;
+            }
+        }
+        return best;
+    }
+
+    // PetGargantuar.cs: the entry with the least key.
+    public static T MinTargetNoNull<T>(IEnumerable<T> items, Func<T, float> key) where T : class
+    {
+        return MaxTargetNoNull(items, (T item) => -key(item));
+    }
+}
