@@ -78,4 +78,18 @@ public class DoomTorch : TorchWood
         // Runs even if a lookup above throws; multipliers applied before the failure are kept.
         base.Charge(charge);
     }
+
+    // What AttributeEvent and Charge use: the zombie it holds, whether its hit is critical,
+    // whether it stands on the enemy's side, and the tags of the zombies it has recorded.
+    public Zombie target;
+
+    public bool crit;
+
+    public bool isEnemy;
+
+    public System.Collections.Generic.List<string> recordZombieIds = new System.Collections.Generic.List<string>();
+
+    public DoomTorch(System.IntPtr pointer) : base(pointer)
+    {
+    }
 }

@@ -114,6 +114,12 @@ namespace UnityEngine
             lock (live) return new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<GameObject>(live.FindAll(o => !o.destroyed && o.tag == tag).ToArray());
         }
 
+        // DoomTorch.cs: the first live object with that tag; null when there is none.
+        public static GameObject FindGameObjectWithTag(string tag)
+        {
+            lock (live) return live.Find(o => !o.destroyed && o.tag == tag);
+        }
+
         internal GameObject(Component first) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
         {
             components.Add(first);
