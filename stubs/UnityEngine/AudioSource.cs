@@ -27,5 +27,10 @@ namespace UnityEngine
         }
         // FlyingDragon.cs
         public bool loop { get; set; }
+
+        // FrozenPear.cs: a clip played over whatever plays; the last one is kept.
+        private AudioClip oneShot;
+
+        public void PlayOneShot(AudioClip clip) => oneShot = clip;
     }
 }

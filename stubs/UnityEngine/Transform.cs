@@ -149,5 +149,18 @@ namespace UnityEngine
 
         // UltimateSunGatlingPuff.cs: the topmost transform above this one (itself when it has no parent).
         public Transform root => parentTransform == null ? this : parentTransform.root;
+
+        // FrozenPear.cs: the child of that name, or down a path of names split by '/'; null when
+        // there is none.
+        public Transform Find(string n)
+        {
+            Transform current = this;
+            foreach (string part in n.Split('/'))
+            {
+                current = current.children.Find(c => c.gameObject != null && c.gameObject.name == part);
+                if (current == null) return null;
+            }
+            return current;
+        }
     }
 }

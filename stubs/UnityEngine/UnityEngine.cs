@@ -116,6 +116,14 @@ namespace UnityEngine
         private readonly System.Collections.Generic.Dictionary<string, (float delay, float repeat)> repeating = new();
 
         public void InvokeRepeating(string methodName, float time, float repeatRate) => repeating[methodName] = (time, repeatRate);
+
+        // SuperJalaNut.cs, DoomTorch.cs: no frames pass here either, so the named method of the
+        // script runs at once, whatever the delay; a name it does not have runs nothing.
+        public void Invoke(string methodName, float time)
+        {
+            System.Reflection.MethodInfo method = GetType().GetMethod(methodName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+            method?.Invoke(this, null);
+        }
     }
 
     public sealed class GameObject : Object
@@ -147,6 +155,12 @@ namespace UnityEngine
         public static Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<GameObject> FindGameObjectsWithTag(string tag)
         {
             lock (live) return new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<GameObject>(live.FindAll(o => !o.destroyed && o.tag == tag).ToArray());
+        }
+
+        // DoomTorch.cs: the first live object with that tag; null when there is none.
+        public static GameObject FindGameObjectWithTag(string tag)
+        {
+            lock (live) return live.Find(o => !o.destroyed && o.tag == tag);
         }
 
         internal GameObject(Component first) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))

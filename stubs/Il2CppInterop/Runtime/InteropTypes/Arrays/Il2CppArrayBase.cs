@@ -29,4 +29,7 @@ public class Il2CppArrayBase<T> : Il2CppObjectBase, System.Collections.Generic.I
 
     public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
         => (Il2CppArrayBase<T>)Il2CppObjectPool.Get(typeof(Il2CppArrayBase<T>), pointer);
+
+    // PetFootball.cs: enumerable as the real Il2CppArrayBase<T> is, so LINQ and Utils read it.
+    System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 }
