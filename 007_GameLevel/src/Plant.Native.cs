@@ -2,6 +2,7 @@
 // fields and methods that other files of the game call; the virtual methods its subclasses
 // override; the ModifyTempDamage state machine.
 using System;
+using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -867,5 +868,177 @@ public partial class Plant
         args[1] = (IntPtr)(&arg1);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddEffect_Public_Void_PlantEffectId_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // Assets/Scripts/PlantControl/Plant.cs: the methods of Plant that it holds and no other piece does.
+    [CallerCount(0)]
+    public unsafe bool CheckOrActive()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // This method is not virtual, so the stored method pointer is invoked as is with no
+        // per-object lookup.
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckOrActive_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        // The runtime hands back a boxed Boolean object. The value is read through the pointer to
+        // its unboxed payload.
+        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 58178, XrefRangeEnd = 58182, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void OnDestroy()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // The runtime's own OnDestroy body runs here. Any exception it throws surfaces through the
+        // check below.
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 58182, XrefRangeEnd = 58201, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void SetGray()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGray_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(1)]
+    [CachedScanResults(RefRangeStart = 58220, RefRangeEnd = 58221, XrefRangeStart = 58201, XrefRangeEnd = 58220, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void SetWheat()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetWheat_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 58221, XrefRangeEnd = 58226, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void FlashUpdate()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlashUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(1)]
+    [CachedScanResults(RefRangeStart = 58333, RefRangeEnd = 58334, XrefRangeStart = 58226, XrefRangeEnd = 58333, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void PlantUpdate()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // PlantUpdate takes no arguments and returns nothing. Its effects all happen inside the
+        // runtime object.
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlantUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 58334, XrefRangeEnd = 58336, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void PositionUpdate()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PositionUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(2)]
+    [CachedScanResults(RefRangeStart = 58683, RefRangeEnd = 58685, XrefRangeStart = 58655, XrefRangeEnd = 58683, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe bool CheckJackbox()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // CheckJackbox is non-virtual, so the base body always runs, even for subclasses.
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckJackbox_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        // The Boolean result is read from the unboxed return object, as in every bool-returning
+        // method here.
+        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+    }
+
+    [CallerCount(1)]
+    [CachedScanResults(RefRangeStart = 59042, RefRangeEnd = 59043, XrefRangeStart = 58991, XrefRangeEnd = 59042, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void WheatUpdate()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WheatUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(79)]
+    [CachedScanResults(RefRangeStart = 59043, RefRangeEnd = 59122, XrefRangeStart = 59043, XrefRangeEnd = 59043, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void FlashOnce()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // FlashOnce passes no arguments and ignores the return pointer because the method returns
+        // nothing.
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlashOnce_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(5)]
+    [CachedScanResults(RefRangeStart = 59325, RefRangeEnd = 59330, XrefRangeStart = 59266, XrefRangeEnd = 59325, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void RemoveFromList()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveFromList_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(2)]
+    [CachedScanResults(RefRangeStart = 59410, RefRangeEnd = 59412, XrefRangeStart = 59379, XrefRangeEnd = 59410, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe bool SearchGoldMagnet()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // SearchGoldMagnet is non-virtual, so the same body runs for every plant type.
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SearchGoldMagnet_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+    }
+
+    [CallerCount(1)]
+    [CachedScanResults(RefRangeStart = 59580, RefRangeEnd = 59581, XrefRangeStart = 59554, XrefRangeEnd = 59580, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe bool InsteadRecover()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // InsteadRecover is non-virtual, and its Boolean is read from the boxed return like the
+        // others.
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InsteadRecover_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+    }
+
+    [CallerCount(50)]
+    [CachedScanResults(RefRangeStart = 59581, RefRangeEnd = 59631, XrefRangeStart = 59581, XrefRangeEnd = 59581, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void Broken()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // Broken is non-virtual, so subclasses cannot change what this call runs.
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Broken_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(1)]
+    [CachedScanResults(RefRangeStart = 59643, RefRangeEnd = 59644, XrefRangeStart = 59640, XrefRangeEnd = 59643, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void GiveSunInIZ()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // GiveSunInIZ passes no arguments, so the null pointer stands for an empty argument list.
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GiveSunInIZ_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 }

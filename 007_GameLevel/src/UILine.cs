@@ -136,6 +136,14 @@ public class UILine : MonoBehaviour
         UILine.NativeMethodInfoPtr_UpdatePosition_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UILine>.NativeClassPtr, 100673896);
         UILine.NativeMethodInfoPtr_UpdateRectPosition_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UILine>.NativeClassPtr, 100673897);
         UILine.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UILine>.NativeClassPtr, 100673898);
+        // RhythmGameEditor/NoteObject.cs
+        NativeFieldInfoPtr_color = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UILine>.NativeClassPtr, "color");
+        NativeFieldInfoPtr_thickness = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UILine>.NativeClassPtr, "thickness");
+        NativeFieldInfoPtr_localAh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UILine>.NativeClassPtr, "localAh");
+        NativeFieldInfoPtr_localAv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UILine>.NativeClassPtr, "localAv");
+        NativeFieldInfoPtr_localBh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UILine>.NativeClassPtr, "localBh");
+        NativeFieldInfoPtr_localBv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UILine>.NativeClassPtr, "localBv");
+        NativeMethodInfoPtr_LinesUpdate_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UILine>.NativeClassPtr, false, "LinesUpdate", "System.Void");
     }
 
     /// <summary>
@@ -162,4 +170,55 @@ public class UILine : MonoBehaviour
     private static readonly IntPtr NativeMethodInfoPtr_UpdateRectPosition_Public_Void_0;
 
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    // RhythmGameEditor/NoteObject.cs
+    private static readonly IntPtr NativeFieldInfoPtr_color;
+    private static readonly IntPtr NativeFieldInfoPtr_thickness;
+    private static readonly IntPtr NativeFieldInfoPtr_localAh;
+    private static readonly IntPtr NativeFieldInfoPtr_localAv;
+    private static readonly IntPtr NativeFieldInfoPtr_localBh;
+    private static readonly IntPtr NativeFieldInfoPtr_localBv;
+    private static readonly IntPtr NativeMethodInfoPtr_LinesUpdate_Public_Void_0;
+
+    public unsafe Color color
+    {
+        get => *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_color));
+        set => *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_color)) = value;
+    }
+
+    public unsafe float thickness
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thickness));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thickness)) = value;
+    }
+
+    public unsafe float localAh
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_localAh));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_localAh)) = value;
+    }
+
+    public unsafe float localAv
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_localAv));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_localAv)) = value;
+    }
+
+    public unsafe float localBh
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_localBh));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_localBh)) = value;
+    }
+
+    public unsafe float localBv
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_localBv));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_localBv)) = value;
+    }
+
+    public unsafe void LinesUpdate()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LinesUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
 }

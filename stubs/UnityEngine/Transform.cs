@@ -112,5 +112,15 @@ namespace UnityEngine
                 throw new Exception("Transform child out of bounds");
             return children[index];
         }
+
+        // RhythmGameEditor/NoteObject.cs: moves this transform to that place among its parent's
+        // children (later siblings draw on top); an index past the end puts it last.
+        public void SetSiblingIndex(int index)
+        {
+            if (parentTransform == null) return;
+            List<Transform> siblings = parentTransform.children;
+            siblings.Remove(this);
+            siblings.Insert(Math.Clamp(index, 0, siblings.Count), this);
+        }
     }
 }

@@ -1,5 +1,7 @@
 using System;
 using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace RhythmGame;
 
@@ -126,6 +128,12 @@ public class NoteData : Il2CppSystem.Object
 		NoteData.NativeFieldInfoPtr_endTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RhythmGame.NoteData>.NativeClassPtr, "endTime");
 		NoteData.NativeMethodInfoPtr_get_duration_Public_get_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<RhythmGame.NoteData>.NativeClassPtr, 100677481);
 		NoteData.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<RhythmGame.NoteData>.NativeClassPtr, 100677482);
+		// RhythmGameEditor/NoteObject.cs
+		NativeFieldInfoPtr_song_beat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteData>.NativeClassPtr, "song_beat");
+		NativeFieldInfoPtr_line_pos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteData>.NativeClassPtr, "line_pos");
+		NativeFieldInfoPtr_note_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteData>.NativeClassPtr, "note_type");
+		NativeFieldInfoPtr_checkedNote = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteData>.NativeClassPtr, "checkedNote");
+		NativeFieldInfoPtr_checkedNote_song_beat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteData>.NativeClassPtr, "checkedNote_song_beat");
 	}
 
 	/// <summary>
@@ -134,5 +142,52 @@ public class NoteData : Il2CppSystem.Object
 	public NoteData(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	// RhythmGameEditor/NoteObject.cs
+	private static readonly IntPtr NativeFieldInfoPtr_song_beat;
+	private static readonly IntPtr NativeFieldInfoPtr_line_pos;
+	private static readonly IntPtr NativeFieldInfoPtr_note_type;
+	private static readonly IntPtr NativeFieldInfoPtr_checkedNote;
+	private static readonly IntPtr NativeFieldInfoPtr_checkedNote_song_beat;
+
+	public unsafe float song_beat
+	{
+		get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_song_beat));
+		set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_song_beat)) = value;
+	}
+
+	public unsafe int line_pos
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_line_pos));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_line_pos)) = value;
+	}
+
+	public unsafe NoteType note_type
+	{
+		get => *(NoteType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_note_type));
+		set => *(NoteType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_note_type)) = value;
+	}
+
+	public unsafe NoteData checkedNote
+	{
+		get => Il2CppObjectPool.Get<NoteData>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_checkedNote)));
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_checkedNote), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe float? checkedNote_song_beat
+	{
+		get => *(float?*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_checkedNote_song_beat));
+		set => *(float?*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_checkedNote_song_beat)) = value;
+	}
+
+	// RhythmGameEditor/NoteObject.cs
+	public enum NoteType
+	{
+		null_start
 	}
 }

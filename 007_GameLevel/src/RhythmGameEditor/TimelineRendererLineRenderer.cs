@@ -190,6 +190,8 @@ namespace RhythmGameEditor
 			NativeMethodInfoPtr_OnDestroy_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100675990);
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100675991);
 			NativeMethodInfoPtr__CreateBeatLinePool_b__31_0_Private_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100675992);
+			// RhythmGameEditor/NoteObject.cs
+			NativeMethodInfoPtr_LineUpdate_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, false, "LineUpdate", "System.Void");
 		}
 
 		/// <summary>
@@ -957,6 +959,15 @@ namespace RhythmGameEditor
 					IL2CPP.il2cpp_field_static_set_value(TimelineRendererLineRenderer.__c.NativeFieldInfoPtr___9__31_3, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
+		}
+
+		// RhythmGameEditor/NoteObject.cs
+		private static readonly IntPtr NativeMethodInfoPtr_LineUpdate_Public_Void_0;
+
+		public unsafe void LineUpdate()
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LineUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 }

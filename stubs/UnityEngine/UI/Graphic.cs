@@ -14,4 +14,7 @@ public class Graphic : UIBehaviour
     public virtual void OnPopulateMesh(VertexHelper vh)
     {
     }
+
+    // RhythmGameEditor/NoteObject.cs: the tint the graphic is drawn with; Unity's default is white.
+    public virtual Color color { get; set; } = Color.white;
 }

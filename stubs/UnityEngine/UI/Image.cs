@@ -8,5 +8,8 @@ namespace UnityEngine.UI
         public Image(IntPtr pointer) : base(pointer)
         {
         }
+
+        // RhythmGameEditor/NoteObject.cs
+        public Sprite sprite { get; set; }
     }
 }
