@@ -16,5 +16,6 @@ public enum PlantType
     InstantPlant,
     Counter,
     Celery,
-    None
+    None,
+    UltimateTallNut,
 }

@@ -7,4 +7,12 @@ public class SuperSunNut : WallNut
 	public virtual new void SummonAndRecover()
 	{
 	}
+
+	// CloneMorePlantsR5/Plants/UltimateSunNut.cs
+	public SuperSunNut(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
+	// The object that shows the nut; its first child is the label template.
+	public UnityEngine.GameObject image;
 }

@@ -37,7 +37,18 @@ public class TallNutFootball : WallNut
 		Il2CppClassPointerStore<TallNutFootball>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TallNutFootball");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TallNutFootball>.NativeClassPtr);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TallNutFootball>.NativeClassPtr, 100668193);
+		// CloneMorePlantsR5/Plants/UltimateTallNut.cs
+		NativeFieldInfoPtr_isUltimate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TallNutFootball>.NativeClassPtr, "isUltimate");
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	// CloneMorePlantsR5/Plants/UltimateTallNut.cs
+	private static readonly IntPtr NativeFieldInfoPtr_isUltimate;
+
+	public unsafe bool isUltimate
+	{
+		get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isUltimate));
+		set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isUltimate)) = value;
+	}
 }

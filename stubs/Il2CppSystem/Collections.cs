@@ -44,6 +44,21 @@ public class List<T> : Object
 
     public System.Collections.Generic.List<T>.Enumerator GetEnumerator() => items.GetEnumerator();
 
+    // CloneMorePlantsR5/Plants/UltimateTallNut.cs: a new list of the items that match, in order;
+    // the action run on each item in order.
+    public List<T> FindAll(System.Predicate<T> match)
+    {
+        List<T> found = new List<T>();
+        foreach (T item in items)
+            if (match(item)) found.Add(item);
+        return found;
+    }
+
+    public void ForEach(System.Action<T> action)
+    {
+        foreach (T item in items.ToArray()) action(item);
+    }
+
     public sealed class Enumerator : ValueType
     {
         public Enumerator(IntPtr pointer) : base(pointer)

@@ -122,5 +122,63 @@ namespace UnityEngine
             siblings.Remove(this);
             siblings.Insert(Math.Clamp(index, 0, siblings.Count), this);
         }
+
+        // CloneMorePlantsR5/Plants/UltimateSunNut.cs: the world rotation, each parent's turn
+        // composed with this one's; setting it keeps the parents' turns and sets this one's.
+        public Quaternion rotation
+        {
+            get
+            {
+                Quaternion q = FromEuler(angles);
+                for (Transform p = parentTransform; p != null; p = p.parentTransform) q = Multiply(FromEuler(p.angles), q);
+                return q;
+            }
+            set
+            {
+                Quaternion parentTurn = parentTransform == null ? new Quaternion { w = 1f } : parentTransform.rotation;
+                Quaternion inverse = new Quaternion { x = -parentTurn.x, y = -parentTurn.y, z = -parentTurn.z, w = parentTurn.w };
+                localEulerAngles = ToEuler(Multiply(inverse, value));
+            }
+        }
+
+        // Unity's Euler order (about z, then x, then y) as a quaternion, and back.
+        private static Quaternion FromEuler(Vector3 e)
+        {
+            double hx = e.x * Math.PI / 360.0, hy = e.y * Math.PI / 360.0, hz = e.z * Math.PI / 360.0;
+            Quaternion qx = new Quaternion { x = (float)Math.Sin(hx), w = (float)Math.Cos(hx) };
+            Quaternion qy = new Quaternion { y = (float)Math.Sin(hy), w = (float)Math.Cos(hy) };
+            Quaternion qz = new Quaternion { z = (float)Math.Sin(hz), w = (float)Math.Cos(hz) };
+            return Multiply(Multiply(qy, qx), qz);
+        }
+
+        private static Vector3 ToEuler(Quaternion q)
+        {
+            double sx = Math.Clamp(2.0 * (q.w * q.x - q.y * q.z), -1.0, 1.0);
+            double x = Math.Asin(sx);
+            double y = Math.Atan2(2.0 * (q.w * q.y + q.x * q.z), 1.0 - 2.0 * (q.x * q.x + q.y * q.y));
+            double z = Math.Atan2(2.0 * (q.w * q.z + q.x * q.y), 1.0 - 2.0 * (q.x * q.x + q.z * q.z));
+            return new Vector3((float)(x * 180.0 / Math.PI), (float)(y * 180.0 / Math.PI), (float)(z * 180.0 / Math.PI));
+        }
+
+        private static Quaternion Multiply(Quaternion a, Quaternion b) => new Quaternion
+        {
+            x = a.w * b.x + a.x * b.w + a.y * b.z - a.z * b.y,
+            y = a.w * b.y - a.x * b.z + a.y * b.w + a.z * b.x,
+            z = a.w * b.z + a.x * b.y - a.y * b.x + a.z * b.w,
+            w = a.w * b.w - a.x * b.x - a.y * b.y - a.z * b.z,
+        };
+
+        // CloneMorePlantsR5/Plants/UltimateSunNut.cs: the child of that name ("a/b" walks down the
+        // path); null when there is none.
+        public Transform Find(string name)
+        {
+            Transform found = this;
+            foreach (string part in name.Split('/'))
+            {
+                found = found.children.Find(c => c.gameObject.name == part);
+                if (found == null) return null;
+            }
+            return found;
+        }
     }
 }

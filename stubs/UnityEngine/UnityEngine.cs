@@ -38,6 +38,21 @@ namespace UnityEngine
             if (copy is GameObject gameObject) gameObject.tag = ((GameObject)(Object)original).tag;
             return copy;
         }
+
+        // CloneMorePlantsR5/Plants/UltimateSunNut.cs: a copy put under the parent at that world
+        // position and rotation.
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
+        {
+            T copy = Instantiate(original);
+            Transform t = copy is GameObject g ? g.transform : copy is Component c ? c.transform : null;
+            if (t != null)
+            {
+                t.SetParent(parent, false);
+                t.position = position;
+                t.rotation = rotation;
+            }
+            return copy;
+        }
     }
 
     public class MonoBehaviour : Behaviour
@@ -156,6 +171,11 @@ namespace UnityEngine
         public static GameObject Find(string name)
         {
             lock (live) return live.Find(o => !o.destroyed && o.active && o.name == name);
+        }
+
+        // CloneMorePlantsR5/Plants/UltimateSunNut.cs: a new empty object, named as Unity names it.
+        public GameObject() : this("New Game Object")
+        {
         }
 
         // GameLevel/CustomMenuPage_event.cs, RhythmGameEditor/NoteObject.cs: a new named object with
