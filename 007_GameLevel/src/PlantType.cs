@@ -57,4 +57,5 @@ public enum PlantType
     Starfruit,
     SuperBrains,
     UltimateMelon,
+    UltimateTallNut,
 }

@@ -17,4 +17,7 @@ public class Graphic : UIBehaviour
 
     // FrozenPear.cs: the material it is drawn with; kept, as nothing renders here.
     public Material material { get; set; }
+
+    // RhythmGameEditor/NoteObject.cs: the tint the graphic is drawn with; Unity's default is white.
+    public virtual Color color { get; set; } = Color.white;
 }

@@ -11,5 +11,8 @@ namespace UnityEngine.UI
 
         // FrozenPear.cs: the sprite it shows.
         public Sprite sprite { get; set; }
+
+        // RhythmGameEditor/NoteObject.cs
+        public Sprite sprite { get; set; }
     }
 }
