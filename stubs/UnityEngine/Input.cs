@@ -6,7 +6,7 @@ namespace UnityEngine
 {
     public static class Input
     {
-        // The keys that went down this frame.
+        // SuperJalaNut.cs: the keys that went down this frame.
         public static readonly HashSet<KeyCode> keysDown = new HashSet<KeyCode>();
 
         public static bool GetKeyDown(KeyCode key) => keysDown.Contains(key);
@@ -22,8 +22,6 @@ namespace UnityEngine
         public static readonly HashSet<int> MouseButtonsHeld = new HashSet<int>();
         public static readonly HashSet<int> MouseButtonsDown = new HashSet<int>();
         public static readonly HashSet<int> MouseButtonsUp = new HashSet<int>();
-
-        public static Vector3 mousePosition { get; set; }
 
         public static bool GetKey(KeyCode key) => KeysHeld.Contains(key);
 
