@@ -163,4 +163,49 @@ public partial class AutoChessCard : MonoBehaviour
         }
         this.cardBackground.sprite = this.backgrounds[0];
     }
+
+    // AutoChessMenu.cs
+    // The card's plant type under the name the menu uses.
+    public PlantType cardType
+    {
+        get { return _plantType; }
+        set { _plantType = value; }
+    }
+
+    // Shows the icon of the card's type; a type with an icon is drawn white, any other grey.
+    public void UpdateColorByType()
+    {
+        SetIcon();
+        switch (PlantType)
+        {
+            case PlantType.Fumigelus:
+            case PlantType.Flytrap:
+            case PlantType.Pineconifer:
+            case PlantType.Snapcano:
+                UpdateColor(Color.white);
+                break;
+            default:
+                UpdateColor(new Color(0.5f, 0.5f, 0.5f, 1f));
+                break;
+        }
+    }
+
+    public void UpdateColor(Color color)
+    {
+        cardBackground.color = color;
+    }
+
+    // A click on a slot picks up the card it holds (none if it is empty).
+    public static void SlotOnPointerClick(GameObject slot)
+    {
+        AutoChessCard[] cards = slot.GetComponentsInChildren<AutoChessCard>();
+        AutoChessMenu.Instance.cardOnMouse = cards.Length > 0 ? cards[0] : null;
+    }
+
+    // AutoChessCard.cs
+    // The coins this card brings to the bank: its cost for each level it has reached, at least one.
+    public int GetCoinProgress()
+    {
+        return cost * Math.Max(1, level);
+    }
 }

@@ -426,6 +426,9 @@ public class BaseMenu : MonoBehaviour
 		NativeMethodInfoPtr_PopMenuWithAnim_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseMenu>.NativeClassPtr, 100672945);
 		NativeMethodInfoPtr_PushMenuUpWithAnim_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseMenu>.NativeClassPtr, 100672946);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseMenu>.NativeClassPtr, 100672947);
+		// AutoChessMenu.cs
+		NativeMethodInfoPtr_BootSetNormal_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMenu>.NativeClassPtr, false, "BootSetNormal", "System.Void");
+		NativeMethodInfoPtr_totalDebut_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMenu>.NativeClassPtr, false, "totalDebut", "System.Void", "System.String");
 	}
 
 	/// <summary>
@@ -435,5 +438,28 @@ public class BaseMenu : MonoBehaviour
 	public BaseMenu(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	// AutoChessMenu.cs
+	private static readonly IntPtr NativeMethodInfoPtr_BootSetNormal_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_totalDebut_Public_Void_String_0;
+
+	public unsafe void BootSetNormal()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BootSetNormal_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void totalDebut(string text)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(text);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_totalDebut_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -46,5 +46,10 @@ public enum PlantType
     Umbrella,
     Marigold,
     MelonPult,
-    AloeVera
+    AloeVera,
+    // AutoChessCard.cs
+    Fumigelus,
+    Flytrap,
+    Pineconifer,
+    Snapcano
 }

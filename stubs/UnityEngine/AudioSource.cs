@@ -20,5 +20,16 @@ namespace UnityEngine
 
         // FlyingDragon.cs
         public bool loop { get; set; }
+
+        // AutoChessCard.cs
+        // As Unity does: a new object at that position with a source that plays the clip.
+        public static void PlayClipAtPoint(AudioClip clip, Vector3 position)
+        {
+            GameObject oneShot = new GameObject("One shot audio");
+            oneShot.transform.position = position;
+            AudioSource source = oneShot.AddComponent<AudioSource>();
+            source.clip = clip;
+            source.Play();
+        }
     }
 }

@@ -8,5 +8,9 @@ namespace UnityEngine
         public Behaviour(IntPtr pointer) : base(pointer)
         {
         }
+
+        // AutoChessMenu.cs
+        // Only the flag: nothing updates or draws here.
+        public bool enabled { get; set; } = true;
     }
 }

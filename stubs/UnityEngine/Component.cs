@@ -45,5 +45,21 @@ namespace UnityEngine
             for (int i = 0; i < node.childCount; i++)
                 Collect(node.GetChild(i), found);
         }
+
+        // AutoChessMenu.cs
+        // The first component on this object whose IL2CPP runtime type is type; null if none.
+        public Component GetComponent(Il2CppSystem.Type type)
+        {
+            System.Collections.Generic.List<Component> own = new System.Collections.Generic.List<Component>();
+            gameObject.CollectComponents(own);
+            foreach (Component component in own)
+            {
+                System.Type store = typeof(Il2CppInterop.Runtime.Il2CppClassPointerStore<>).MakeGenericType(component.GetType());
+                IntPtr klass = (IntPtr)store.GetField("NativeClassPtr").GetValue(null);
+                if (type != null && Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(klass)) == type)
+                    return component;
+            }
+            return null;
+        }
     }
 }

@@ -115,5 +115,9 @@ namespace UnityEngine
 
         // AutoChessCard.cs
         public int childCount => children.Count;
+
+        // AutoChessMenu.cs, InitBoard.cs
+        // foreach over a transform visits its children in order, as in Unity.
+        public System.Collections.IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();
     }
 }

@@ -42,6 +42,16 @@ namespace UnityEngine
         // JumpSun.cs
         // No frames pass here, so a delayed destroy marks the object at once.
         public static void Destroy(Object obj, float t) => Destroy(obj);
+
+        // AutoChessMenu.cs, AutoChessCard.cs
+        // A copy placed under parent, keeping its local position, rotation and scale.
+        public static T Instantiate<T>(T original, Transform parent) where T : Object
+        {
+            T copy = Instantiate(original);
+            Transform moved = copy is GameObject gameObject ? gameObject.transform : (copy as Component)?.transform;
+            moved?.SetParent(parent, false);
+            return copy;
+        }
     }
 
     public class MonoBehaviour : Behaviour
@@ -156,6 +166,11 @@ namespace UnityEngine
         }
 
         public int layer { get; set; }
+
+        // AutoChessCard.cs, InitBoard.cs
+        public GameObject gameObject => this;
+
+        public T[] GetComponentsInChildren<T>() => transform.GetComponentsInChildren<T>();
 
         // Only the flag: nothing is shown or hidden here.
         private bool active = true;

@@ -103,6 +103,14 @@ public class AutoChessData : Il2CppSystem.Object
         AutoChessData.NativeMethodInfoPtr_RefreshStoreCards_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AutoChessData>.NativeClassPtr, 100663900);
         AutoChessData.NativeMethodInfoPtr_GetExpProgress_Public_ExpProgressInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AutoChessData>.NativeClassPtr, 100663901);
         AutoChessData.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AutoChessData>.NativeClassPtr, 100663902);
+        // AutoChessMenu.cs
+        AutoChessData.NativeFieldInfoPtr_money = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AutoChessData>.NativeClassPtr, "money");
+        AutoChessData.NativeFieldInfoPtr_level = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AutoChessData>.NativeClassPtr, "level");
+        AutoChessData.NativeFieldInfoPtr_experienceCost = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AutoChessData>.NativeClassPtr, "experienceCost");
+        AutoChessData.NativeFieldInfoPtr_cardCost = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AutoChessData>.NativeClassPtr, "cardCost");
+        AutoChessData.NativeFieldInfoPtr_ExperiencePerPurchase = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AutoChessData>.NativeClassPtr, "ExperiencePerPurchase");
+        AutoChessData.NativeMethodInfoPtr_DoBattle_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AutoChessData>.NativeClassPtr, false, "DoBattle", "System.Void");
+        AutoChessData.NativeMethodInfoPtr_PickRandomPlant_Public_Static_PlantType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AutoChessData>.NativeClassPtr, false, "PickRandomPlant", "PlantType");
     }
 
     /// <summary>
@@ -343,5 +351,97 @@ public class AutoChessData : Il2CppSystem.Object
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AutoChessData.ExpProgressInfo.NativeFieldInfoPtr_progressText)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
+    }
+
+    // AutoChessMenu.cs
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_money;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_level;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_experienceCost;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_cardCost;
+    private static readonly global::System.IntPtr NativeFieldInfoPtr_ExperiencePerPurchase;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_DoBattle_Public_Void_0;
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_PickRandomPlant_Public_Static_PlantType_0;
+
+    public unsafe int money
+    {
+        get
+        {
+            IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AutoChessData.NativeFieldInfoPtr_money));
+            return *(int*)intPtr;
+        }
+        set
+        {
+            *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AutoChessData.NativeFieldInfoPtr_money)) = value;
+        }
+    }
+
+    public unsafe int level
+    {
+        get
+        {
+            IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AutoChessData.NativeFieldInfoPtr_level));
+            return *(int*)intPtr;
+        }
+        set
+        {
+            *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AutoChessData.NativeFieldInfoPtr_level)) = value;
+        }
+    }
+
+    public unsafe int experienceCost
+    {
+        get
+        {
+            IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AutoChessData.NativeFieldInfoPtr_experienceCost));
+            return *(int*)intPtr;
+        }
+        set
+        {
+            *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AutoChessData.NativeFieldInfoPtr_experienceCost)) = value;
+        }
+    }
+
+    public unsafe int cardCost
+    {
+        get
+        {
+            IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AutoChessData.NativeFieldInfoPtr_cardCost));
+            return *(int*)intPtr;
+        }
+        set
+        {
+            *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AutoChessData.NativeFieldInfoPtr_cardCost)) = value;
+        }
+    }
+
+    public unsafe int ExperiencePerPurchase
+    {
+        get
+        {
+            IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AutoChessData.NativeFieldInfoPtr_ExperiencePerPurchase));
+            return *(int*)intPtr;
+        }
+        set
+        {
+            *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AutoChessData.NativeFieldInfoPtr_ExperiencePerPurchase)) = value;
+        }
+    }
+
+    public unsafe void DoBattle()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr value;
+        IntPtr* intPtr = null;
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AutoChessData.NativeMethodInfoPtr_DoBattle_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
+        Il2CppException.RaiseExceptionIfNecessary(value);
+    }
+
+    public unsafe static PlantType PickRandomPlant()
+    {
+        IntPtr value;
+        IntPtr* intPtr = null;
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AutoChessData.NativeMethodInfoPtr_PickRandomPlant_Public_Static_PlantType_0, IntPtr.Zero, (void**)intPtr, out value);
+        Il2CppException.RaiseExceptionIfNecessary(value);
+        return *(PlantType*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 }

@@ -14,4 +14,8 @@ public class Graphic : UIBehaviour
     public virtual void OnPopulateMesh(VertexHelper vh)
     {
     }
+
+    // AutoChessCard.cs
+    // The tint; Unity's default is white.
+    public Color color { get; set; } = new Color(1f, 1f, 1f, 1f);
 }

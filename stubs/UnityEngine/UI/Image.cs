@@ -8,5 +8,8 @@ namespace UnityEngine.UI
         public Image(IntPtr pointer) : base(pointer)
         {
         }
+
+        // AutoChessCard.cs
+        public Sprite sprite { get; set; }
     }
 }

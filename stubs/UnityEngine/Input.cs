@@ -1,0 +1,18 @@
+// Stand-in for Unity's UnityEngine.Input. No keyboard, mouse or touch screen exists here: the
+// state is what the host sets.
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public static class Input
+    {
+        // The keys that went down this frame.
+        public static readonly HashSet<KeyCode> keysDown = new HashSet<KeyCode>();
+
+        public static bool GetKeyDown(KeyCode key) => keysDown.Contains(key);
+
+        public static int touchCount { get; set; }
+
+        public static Vector3 mousePosition { get; set; }
+    }
+}
