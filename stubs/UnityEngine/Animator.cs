@@ -29,5 +29,11 @@ namespace UnityEngine
         private readonly HashSet<string> triggers = new HashSet<string>();
 
         public void SetTrigger(string name) => triggers.Add(name);
+
+        // LoseMenuBtn.cs
+        // The state last asked to play; nothing plays here.
+        public string playing { get; private set; }
+
+        public void Play(string stateName) => playing = stateName;
     }
 }

@@ -43,6 +43,28 @@ namespace UnityEngine
         // No frames pass here, so a delayed destroy marks the object at once.
         public static void Destroy(Object obj, float t) => Destroy(obj);
 
+        // LoseMenuBtn.cs
+        public static void DestroyImmediate(Object obj) => Destroy(obj);
+
+        // LoseMenuBtn.cs, ChessBack.cs, ChessManager.cs, InitBoard.cs
+        // The first live object of type T that is not destroyed and, for a component, whose
+        // object is active; null if there is none.
+        public static T FindObjectOfType<T>() where T : Object
+        {
+            T[] found = FindObjectsOfType<T>();
+            return found.Length > 0 ? found[0] : null;
+        }
+
+        public static T[] FindObjectsOfType<T>() where T : Object
+        {
+            System.Collections.Generic.List<T> found = new System.Collections.Generic.List<T>();
+            foreach (var entry in Live)
+                if (entry.Key is T match && match && !(match is Component component && !component.gameObject.activeSelf)
+                    && !(match is GameObject gameObject && !gameObject.activeSelf))
+                    found.Add(match);
+            return found.ToArray();
+        }
+
         // AutoChessMenu.cs, AutoChessCard.cs
         // A copy placed under parent, keeping its local position, rotation and scale.
         public static T Instantiate<T>(T original, Transform parent) where T : Object

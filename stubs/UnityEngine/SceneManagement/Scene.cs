@@ -3,5 +3,7 @@ namespace UnityEngine.SceneManagement
 {
     public struct Scene
     {
+        // LoseMenuBtn.cs
+        public string name { get; set; }
     }
 }
