@@ -17,10 +17,6 @@ public enum PlantType
     Counter,
     Celery,
     None,
-    Hellcup,
-    Bush,
-    LeienPlant,
-    Bomb_Plant,
     // IZManager.cs
     Peashooter,
     Sunflower,
@@ -51,6 +47,10 @@ public enum PlantType
     Marigold,
     MelonPult,
     AloeVera,
+    Hellcup,
+    Bush,
+    LeienPlant,
+    Bomb_Plant,
     PeaShooter,
     SunFlower,
     Napalm,
@@ -58,4 +58,9 @@ public enum PlantType
     SuperBrains,
     UltimateMelon,
     UltimateTallNut,
+    // AutoChessCard.cs
+    Fumigelus,
+    Flytrap,
+    Pineconifer,
+    Snapcano,
 }

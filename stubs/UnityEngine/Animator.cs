@@ -52,5 +52,11 @@ namespace UnityEngine
         private readonly Dictionary<int, string> playing = new Dictionary<int, string>();
 
         public void Play(string stateName, int layer, float normalizedTime) => playing[layer] = stateName;
+
+        // LoseMenuBtn.cs
+        // The state last asked to play; nothing plays here.
+        public string playing { get; private set; }
+
+        public void Play(string stateName) => playing = stateName;
     }
 }

@@ -230,5 +230,9 @@ namespace UnityEngine
             }
             return found;
         }
+
+        // AutoChessMenu.cs, InitBoard.cs
+        // foreach over a transform visits its children in order, as in Unity.
+        public System.Collections.IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();
     }
 }

@@ -20,4 +20,8 @@ public class Graphic : UIBehaviour
 
     // RhythmGameEditor/NoteObject.cs: the tint the graphic is drawn with; Unity's default is white.
     public virtual Color color { get; set; } = Color.white;
+
+    // AutoChessCard.cs
+    // The tint; Unity's default is white.
+    public Color color { get; set; } = new Color(1f, 1f, 1f, 1f);
 }

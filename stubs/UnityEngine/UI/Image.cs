@@ -14,5 +14,8 @@ namespace UnityEngine.UI
 
         // RhythmGameEditor/NoteObject.cs
         public Sprite sprite { get; set; }
+
+        // AutoChessCard.cs
+        public Sprite sprite { get; set; }
     }
 }
