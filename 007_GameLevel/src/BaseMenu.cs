@@ -426,6 +426,8 @@ public class BaseMenu : MonoBehaviour
 		NativeMethodInfoPtr_PopMenuWithAnim_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseMenu>.NativeClassPtr, 100672945);
 		NativeMethodInfoPtr_PushMenuUpWithAnim_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseMenu>.NativeClassPtr, 100672946);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseMenu>.NativeClassPtr, 100672947);
+		// TravelCurseMenu.cs
+		NativeMethodInfoPtr_CloseMenu_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMenu>.NativeClassPtr, false, "CloseMenu", "System.Void");
 	}
 
 	/// <summary>
@@ -435,5 +437,15 @@ public class BaseMenu : MonoBehaviour
 	public BaseMenu(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	// TravelCurseMenu.cs
+	private static readonly IntPtr NativeMethodInfoPtr_CloseMenu_Public_Void_0;
+
+	public unsafe void CloseMenu()
+	{
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloseMenu_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

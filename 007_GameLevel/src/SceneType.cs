@@ -1,5 +1,6 @@
 public enum SceneType
 {
     Night,
-    VSMode
+    VSMode,
+    GameScene
 }

@@ -1,19 +1,18 @@
-// Stand-in for Unity's UnityEngine.Input. No device is read: the state is plain and settable, and
-// nothing is pressed until the host says so.
-using System;
+// Stand-in for Unity's UnityEngine.Input. No keyboard, mouse or touch screen exists here: the
+// state is what the host sets.
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public class Input : Il2CppSystem.Object
+    public static class Input
     {
-        public Input(IntPtr pointer) : base(pointer)
-        {
-        }
+        // The keys that went down this frame.
+        public static readonly HashSet<KeyCode> keysDown = new HashSet<KeyCode>();
 
-        // Keys pressed this frame.
-        public static readonly HashSet<KeyCode> KeysDown = new HashSet<KeyCode>();
+        public static bool GetKeyDown(KeyCode key) => keysDown.Contains(key);
 
-        public static bool GetKeyDown(KeyCode key) => KeysDown.Contains(key);
+        public static int touchCount { get; set; }
+
+        public static Vector3 mousePosition { get; set; }
     }
 }
