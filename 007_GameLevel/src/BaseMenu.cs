@@ -429,6 +429,8 @@ public class BaseMenu : MonoBehaviour
 		// AutoChessMenu.cs
 		NativeMethodInfoPtr_BootSetNormal_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMenu>.NativeClassPtr, false, "BootSetNormal", "System.Void");
 		NativeMethodInfoPtr_totalDebut_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMenu>.NativeClassPtr, false, "totalDebut", "System.Void", "System.String");
+		// TravelCurseMenu.cs
+		NativeMethodInfoPtr_CloseMenu_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMenu>.NativeClassPtr, false, "CloseMenu", "System.Void");
 	}
 
 	/// <summary>
@@ -460,6 +462,16 @@ public class BaseMenu : MonoBehaviour
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(text);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_totalDebut_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	// TravelCurseMenu.cs
+	private static readonly IntPtr NativeMethodInfoPtr_CloseMenu_Public_Void_0;
+
+	public unsafe void CloseMenu()
+	{
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloseMenu_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }
