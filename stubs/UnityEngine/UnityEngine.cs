@@ -114,6 +114,15 @@ namespace UnityEngine
             moved?.SetParent(parent, false);
             return copy;
         }
+
+        // UltimatePlantern.cs: a copy placed under parent, keeping its local place.
+        public static T Instantiate<T>(T original, Transform parent) where T : Object
+        {
+            T copy = Instantiate(original);
+            Transform t = copy is GameObject g ? g.transform : copy is Component c ? c.transform : null;
+            t?.SetParent(parent, false);
+            return copy;
+        }
     }
 
     public class MonoBehaviour : Behaviour
@@ -292,6 +301,12 @@ namespace UnityEngine
                 this.components.Add(component);
                 if (component is Transform t && ownTransform == null) ownTransform = t;
             }
+        }
+
+        // UltimatePlantern.cs: a new, empty object of that name.
+        public GameObject(string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
+        {
+            this.name = name;
         }
     }
 

@@ -24,4 +24,7 @@ public class Graphic : UIBehaviour
     // AutoChessCard.cs
     // The tint; Unity's default is white.
     public Color color { get; set; } = new Color(1f, 1f, 1f, 1f);
+
+    // UltimatePlantern.cs: the tint, white unless set.
+    public virtual Color color { get; set; } = new Color(1f, 1f, 1f, 1f);
 }
