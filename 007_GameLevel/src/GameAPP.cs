@@ -33,6 +33,10 @@ public class GameAPP : MonoBehaviour
         Il2CppClassPointerStore<GameAPP>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GameAPP");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameAPP>.NativeClassPtr);
         NativeFieldInfoPtr_resourcesManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "resourcesManager");
+        // Jackson_b.cs
+        NativeFieldInfoPtr_particlePrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "particlePrefab");
+        NativeMethodInfoPtr_Instance_Public_Static_GameAPP_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, false, "Instance", "GameAPP");
+        NativeFieldInfoPtr_opacityShader = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "opacityShader");
     }
 
     public GameAPP(IntPtr pointer) : base(pointer)
@@ -40,4 +44,37 @@ public class GameAPP : MonoBehaviour
     }
 
     private static readonly IntPtr NativeFieldInfoPtr_resourcesManager;
+
+    // Jackson_b.cs
+    private static readonly IntPtr NativeFieldInfoPtr_particlePrefab;
+    private static readonly IntPtr NativeMethodInfoPtr_Instance_Public_Static_GameAPP_0;
+    private static readonly IntPtr NativeFieldInfoPtr_opacityShader;
+
+    public static unsafe GameObject particlePrefab
+    {
+        get
+        {
+            IntPtr ptr;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_particlePrefab, &ptr);
+            return Il2CppObjectPool.Get<GameObject>(ptr);
+        }
+        set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_particlePrefab, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
+
+    public static unsafe GameAPP Instance()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instance_Public_Static_GameAPP_0, IntPtr.Zero, (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return Il2CppObjectPool.Get<GameAPP>(result);
+    }
+
+    public unsafe Shader opacityShader
+    {
+        get => Il2CppObjectPool.Get<Shader>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_opacityShader)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_opacityShader), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
 }

@@ -54,4 +54,47 @@ public class Jackson_b : Jackson_a
         UpdateGroundIntensity(grounds[1], groundTrans, groundStart);
         UpdateGroundIntensity(grounds[2], groundTrans, groundStart);
     }
+
+    // What its methods and Jackson_c's use: its title, the ground it lights and how.
+    public class EnvironmentData
+    {
+        public SpriteRenderer[] grounds = new SpriteRenderer[3];
+
+        public SpriteRenderer[] GetGrounds() => this.grounds;
+    }
+
+    public class ArmExperience
+    {
+        public int starLevel;
+    }
+
+    public string title;
+
+    public float groundControl;
+
+    public Vector4 groundMultiplier;
+
+    public float Level_Adorn;
+
+    public float groundStart;
+
+    public float groundTrans;
+
+    public SpriteRenderer[] grounds = new SpriteRenderer[3];
+
+    public EnvironmentData envirData = new EnvironmentData();
+
+    public ArmExperience armExp = new ArmExperience();
+
+    // A ground shows as much as the light has reached of its whole reach (start plus adorn
+    // level), scaled by groundControl when that is set.
+    public void UpdateGroundIntensity(SpriteRenderer ground, float trans, float start)
+    {
+        if (ground == null) return;
+        float reach = start + this.Level_Adorn;
+        float intensity = reach > 0f ? Mathf.Clamp01(trans / reach) : 0f;
+        if (this.groundControl > 0f) intensity *= this.groundControl;
+        Color color = ground.color;
+        ground.color = new Color(color.r, color.g, color.b, intensity);
+    }
 }

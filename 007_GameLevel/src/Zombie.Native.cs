@@ -276,6 +276,8 @@ public partial class Zombie
         NativeMethodInfoPtr_Ouch_Public_Void_Int32_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Ouch", "System.Void", "System.Int32", "UnityEngine.GameObject");
         // DoomTorch.cs
         NativeMethodInfoPtr_SetSlow_Public_Void_Single_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "SetSlow", "System.Void", "System.Single", "System.Single", "System.Boolean");
+        // Jackson_a.cs
+        NativeMethodInfoPtr_CheckLose_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "CheckLose", "System.Void");
     }
 
     public unsafe bool isAlive
@@ -666,6 +668,15 @@ public partial class Zombie
         args[1] = (IntPtr)(&arg1);
         args[2] = (IntPtr)(&arg2);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSlow_Public_Void_Single_Single_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // Jackson_a.cs
+    private static readonly IntPtr NativeMethodInfoPtr_CheckLose_Public_Void_0;
+
+    public unsafe void CheckLose()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLose_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

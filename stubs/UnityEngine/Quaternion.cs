@@ -7,5 +7,8 @@ namespace UnityEngine
         public float y;
         public float z;
         public float w;
+
+        // Jackson_b.cs: no rotation.
+        public static Quaternion identity => new Quaternion { w = 1f };
     }
 }

@@ -10,5 +10,8 @@ namespace UnityEngine
         }
 
         public Material sharedMaterial { get; set; }
+
+        // Jackson_b.cs: the material this renderer draws with.
+        public Material material { get; set; }
     }
 }

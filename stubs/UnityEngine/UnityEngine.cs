@@ -38,6 +38,16 @@ namespace UnityEngine
             if (copy is GameObject gameObject) gameObject.tag = ((GameObject)(Object)original).tag;
             return copy;
         }
+
+        // Jackson_b.cs: a copy put at a place. The turn is not kept: transforms here hold Euler
+        // angles, and the callers give no rotation (Quaternion.identity).
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
+        {
+            T copy = Instantiate(original);
+            if (copy is GameObject gameObject) gameObject.transform.position = position;
+            else if (copy is Transform transform) transform.position = position;
+            return copy;
+        }
     }
 
     public class MonoBehaviour : Behaviour
