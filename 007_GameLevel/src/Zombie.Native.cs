@@ -315,6 +315,8 @@ public partial class Zombie
         NativeFieldInfoPtr_dead = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "dead");
         NativeMethodInfoPtr_IsInField_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "IsInField", "System.Boolean");
         NativeMethodInfoPtr_ZombiePreview_Public_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ZombiePreview", "GameObject");
+        // Jackson_a.cs
+        NativeMethodInfoPtr_CheckLose_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "CheckLose", "System.Void");
     }
 
     public unsafe bool isAlive
@@ -986,5 +988,14 @@ public partial class Zombie
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZombiePreview_Public_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(result);
+    }
+
+    // Jackson_a.cs
+    private static readonly IntPtr NativeMethodInfoPtr_CheckLose_Public_Void_0;
+
+    public unsafe void CheckLose()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLose_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

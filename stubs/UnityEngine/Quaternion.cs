@@ -80,5 +80,8 @@ namespace UnityEngine
         // CobCannon.cs
         // No turn at all.
         public static Quaternion identity => new Quaternion { x = 0f, y = 0f, z = 0f, w = 1f };
+
+        // Jackson_b.cs: no rotation.
+        public static Quaternion identity => new Quaternion { w = 1f };
     }
 }

@@ -19,5 +19,8 @@ namespace UnityEngine
 
         // UltimatePlantern.cs: a renderer is enabled until it is turned off.
         public bool enabled { get; set; } = true;
+
+        // Jackson_b.cs: the material this renderer draws with.
+        public Material material { get; set; }
     }
 }
