@@ -462,8 +462,6 @@ public partial class Board
 
     // Lava.cs, JumpSun.cs
     private static readonly IntPtr NativeFieldInfoPtr_spots = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "spots");
-    private static readonly IntPtr NativeFieldInfoPtr_zombies = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "zombies");
-
     public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.GameObject> spots
     {
         get => Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.GameObject>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spots)));
@@ -471,16 +469,6 @@ public partial class Board
         {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spots), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
-
-    public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Zombie> zombies
-    {
-        get => Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Zombie>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombies)));
-        set
-        {
-            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombies), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -622,7 +610,7 @@ public partial class Board
         }
     }
 
-    // UltimatePlantern.cs
+    // UltimatePlantern.cs (zombies: also Lava.cs, JumpSun.cs)
     private static readonly IntPtr NativeFieldInfoPtr_zombies = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "zombies");
 
     private static readonly IntPtr NativeMethodInfoPtr_SpawnLaser_Public_Void_GameObject_Int32_LaserType_Plant_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "SpawnLaser", "System.Void", "GameObject", "System.Int32", "LaserType", "Plant");

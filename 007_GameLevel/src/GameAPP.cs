@@ -36,7 +36,6 @@ public class GameAPP : MonoBehaviour
         // Lava.cs
         NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "board");
         // LunarCabbage.cs
-        NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "board");
         NativeFieldInfoPtr_isLava = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "isLava");
         // Jackson_b.cs
         NativeFieldInfoPtr_particlePrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "particlePrefab");
@@ -50,7 +49,7 @@ public class GameAPP : MonoBehaviour
 
     private static readonly IntPtr NativeFieldInfoPtr_resourcesManager;
 
-    // Lava.cs
+    // Lava.cs, LunarCabbage.cs
     private static readonly IntPtr NativeFieldInfoPtr_board;
 
     /// <summary>
@@ -68,28 +67,7 @@ public class GameAPP : MonoBehaviour
     }
 
     // LunarCabbage.cs
-    private static readonly IntPtr NativeFieldInfoPtr_board;
-
     private static readonly IntPtr NativeFieldInfoPtr_isLava;
-
-    /// <summary>
-    /// The board being played. Null while the native field is unset.
-    /// </summary>
-    public unsafe static Board board
-    {
-        get
-        {
-            Board result = null;
-            IntPtr intPtr;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_board, (void*)(&intPtr));
-            if (intPtr != IntPtr.Zero)
-            {
-                result = Il2CppObjectPool.Get<Board>(intPtr);
-            }
-            return result;
-        }
-        set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_board, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
-    }
 
     public unsafe static bool isLava
     {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem.Collections.Generic;
 
-public class List<T> : Object
+public class List<T> : Object, System.Collections.Generic.IEnumerable<T>
 {
     private readonly System.Collections.Generic.List<T> items = new();
 
@@ -43,6 +43,11 @@ public class List<T> : Object
     public bool Contains(T item) => items.Contains(item);
 
     public System.Collections.Generic.List<T>.Enumerator GetEnumerator() => items.GetEnumerator();
+
+    // JumpSun.cs: LINQ over the list.
+    System.Collections.Generic.IEnumerator<T> System.Collections.Generic.IEnumerable<T>.GetEnumerator() => items.GetEnumerator();
+
+    System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => items.GetEnumerator();
 
     // CloneMorePlantsR5/Plants/UltimateTallNut.cs: a new list of the items that match, in order;
     // the action run on each item in order.
@@ -86,15 +91,7 @@ public class List<T> : Object
         return result;
     }
 
-    // UltimatePlantern.cs: the items that match, as a new list; the items that do not, kept;
-    // each item converted, as a new list.
-    public List<T> FindAll(System.Predicate<T> match)
-    {
-        var found = new List<T>();
-        found.items.AddRange(items.FindAll(match));
-        return found;
-    }
-
+    // UltimatePlantern.cs: the items that do not match, kept; each item converted, as a new list.
     public int RemoveAll(System.Predicate<T> match) => items.RemoveAll(match);
 
     public List<TOutput> ConvertAll<TOutput>(System.Converter<T, TOutput> converter)

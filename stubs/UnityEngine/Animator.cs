@@ -49,9 +49,9 @@ namespace UnityEngine
 
         // CabbageFume.cs
         // The state last played on each layer (nothing plays here).
-        private readonly Dictionary<int, string> playing = new Dictionary<int, string>();
+        private readonly Dictionary<int, string> playingOnLayer = new Dictionary<int, string>();
 
-        public void Play(string stateName, int layer, float normalizedTime) => playing[layer] = stateName;
+        public void Play(string stateName, int layer, float normalizedTime) => playingOnLayer[layer] = stateName;
 
         // LoseMenuBtn.cs
         // The state last asked to play; nothing plays here.

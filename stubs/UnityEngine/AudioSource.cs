@@ -21,14 +21,11 @@ namespace UnityEngine
         // Bullet.2.cs: starts playing after delay seconds; nothing sounds, so it counts as playing.
         public void PlayDelayed(float delay) => isPlaying = true;
 
-        // Bullet_melon_small.cs, BloomSharp/Source/Plant/CherrySquash.cs: plays clip once beside whatever the source plays; nothing sounds here.
-        public void PlayOneShot(AudioClip clip)
-        {
-        }
         // FlyingDragon.cs
         public bool loop { get; set; }
 
-        // FrozenPear.cs: a clip played over whatever plays; the last one is kept.
+        // FrozenPear.cs, Bullet_melon_small.cs, BloomSharp/Source/Plant/CherrySquash.cs: a clip
+        // played over whatever plays; nothing sounds here, the last one is kept.
         private AudioClip oneShot;
 
         public void PlayOneShot(AudioClip clip) => oneShot = clip;

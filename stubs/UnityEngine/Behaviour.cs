@@ -13,8 +13,5 @@ namespace UnityEngine
         // UltimateMelon.cs (Bullet.ColliderOn): a behaviour is enabled until it is turned off.
         public bool enabled { get; set; } = true;
 
-        // AutoChessMenu.cs
-        // Only the flag: nothing updates or draws here.
-        public bool enabled { get; set; } = true;
     }
 }

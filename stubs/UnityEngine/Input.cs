@@ -6,7 +6,7 @@ namespace UnityEngine
 {
     public static class Input
     {
-        // The keys that went down this frame.
+        // SuperJalaNut.cs: the keys that went down this frame.
         public static readonly HashSet<KeyCode> keysDown = new HashSet<KeyCode>();
 
         public static bool GetKeyDown(KeyCode key) => keysDown.Contains(key);
@@ -14,5 +14,21 @@ namespace UnityEngine
         public static int touchCount { get; set; }
 
         public static Vector3 mousePosition { get; set; }
+
+        // Garden.cs
+        // Keys held down, and the mouse buttons (0 left, 1 right) held, pressed this frame and
+        // released this frame; the mouse's position on the screen, in pixels.
+        public static readonly HashSet<KeyCode> KeysHeld = new HashSet<KeyCode>();
+        public static readonly HashSet<int> MouseButtonsHeld = new HashSet<int>();
+        public static readonly HashSet<int> MouseButtonsDown = new HashSet<int>();
+        public static readonly HashSet<int> MouseButtonsUp = new HashSet<int>();
+
+        public static bool GetKey(KeyCode key) => KeysHeld.Contains(key);
+
+        public static bool GetMouseButton(int button) => MouseButtonsHeld.Contains(button);
+
+        public static bool GetMouseButtonDown(int button) => MouseButtonsDown.Contains(button);
+
+        public static bool GetMouseButtonUp(int button) => MouseButtonsUp.Contains(button);
     }
 }

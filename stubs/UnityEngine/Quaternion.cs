@@ -76,12 +76,5 @@ namespace UnityEngine
             float n = (float)System.Math.Sqrt(q.x * q.x + q.y * q.y + q.z * q.z + q.w * q.w);
             return n == 0f ? identity : new Quaternion(q.x / n, q.y / n, q.z / n, q.w / n);
         }
-
-        // CobCannon.cs
-        // No turn at all.
-        public static Quaternion identity => new Quaternion { x = 0f, y = 0f, z = 0f, w = 1f };
-
-        // Jackson_b.cs: no rotation.
-        public static Quaternion identity => new Quaternion { w = 1f };
     }
 }

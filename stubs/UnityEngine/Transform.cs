@@ -113,7 +113,7 @@ namespace UnityEngine
             return children[index];
         }
 
-        // TowerPlant.cs
+        // TowerPlant.cs, FrozenPear.cs, CloneMorePlantsR5/Plants/UltimateSunNut.cs
         // The descendant at a path of child names separated by '/'; null when one step is missing.
         public Transform Find(string n)
         {
@@ -126,7 +126,7 @@ namespace UnityEngine
             return found;
         }
 
-        // Bullet.2.cs, Bullet_cactus.cs: the world rotation, this transform's angles turned by each parent's.
+        // Bullet.2.cs, Bullet_cactus.cs, CloneMorePlantsR5/Plants/UltimateSunNut.cs: the world rotation, this transform's angles turned by each parent's.
         public Quaternion rotation
         {
             get => parentTransform == null ? Quaternion.Euler(angles.x, angles.y, angles.z) : parentTransform.rotation * Quaternion.Euler(angles.x, angles.y, angles.z);
@@ -150,19 +150,6 @@ namespace UnityEngine
         // UltimateSunGatlingPuff.cs: the topmost transform above this one (itself when it has no parent).
         public Transform root => parentTransform == null ? this : parentTransform.root;
 
-        // FrozenPear.cs: the child of that name, or down a path of names split by '/'; null when
-        // there is none.
-        public Transform Find(string n)
-        {
-            Transform current = this;
-            foreach (string part in n.Split('/'))
-            {
-                current = current.children.Find(c => c.gameObject != null && c.gameObject.name == part);
-                if (current == null) return null;
-            }
-            return current;
-        }
-
         // RhythmGameEditor/NoteObject.cs: moves this transform to that place among its parent's
         // children (later siblings draw on top); an index past the end puts it last.
         public void SetSiblingIndex(int index)
@@ -171,64 +158,6 @@ namespace UnityEngine
             List<Transform> siblings = parentTransform.children;
             siblings.Remove(this);
             siblings.Insert(Math.Clamp(index, 0, siblings.Count), this);
-        }
-
-        // CloneMorePlantsR5/Plants/UltimateSunNut.cs: the world rotation, each parent's turn
-        // composed with this one's; setting it keeps the parents' turns and sets this one's.
-        public Quaternion rotation
-        {
-            get
-            {
-                Quaternion q = FromEuler(angles);
-                for (Transform p = parentTransform; p != null; p = p.parentTransform) q = Multiply(FromEuler(p.angles), q);
-                return q;
-            }
-            set
-            {
-                Quaternion parentTurn = parentTransform == null ? new Quaternion { w = 1f } : parentTransform.rotation;
-                Quaternion inverse = new Quaternion { x = -parentTurn.x, y = -parentTurn.y, z = -parentTurn.z, w = parentTurn.w };
-                localEulerAngles = ToEuler(Multiply(inverse, value));
-            }
-        }
-
-        // Unity's Euler order (about z, then x, then y) as a quaternion, and back.
-        private static Quaternion FromEuler(Vector3 e)
-        {
-            double hx = e.x * Math.PI / 360.0, hy = e.y * Math.PI / 360.0, hz = e.z * Math.PI / 360.0;
-            Quaternion qx = new Quaternion { x = (float)Math.Sin(hx), w = (float)Math.Cos(hx) };
-            Quaternion qy = new Quaternion { y = (float)Math.Sin(hy), w = (float)Math.Cos(hy) };
-            Quaternion qz = new Quaternion { z = (float)Math.Sin(hz), w = (float)Math.Cos(hz) };
-            return Multiply(Multiply(qy, qx), qz);
-        }
-
-        private static Vector3 ToEuler(Quaternion q)
-        {
-            double sx = Math.Clamp(2.0 * (q.w * q.x - q.y * q.z), -1.0, 1.0);
-            double x = Math.Asin(sx);
-            double y = Math.Atan2(2.0 * (q.w * q.y + q.x * q.z), 1.0 - 2.0 * (q.x * q.x + q.y * q.y));
-            double z = Math.Atan2(2.0 * (q.w * q.z + q.x * q.y), 1.0 - 2.0 * (q.x * q.x + q.z * q.z));
-            return new Vector3((float)(x * 180.0 / Math.PI), (float)(y * 180.0 / Math.PI), (float)(z * 180.0 / Math.PI));
-        }
-
-        private static Quaternion Multiply(Quaternion a, Quaternion b) => new Quaternion
-        {
-            x = a.w * b.x + a.x * b.w + a.y * b.z - a.z * b.y,
-            y = a.w * b.y - a.x * b.z + a.y * b.w + a.z * b.x,
-            z = a.w * b.z + a.x * b.y - a.y * b.x + a.z * b.w,
-            w = a.w * b.w - a.x * b.x - a.y * b.y - a.z * b.z,
-        };
-
-        // CloneMorePlantsR5/Plants/UltimateSunNut.cs: the child of that name ("a/b" walks down the
-        // path); null when there is none.
-        public Transform Find(string name)
-        {
-            Transform found = this;
-            foreach (string part in name.Split('/'))
-            {
-                found = found.children.Find(c => c.gameObject.name == part);
-                if (found == null) return null;
-            }
-            return found;
         }
 
         // AutoChessMenu.cs, InitBoard.cs

@@ -42,22 +42,8 @@ namespace UnityEngine
         // JumpSun.cs
         // No frames pass here, so a delayed destroy marks the object at once.
         public static void Destroy(Object obj, float t) => Destroy(obj);
-        // NutTorch.cs, NuclearSquash.cs, NuclearDoomCherry.cs: a copy placed at position, turned by
-        // rotation, under parent.
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
-        {
-            T copy = Instantiate(original);
-            Transform t = copy is GameObject g ? g.transform : copy is Component c ? c.transform : null;
-            if (t != null)
-            {
-                t.SetParent(parent, false);
-                t.position = position;
-                t.localEulerAngles = rotation.eulerAngles;
-            }
-            return copy;
-        }
 
-        // CobCannon.cs
+        // CobCannon.cs, Jackson_b.cs
         // A copy placed at the position. The turn is not applied: the stand-in's Transform keeps Euler
         // angles only, and the callers ask for none (Quaternion.identity).
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
@@ -68,8 +54,8 @@ namespace UnityEngine
             return copy;
         }
 
-        // CloneMorePlantsR5/Plants/UltimateSunNut.cs: a copy put under the parent at that world
-        // position and rotation.
+        // CloneMorePlantsR5/Plants/UltimateSunNut.cs, NutTorch.cs, NuclearSquash.cs,
+        // NuclearDoomCherry.cs: a copy put under the parent at that world position and rotation.
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
         {
             T copy = Instantiate(original);
@@ -105,32 +91,13 @@ namespace UnityEngine
             return found.ToArray();
         }
 
-        // AutoChessMenu.cs, AutoChessCard.cs
+        // AutoChessMenu.cs, AutoChessCard.cs, UltimatePlantern.cs
         // A copy placed under parent, keeping its local position, rotation and scale.
         public static T Instantiate<T>(T original, Transform parent) where T : Object
         {
             T copy = Instantiate(original);
             Transform moved = copy is GameObject gameObject ? gameObject.transform : (copy as Component)?.transform;
             moved?.SetParent(parent, false);
-            return copy;
-        }
-
-        // UltimatePlantern.cs: a copy placed under parent, keeping its local place.
-        public static T Instantiate<T>(T original, Transform parent) where T : Object
-        {
-            T copy = Instantiate(original);
-            Transform t = copy is GameObject g ? g.transform : copy is Component c ? c.transform : null;
-            t?.SetParent(parent, false);
-            return copy;
-        }
-
-        // Jackson_b.cs: a copy put at a place. The turn is not kept: transforms here hold Euler
-        // angles, and the callers give no rotation (Quaternion.identity).
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
-        {
-            T copy = Instantiate(original);
-            if (copy is GameObject gameObject) gameObject.transform.position = position;
-            else if (copy is Transform transform) transform.position = position;
             return copy;
         }
     }
@@ -209,7 +176,7 @@ namespace UnityEngine
             lock (live) live.Add(this);
         }
 
-        // AutoChessCard.cs, LourFly.cs
+        // AutoChessCard.cs, LourFly.cs, UltimatePlantern.cs
         // A new empty object with that name.
         public GameObject(string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
         {
@@ -311,12 +278,6 @@ namespace UnityEngine
                 this.components.Add(component);
                 if (component is Transform t && ownTransform == null) ownTransform = t;
             }
-        }
-
-        // UltimatePlantern.cs: a new, empty object of that name.
-        public GameObject(string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
-        {
-            this.name = name;
         }
     }
 

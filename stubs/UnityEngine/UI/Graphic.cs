@@ -18,13 +18,7 @@ public class Graphic : UIBehaviour
     // FrozenPear.cs: the material it is drawn with; kept, as nothing renders here.
     public Material material { get; set; }
 
-    // RhythmGameEditor/NoteObject.cs: the tint the graphic is drawn with; Unity's default is white.
+    // RhythmGameEditor/NoteObject.cs, AutoChessCard.cs, UltimatePlantern.cs: the tint the graphic is
+    // drawn with; Unity's default is white.
     public virtual Color color { get; set; } = Color.white;
-
-    // AutoChessCard.cs
-    // The tint; Unity's default is white.
-    public Color color { get; set; } = new Color(1f, 1f, 1f, 1f);
-
-    // UltimatePlantern.cs: the tint, white unless set.
-    public virtual Color color { get; set; } = new Color(1f, 1f, 1f, 1f);
 }

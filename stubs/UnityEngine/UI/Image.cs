@@ -9,13 +9,7 @@ namespace UnityEngine.UI
         {
         }
 
-        // FrozenPear.cs: the sprite it shows.
-        public Sprite sprite { get; set; }
-
-        // RhythmGameEditor/NoteObject.cs
-        public Sprite sprite { get; set; }
-
-        // AutoChessCard.cs
+        // FrozenPear.cs, RhythmGameEditor/NoteObject.cs, AutoChessCard.cs: the sprite it shows.
         public Sprite sprite { get; set; }
     }
 }

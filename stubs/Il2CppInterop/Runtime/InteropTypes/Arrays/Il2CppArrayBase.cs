@@ -24,12 +24,9 @@ public class Il2CppArrayBase<T> : Il2CppObjectBase, System.Collections.Generic.I
 
     public System.Collections.Generic.IEnumerator<T> GetEnumerator() => ((System.Collections.Generic.IEnumerable<T>)items).GetEnumerator();
 
-    // JumpSun.cs: LINQ over an array, as Il2CppInterop's arrays allow.
+    // JumpSun.cs, PetFootball.cs: LINQ over an array, as Il2CppInterop's arrays allow.
     System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
     public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
         => (Il2CppArrayBase<T>)Il2CppObjectPool.Get(typeof(Il2CppArrayBase<T>), pointer);
-
-    // PetFootball.cs: enumerable as the real Il2CppArrayBase<T> is, so LINQ and Utils read it.
-    System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 }
