@@ -279,6 +279,8 @@ public partial class Board : MonoBehaviour
 		NativeFieldInfoPtr_expectedDuration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "expectedDuration");
 		// UpheaverOfRarity/Invest____.cs
 		NativeFieldInfoPtr_plants = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "plants");
+		// LunarCabbage.cs
+		Board.NativeFieldInfoPtr_cols = IL2CPP.GetIl2CppField(classPtr, "cols");
 	}
 
 	// CabbageBlover.cs, CabbageFume.cs
@@ -348,4 +350,17 @@ public partial class Board : MonoBehaviour
 			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plants), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
+
+	// LunarCabbage.cs
+	private static readonly IntPtr NativeFieldInfoPtr_cols;
+
+	public unsafe int cols
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cols));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cols)) = value;
+	}
+
+	// The plants by column and row. Il2CppInterop wraps one-dimensional arrays only, so the wrapper
+	// keeps this two-dimensional one itself (the object pool hands back the same wrapper for the board).
+	public Plant[,] plantByColArray { get; set; }
 }

@@ -288,7 +288,7 @@ public partial class Zombie
         NativeMethodInfoPtr_Attack_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Attack", "System.Void", "System.Int32");
         // IZManager.cs
         NativeFieldInfoPtr_Hp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "Hp");
-        // FlyingDragon.cs
+        // FlyingDragon.cs (dead: also FrozenPear.cs, Squalour.cs, UltimatePlantern.cs)
         NativeFieldInfoPtr_Ice = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "Ice");
         NativeFieldInfoPtr_dead = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "dead");
         NativeFieldInfoPtr_weakness = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "weakness");
@@ -300,15 +300,24 @@ public partial class Zombie
         NativeFieldInfoPtr_eatable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "eatable");
         NativeFieldInfoPtr__die = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "_die");
         NativeFieldInfoPtr_shaderCtrl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "shaderCtrl");
+        // BloomSharp/Source/Plant/CherrySquash.cs
+        NativeMethodInfoPtr_BecomeCharred_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "BecomeCharred", "System.Void", "System.Boolean");
+        // LunarCabbage.cs
+        NativeFieldInfoPtr_BoardLocation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "BoardLocation");
+        NativeMethodInfoPtr_SetForzen_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "SetForzen", "System.Void", "System.Single");
+        // Squalour.cs
+        NativeMethodInfoPtr_Ouch_Public_Void_Int32_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Ouch", "System.Void", "System.Int32", "UnityEngine.GameObject");
+        // DoomTorch.cs
+        NativeMethodInfoPtr_SetSlow_Public_Void_Single_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "SetSlow", "System.Void", "System.Single", "System.Single", "System.Boolean");
         // UltimatePlantern.cs
         NativeMethodInfoPtr_IsInField_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "IsInField", "System.Boolean");
         NativeMethodInfoPtr_ZombiePreview_Public_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ZombiePreview", "GameObject");
+        // Jackson_a.cs
+        NativeMethodInfoPtr_CheckLose_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "CheckLose", "System.Void");
         // Solar.cs
         NativeFieldInfoPtr_zombieType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "zombieType");
         NativeMethodInfoPtr_IsZombotany_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "IsZombotany", "System.Boolean");
         NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "TakeDamage", "System.Void", "System.Int32", "System.UInt32");
-        // BloomSharp/Source/Plant/CherrySquash.cs
-        NativeMethodInfoPtr_BecomeCharred_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "BecomeCharred", "System.Void", "System.Boolean");
     }
 
     public unsafe bool isAlive
@@ -811,10 +820,14 @@ public partial class Zombie
         set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Ice)) = value;
     }
 
-    public unsafe bool dead
+    public unsafe GameObject dead
     {
-        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dead));
-        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dead)) = value;
+        get => Il2CppObjectPool.Get<GameObject>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dead)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dead), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
     }
 
     public unsafe ZombieWeakType weakness
@@ -888,6 +901,60 @@ public partial class Zombie
         }
     }
 
+    // BloomSharp/Source/Plant/CherrySquash.cs
+    private static readonly IntPtr NativeMethodInfoPtr_BecomeCharred_Public_Void_Boolean_0;
+
+    public unsafe void BecomeCharred(bool arg0)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BecomeCharred_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // LunarCabbage.cs
+    private static readonly IntPtr NativeFieldInfoPtr_BoardLocation;
+    private static readonly IntPtr NativeMethodInfoPtr_SetForzen_Public_Void_Single_0;
+
+    public unsafe BoardLocation BoardLocation
+    {
+        get => *(BoardLocation*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BoardLocation));
+        set => *(BoardLocation*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BoardLocation)) = value;
+    }
+
+    public unsafe void SetForzen(float arg0)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetForzen_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // Squalour.cs
+    private static readonly IntPtr NativeMethodInfoPtr_Ouch_Public_Void_Int32_GameObject_0;
+
+    public unsafe void Ouch(int arg0, GameObject gameObject1)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(gameObject1);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ouch_Public_Void_Int32_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // DoomTorch.cs
+    private static readonly IntPtr NativeMethodInfoPtr_SetSlow_Public_Void_Single_Single_Boolean_0;
+
+    public unsafe void SetSlow(float arg0, float arg1, bool arg2)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSlow_Public_Void_Single_Single_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     // UltimatePlantern.cs
     static nint NativeMethodInfoPtr_IsInField_Public_Boolean_0;
 
@@ -905,6 +972,15 @@ public partial class Zombie
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZombiePreview_Public_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(result);
+    }
+
+    // Jackson_a.cs
+    private static readonly IntPtr NativeMethodInfoPtr_CheckLose_Public_Void_0;
+
+    public unsafe void CheckLose()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLose_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     // Solar.cs
@@ -933,17 +1009,6 @@ public partial class Zombie
         args[0] = (IntPtr)(&damage);
         args[1] = (IntPtr)(&damageType);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
-    // BloomSharp/Source/Plant/CherrySquash.cs
-    private static readonly IntPtr NativeMethodInfoPtr_BecomeCharred_Public_Void_Boolean_0;
-
-    public unsafe void BecomeCharred(bool arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BecomeCharred_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }
