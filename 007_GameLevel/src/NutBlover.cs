@@ -46,4 +46,17 @@ public class NutBlover : Plant
             }
         }
     }
+
+    // The hit it deals. Inside a Plant the name DamageType is Plant's enum, so the class is named
+    // here, over the game's DamageType.
+    public class DamageType : global::DamageType
+    {
+        public DamageType(Plant.DamageType damageType) : base(damageType)
+        {
+        }
+
+        public DamageType(System.IntPtr pointer) : base(pointer)
+        {
+        }
+    }
 }

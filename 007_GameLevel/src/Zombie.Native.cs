@@ -271,6 +271,8 @@ public partial class Zombie
         // LunarCabbage.cs
         NativeFieldInfoPtr_BoardLocation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "BoardLocation");
         NativeMethodInfoPtr_SetForzen_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "SetForzen", "System.Void", "System.Single");
+        // NutBlover.cs
+        NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_Plant_Boolean_GameObject_DamageType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "TakeDamage", "System.Void", "System.Int32", "System.Int32", "Plant", "System.Boolean", "UnityEngine.GameObject", "DamageType");
     }
 
     public unsafe bool isAlive
@@ -628,6 +630,22 @@ public partial class Zombie
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = (IntPtr)(&arg0);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetForzen_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // NutBlover.cs
+    private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_Plant_Boolean_GameObject_DamageType_0;
+
+    public unsafe void TakeDamage(int damage, int arg1, Plant eatingPlant, bool force, GameObject PlantKiller, global::DamageType damageType)
+    {
+        IntPtr* args = stackalloc IntPtr[6];
+        args[0] = (IntPtr)(&damage);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr(eatingPlant);
+        args[3] = (IntPtr)(&force);
+        args[4] = IL2CPP.Il2CppObjectBaseToPtr(PlantKiller);
+        args[5] = IL2CPP.Il2CppObjectBaseToPtr(damageType);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_Plant_Boolean_GameObject_DamageType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -32,8 +32,8 @@ namespace UnityEngine
 
         // CabbageFume.cs
         // The state last played on each layer (nothing plays here).
-        private readonly Dictionary<int, string> playing = new Dictionary<int, string>();
+        private readonly Dictionary<int, string> layerStates = new Dictionary<int, string>();
 
-        public void Play(string stateName, int layer, float normalizedTime) => playing[layer] = stateName;
+        public void Play(string stateName, int layer, float normalizedTime) => layerStates[layer] = stateName;
     }
 }

@@ -93,11 +93,13 @@ namespace UnityEngine
         }
 
         // LunarCabbage.cs
-        // Methods asked to run by name, each after its delay and then every repeat seconds. No frames
-        // pass here, so they are kept and none is called.
-        private readonly System.Collections.Generic.Dictionary<string, (float delay, float repeat)> repeating = new();
-
-        public void InvokeRepeating(string methodName, float time, float repeatRate) => repeating[methodName] = (time, repeatRate);
+        // No frames pass here, so the named method of the script runs once, at once, whatever the delay
+        // and the rate; a name it does not have runs nothing.
+        public void InvokeRepeating(string methodName, float time, float repeatRate)
+        {
+            System.Reflection.MethodInfo method = GetType().GetMethod(methodName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+            method?.Invoke(this, null);
+        }
     }
 
     public sealed class GameObject : Object
