@@ -318,6 +318,8 @@ public partial class Zombie
         NativeFieldInfoPtr_zombieType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "zombieType");
         NativeMethodInfoPtr_IsZombotany_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "IsZombotany", "System.Boolean");
         NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "TakeDamage", "System.Void", "System.Int32", "System.UInt32");
+        // NutBlover.cs
+        NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_Plant_Boolean_GameObject_DamageType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "TakeDamage", "System.Void", "System.Int32", "System.Int32", "Plant", "System.Boolean", "UnityEngine.GameObject", "DamageType");
     }
 
     public unsafe bool isAlive
@@ -1009,6 +1011,22 @@ public partial class Zombie
         args[0] = (IntPtr)(&damage);
         args[1] = (IntPtr)(&damageType);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // NutBlover.cs
+    private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_Plant_Boolean_GameObject_DamageType_0;
+
+    public unsafe void TakeDamage(int damage, int arg1, Plant eatingPlant, bool force, GameObject PlantKiller, global::DamageType damageType)
+    {
+        IntPtr* args = stackalloc IntPtr[6];
+        args[0] = (IntPtr)(&damage);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr(eatingPlant);
+        args[3] = (IntPtr)(&force);
+        args[4] = IL2CPP.Il2CppObjectBaseToPtr(PlantKiller);
+        args[5] = IL2CPP.Il2CppObjectBaseToPtr(damageType);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_Plant_Boolean_GameObject_DamageType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }
