@@ -353,6 +353,7 @@ public enum AdvantureLevel
     UltimateStar,
     PoolEndless = 1500,
     AutoChess = 2026,
+    Red3
 }
 
 public enum ArmorBonus
@@ -506,6 +507,8 @@ public enum EffectType
     Immune,
     Fragile,
     Imitate = 100,
+    Slow,
+    Control,
 }
 
 public enum Empowerment
@@ -530,5 +533,7 @@ public enum EquipmentType
     AutoWater,
     AutoFertilizer,
     AutoBugSpray,
-    AutoPhonograph
+    AutoPhonograph,
+    Fence,
+    NetHouse
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 
@@ -90,8 +91,11 @@ public class Mower : MonoBehaviour
 
     public LayerMask zombieLayer;
 
-    // LawnShooter.cs
-    public Mower(System.IntPtr pointer) : base(pointer)
+    public Mower()
+    {
+    }
+
+    public Mower(IntPtr pointer) : base(pointer)
     {
     }
 }

@@ -18,9 +18,14 @@ namespace UnityEngine
 
         public void Stop() => isPlaying = false;
 
-        // FrozenPear.cs: a clip played over whatever plays; the last one is kept.
-        private AudioClip oneShot;
+        // Bullet.2.cs: starts playing after delay seconds; nothing sounds, so it counts as playing.
+        public void PlayDelayed(float delay) => isPlaying = true;
 
-        public void PlayOneShot(AudioClip clip) => oneShot = clip;
+        // Bullet_melon_small.cs, BloomSharp/Source/Plant/CherrySquash.cs: plays clip once beside whatever the source plays; nothing sounds here.
+        public void PlayOneShot(AudioClip clip)
+        {
+        }
+        // FlyingDragon.cs
+        public bool loop { get; set; }
     }
 }

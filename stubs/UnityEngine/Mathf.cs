@@ -19,5 +19,26 @@ namespace UnityEngine
 
         // t is clamped to [0, 1], as in Unity.
         public static float Lerp(float a, float b, float t) => a + (b - a) * Clamp01(t);
+
+        // Bullet.2.cs
+        public const float PI = (float)System.Math.PI;
+
+        // The angle in radians of the point (x, y) from the x axis, in [-PI, PI].
+        public static float Atan2(float y, float x) => (float)System.Math.Atan2(y, x);
+
+        // Garden.cs: the largest int not above f, e.g. -0.5 gives -1.
+        public static int FloorToInt(float f) => (int)System.Math.Floor(f);
+
+        // Follow.cs, CoinSun.cs
+        // 1 for zero or more, -1 below zero, as in Unity.
+        public static float Sign(float f) => f >= 0f ? 1f : -1f;
+
+        // Rounds half to even, as Unity's (System.Math.Round) does.
+        public static int RoundToInt(float f) => (int)System.Math.Round(f);
+
+        // SunChomper.cs, UltimatePlantern.cs
+        public const float Deg2Rad = (float)(System.Math.PI / 180.0);
+
+        public static float Exp(float power) => (float)System.Math.Exp(power);
     }
 }

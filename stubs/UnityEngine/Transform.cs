@@ -113,17 +113,41 @@ namespace UnityEngine
             return children[index];
         }
 
-        // FrozenPear.cs: the child of that name, or down a path of names split by '/'; null when
-        // there is none.
+        // TowerPlant.cs
+        // The descendant at a path of child names separated by '/'; null when one step is missing.
         public Transform Find(string n)
         {
-            Transform current = this;
-            foreach (string part in n.Split('/'))
+            Transform found = this;
+            foreach (string step in n.Split('/'))
             {
-                current = current.children.Find(c => c.gameObject != null && c.gameObject.name == part);
-                if (current == null) return null;
+                found = found.children.Find(child => child.gameObject.name == step);
+                if (found == null) return null;
             }
-            return current;
+            return found;
         }
+
+        // Bullet.2.cs, Bullet_cactus.cs: the world rotation, this transform's angles turned by each parent's.
+        public Quaternion rotation
+        {
+            get => parentTransform == null ? Quaternion.Euler(angles.x, angles.y, angles.z) : parentTransform.rotation * Quaternion.Euler(angles.x, angles.y, angles.z);
+            set
+            {
+                Quaternion p = parentTransform == null ? Quaternion.identity : parentTransform.rotation;
+                localEulerAngles = (new Quaternion(-p.x, -p.y, -p.z, p.w) * value).eulerAngles;
+            }
+        }
+
+        // Garden.cs: the world rotation as Euler angles in degrees.
+        public Vector3 eulerAngles
+        {
+            get => rotation.eulerAngles;
+            set => rotation = Quaternion.Euler(value);
+        }
+
+        // AutoChessCard.cs
+        public int childCount => children.Count;
+
+        // UltimateSunGatlingPuff.cs: the topmost transform above this one (itself when it has no parent).
+        public Transform root => parentTransform == null ? this : parentTransform.root;
     }
 }
