@@ -667,4 +667,113 @@ public partial class Board
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*)IL2CPP.il2cpp_object_unbox(result);
     }
+
+    // Lava.cs, JumpSun.cs
+    private static readonly IntPtr NativeFieldInfoPtr_spots = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "spots");
+    private static readonly IntPtr NativeFieldInfoPtr_zombies = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "zombies");
+
+    public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.GameObject> spots
+    {
+        get => Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.GameObject>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spots)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spots), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Zombie> zombies
+    {
+        get => Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Zombie>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombies)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombies), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    // IZManager.cs
+    private static readonly IntPtr NativeFieldInfoPtr_boardZombies = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "boardZombies");
+
+    // The zombies of each row, one entry per row.
+    public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<ZombieRow> boardZombies
+    {
+        get => Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<ZombieRow>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boardZombies)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boardZombies), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    // One row of the board's zombies: the zombies it controls.
+    public sealed class ZombieRow : Il2CppSystem.Object
+    {
+        private static readonly IntPtr NativeFieldInfoPtr_controlObjects;
+
+        static ZombieRow()
+        {
+            Il2CppClassPointerStore<ZombieRow>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Board>.NativeClassPtr, "ZombieRow");
+            NativeFieldInfoPtr_controlObjects = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ZombieRow>.NativeClassPtr, "controlObjects");
+        }
+
+        public ZombieRow(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public unsafe Il2CppSystem.Collections.Generic.List<Zombie> controlObjects
+        {
+            get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Zombie>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controlObjects)));
+            set
+            {
+                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controlObjects), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+    }
+
+    // LourFly.cs
+    private static readonly IntPtr NativeFieldInfoPtr_myRect = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "myRect");
+
+    public unsafe UnityEngine.Rect myRect
+    {
+        get => *(UnityEngine.Rect*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myRect));
+        set => *(UnityEngine.Rect*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myRect)) = value;
+    }
+
+    // MagnetNut.cs
+    private static readonly IntPtr NativeFieldInfoPtr_bulletArray = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "bulletArray");
+
+    // The board's bullets: read from the native list into a new managed list; setting it stores a
+    // new native list of the given bullets.
+    public unsafe System.Collections.Generic.List<Bullet> bulletArray
+    {
+        get
+        {
+            var native = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Bullet>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bulletArray)));
+            var bullets = new System.Collections.Generic.List<Bullet>();
+            if (native != null)
+            {
+                for (int i = 0; i < native.Count; i++)
+                {
+                    bullets.Add(native[i]);
+                }
+            }
+            return bullets;
+        }
+        set
+        {
+            Il2CppSystem.Collections.Generic.List<Bullet> native = null;
+            if (value != null)
+            {
+                native = new Il2CppSystem.Collections.Generic.List<Bullet>();
+                foreach (Bullet bullet in value)
+                {
+                    native.Add(bullet);
+                }
+            }
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bulletArray), IL2CPP.Il2CppObjectBaseToPtr(native));
+        }
+    }
 }

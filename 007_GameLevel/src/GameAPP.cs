@@ -41,6 +41,8 @@ public class GameAPP : MonoBehaviour
         NativeFieldInfoPtr_particlePrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "particlePrefab");
         NativeMethodInfoPtr_Instance_Public_Static_GameAPP_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, false, "Instance", "GameAPP");
         NativeFieldInfoPtr_opacityShader = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "opacityShader");
+        // Lava.cs
+        NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "board");
     }
 
     public GameAPP(IntPtr pointer) : base(pointer)
@@ -110,5 +112,22 @@ public class GameAPP : MonoBehaviour
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_opacityShader), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
+    }
+
+    // Lava.cs
+    private static readonly IntPtr NativeFieldInfoPtr_board;
+
+    /// <summary>
+    /// The board of the level being played. Null while the native field is unset.
+    /// </summary>
+    public unsafe static Board board
+    {
+        get
+        {
+            IntPtr intPtr;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_board, (void*)(&intPtr));
+            return intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<Board>(intPtr) : null;
+        }
+        set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_board, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 }

@@ -11,7 +11,8 @@ public class LanguageManager : Il2CppSystem.Object
 
     private static readonly IntPtr NativeMethodInfoPtr_GetUltimateMelon_Public_String_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_GetReplaceString_Public_String_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetUltimateMelon_Public_String_0;
 
     static LanguageManager()
     {
@@ -19,6 +20,8 @@ public class LanguageManager : Il2CppSystem.Object
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LanguageManager>.NativeClassPtr);
         NativeFieldInfoPtr__instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LanguageManager>.NativeClassPtr, "_instance");
         NativeMethodInfoPtr_GetUltimateMelon_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LanguageManager>.NativeClassPtr, false, "GetUltimateMelon", "System.String");
+        NativeMethodInfoPtr_GetUltimateMelon_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LanguageManager>.NativeClassPtr, false, "GetUltimateMelon", "System.String");
+        // DoomTorch.cs
         NativeMethodInfoPtr_GetReplaceString_Public_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LanguageManager>.NativeClassPtr, false, "GetReplaceString", "System.String", "System.String");
     }
 
@@ -46,6 +49,9 @@ public class LanguageManager : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.Il2CppStringToManaged(result);
     }
+
+    // DoomTorch.cs
+    private static readonly IntPtr NativeMethodInfoPtr_GetReplaceString_Public_String_String_0;
 
     public unsafe string GetReplaceString(string text)
     {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 
 namespace UnityEngine
 {
-    public class Transform : Component
+    public class Transform : Component, System.Collections.IEnumerable
     {
         private Transform parentTransform;
         private readonly List<Transform> children = new List<Transform>();
@@ -113,7 +113,7 @@ namespace UnityEngine
             return children[index];
         }
 
-        // TowerPlant.cs, FrozenPear.cs, CloneMorePlantsR5/Plants/UltimateSunNut.cs
+        // TowerPlant.cs
         // The descendant at a path of child names separated by '/'; null when one step is missing.
         public Transform Find(string n)
         {
@@ -163,5 +163,35 @@ namespace UnityEngine
         // AutoChessMenu.cs, InitBoard.cs
         // foreach over a transform visits its children in order, as in Unity.
         public System.Collections.IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();
+
+        // Bullet.2.cs, Bullet_cactus.cs: the world rotation, this transform's angles turned by each parent's.
+        public Quaternion rotation
+        {
+            get => parentTransform == null ? Quaternion.Euler(angles.x, angles.y, angles.z) : parentTransform.rotation * Quaternion.Euler(angles.x, angles.y, angles.z);
+            set
+            {
+                Quaternion p = parentTransform == null ? Quaternion.identity : parentTransform.rotation;
+                localEulerAngles = (new Quaternion(-p.x, -p.y, -p.z, p.w) * value).eulerAngles;
+            }
+        }
+
+        // Garden.cs: the world rotation as Euler angles in degrees.
+        public Vector3 eulerAngles
+        {
+            get => rotation.eulerAngles;
+            set => rotation = Quaternion.Euler(value);
+        }
+
+        // AutoChessCard.cs
+        public int childCount => children.Count;
+
+        // UltimateSunGatlingPuff.cs: the topmost transform above this one (itself when it has no parent).
+        public Transform root => parentTransform == null ? this : parentTransform.root;
+
+        // PetGargantuar.cs: its children, in order, as Unity's Transform enumerates them.
+        public System.Collections.IEnumerator GetEnumerator() => children.GetEnumerator();
+
+        // The place among its parent's children; 0 with no parent.
+        public int GetSiblingIndex() => parentTransform == null ? 0 : parentTransform.children.IndexOf(this);
     }
 }
