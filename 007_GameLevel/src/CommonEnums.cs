@@ -465,6 +465,8 @@ public enum ChessType
     EnumValue4,
     EnumValue5,
     EnumValue6,
+    // ChessManager.cs
+    Player,
 }
 
 public enum CrackStatus

@@ -51,5 +51,7 @@ public enum PlantType
     Fumigelus,
     Flytrap,
     Pineconifer,
-    Snapcano
+    Snapcano,
+    // ChessManager.cs
+    将军
 }

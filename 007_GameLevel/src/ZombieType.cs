@@ -1,3 +1,5 @@
 public enum ZombieType
 {
+    // ChessManager.cs
+    Zombie
 }

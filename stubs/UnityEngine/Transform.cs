@@ -119,5 +119,27 @@ namespace UnityEngine
         // AutoChessMenu.cs, InitBoard.cs
         // foreach over a transform visits its children in order, as in Unity.
         public System.Collections.IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();
+
+        // ChessManager.cs
+        // The descendant at a path of child names separated by '/', or null.
+        public Transform Find(string n)
+        {
+            Transform current = this;
+            foreach (string part in n.Split('/'))
+            {
+                Transform next = null;
+                foreach (Transform child in current.children)
+                {
+                    if (child.gameObject.name == part)
+                    {
+                        next = child;
+                        break;
+                    }
+                }
+                if (next == null) return null;
+                current = next;
+            }
+            return current;
+        }
     }
 }

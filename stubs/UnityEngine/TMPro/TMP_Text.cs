@@ -13,4 +13,9 @@ public class TMP_Text : MaskableGraphic
     public virtual string text { get; set; }
 
     public void SetText(string sourceText, bool syncTextInputBox = true) => text = sourceText;
+
+    // ChessManager.cs
+    public float fontSize { get; set; } = 36f;
+
+    public TextAlignmentOptions alignment { get; set; }
 }
