@@ -14,6 +14,9 @@ public partial class TMP_InputField : Selectable
     {
         Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TMP_InputField");
         NativeMethodInfoPtr_SetToCustomIfContentTypeIsNot_Protected_Void_Il2CppStructArray_1_ContentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "SetToCustomIfContentTypeIsNot", "System.Void", "TMPro.TMP_InputField.ContentType[]");
+        // CustomMenuPage_shooting.cs (part 007)
+        NativeMethodInfoPtr_get_text_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_text", "System.String");
+        NativeMethodInfoPtr_set_text_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "set_text", "System.Void", "System.String");
     }
 
     public TMP_InputField(IntPtr pointer) : base(pointer)
@@ -32,5 +35,28 @@ public partial class TMP_InputField : Selectable
 
     public enum ContentType : int
     {
+    }
+
+    // CustomMenuPage_shooting.cs (part 007)
+    private static readonly IntPtr NativeMethodInfoPtr_get_text_Public_get_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_text_Public_set_Void_String_0;
+
+    public unsafe string text
+    {
+        get
+        {
+            IntPtr exc = default;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_text_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return IL2CPP.Il2CppStringToManaged(result);
+        }
+        set
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+            IntPtr exc = default;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_text_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
     }
 }

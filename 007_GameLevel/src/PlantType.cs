@@ -53,5 +53,7 @@ public enum PlantType
     Pineconifer,
     Snapcano,
     // ChessManager.cs
-    将军
+    将军,
+    // CustomMenuPage_shooting.cs
+    Shadow_small_puff_shroom
 }

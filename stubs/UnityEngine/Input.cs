@@ -11,6 +11,12 @@ namespace UnityEngine
 
         public static bool GetKeyDown(KeyCode key) => keysDown.Contains(key);
 
+        // CustomMenuPage_shooting.cs
+        // The keys held down now.
+        public static readonly HashSet<KeyCode> keysHeld = new HashSet<KeyCode>();
+
+        public static bool GetKey(KeyCode key) => keysHeld.Contains(key);
+
         public static int touchCount { get; set; }
 
         public static Vector3 mousePosition { get; set; }
