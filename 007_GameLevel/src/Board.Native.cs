@@ -532,4 +532,117 @@ public partial class Board
         get => *(UnityEngine.Rect*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myRect));
         set => *(UnityEngine.Rect*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myRect)) = value;
     }
+
+    // Lunar.cs
+    private static readonly IntPtr NativeFieldInfoPtr_width = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "width");
+    private static readonly IntPtr NativeFieldInfoPtr_height = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "height");
+    private static readonly IntPtr NativeFieldInfoPtr_BreedingMode = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "BreedingMode");
+    private static readonly IntPtr NativeFieldInfoPtr_MaxWaveHp = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "MaxWaveHp");
+    private static readonly IntPtr NativeFieldInfoPtr_WaveHp = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "WaveHp");
+    private static readonly IntPtr NativeFieldInfoPtr_WaveMaxHp = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "WaveMaxHp");
+    private static readonly IntPtr NativeFieldInfoPtr_LawnMowers = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "LawnMowers");
+    private static readonly IntPtr NativeMethodInfoPtr_GenericPlant_Public_Plant_Int32_Int32_Plants_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "GenericPlant", "Plant", "System.Int32", "System.Int32", "Plants");
+    private static readonly IntPtr NativeMethodInfoPtr_GenericZombie_Public_Zombie_Int32_Int32_ZombieType_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "GenericZombie", "Zombie", "System.Int32", "System.Int32", "ZombieType");
+    private static readonly IntPtr NativeMethodInfoPtr_GetAllZombies_Public_List_1_Zombie_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "GetAllZombies", "System.Collections.Generic.List<Zombie>");
+    private static readonly IntPtr NativeMethodInfoPtr_GetAllZombiesByLine_Public_List_1_Zombie_Int32_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "GetAllZombiesByLine", "System.Collections.Generic.List<Zombie>", "System.Int32");
+    private static readonly IntPtr NativeMethodInfoPtr_AddPlantToBoxAtPosition_Public_Void_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "AddPlantToBoxAtPosition", "System.Void", "System.Int32", "System.Int32", "System.Int32");
+
+    public unsafe int width
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_width));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_width)) = value;
+    }
+
+    public unsafe int height
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_height));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_height)) = value;
+    }
+
+    public unsafe bool BreedingMode
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BreedingMode));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BreedingMode)) = value;
+    }
+
+    public unsafe float MaxWaveHp
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxWaveHp));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxWaveHp)) = value;
+    }
+
+    public unsafe float WaveHp
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WaveHp));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WaveHp)) = value;
+    }
+
+    public unsafe float WaveMaxHp
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WaveMaxHp));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WaveMaxHp)) = value;
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.List<Mower> LawnMowers
+    {
+        get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Mower>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LawnMowers)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LawnMowers), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    // The boxes of the board by column and row. A two-dimensional array, which the interop layer
+    // does not wrap, so it is kept on this wrapper; the object pool hands back this wrapper for
+    // the same native board.
+    public Box[,] Boxes { get; set; }
+
+    public unsafe Plant GenericPlant(int column, int row, Plants plant)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&column);
+        args[1] = (IntPtr)(&row);
+        args[2] = (IntPtr)(&plant);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenericPlant_Public_Plant_Int32_Int32_Plants_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Plant>(result);
+    }
+
+    public unsafe Zombie GenericZombie(int column, int row, ZombieType zombieType)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&column);
+        args[1] = (IntPtr)(&row);
+        args[2] = (IntPtr)(&zombieType);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenericZombie_Public_Zombie_Int32_Int32_ZombieType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Zombie>(result);
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.List<Zombie> GetAllZombies()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllZombies_Public_List_1_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Zombie>>(result);
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.List<Zombie> GetAllZombiesByLine(int line)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&line);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllZombiesByLine_Public_List_1_Zombie_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Zombie>>(result);
+    }
+
+    public unsafe void AddPlantToBoxAtPosition(int plantId, int column, int row)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&plantId);
+        args[1] = (IntPtr)(&column);
+        args[2] = (IntPtr)(&row);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPlantToBoxAtPosition_Public_Void_Int32_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
 }

@@ -29,6 +29,8 @@ public class LunarLine : UnityEngine.MonoBehaviour {
         NativeMethodInfoPtr_NormalUpdate_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<LunarLine>.NativeClassPtr, 100666439);
         NativeMethodInfoPtr_AttackUpdate_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<LunarLine>.NativeClassPtr, 100666440);
         NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<LunarLine>.NativeClassPtr, 100666441);
+        // Lunar.cs
+        NativeFieldInfoPtr_Exist = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LunarLine>.NativeClassPtr, "Exist");
     }
 
     /// <summary>
@@ -133,5 +135,13 @@ public class LunarLine : UnityEngine.MonoBehaviour {
         // Turns a native exception from the call into a managed one instead of letting it go
         // unnoticed.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    // Lunar.cs
+    private static readonly nint NativeFieldInfoPtr_Exist;
+
+    public unsafe bool Exist {
+        get => *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Exist));
+        set => *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Exist)) = value;
     }
 }

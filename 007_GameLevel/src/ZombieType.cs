@@ -1,5 +1,12 @@
 public enum ZombieType
 {
     // ChessManager.cs
-    Zombie
+    Zombie,
+    // Lunar.cs
+    MachineryZombie,
+    CatapultPlant,
+    DrZomboss,
+    GatlingPlant,
+    Imp,
+    BucketheadZombie
 }

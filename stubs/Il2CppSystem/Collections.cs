@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem.Collections.Generic;
 
-public class List<T> : Object
+public class List<T> : Object, System.Collections.Generic.IEnumerable<T>
 {
     private readonly System.Collections.Generic.List<T> items = new();
 
@@ -43,6 +43,13 @@ public class List<T> : Object
     public bool Contains(T item) => items.Contains(item);
 
     public System.Collections.Generic.List<T>.Enumerator GetEnumerator() => items.GetEnumerator();
+
+    // Lunar.cs: LINQ over the list, and ForEach with a managed action (the form the files write).
+    System.Collections.Generic.IEnumerator<T> System.Collections.Generic.IEnumerable<T>.GetEnumerator() => items.GetEnumerator();
+
+    System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => items.GetEnumerator();
+
+    public void ForEach(System.Action<T> action) => items.ForEach(action);
 
     public sealed class Enumerator : ValueType
     {

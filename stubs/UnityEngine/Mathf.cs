@@ -26,5 +26,8 @@ namespace UnityEngine
 
         // Rounds half to even, as Unity's (System.Math.Round) does.
         public static int RoundToInt(float f) => (int)System.Math.Round(f);
+
+        // Lunar.cs
+        public static int FloorToInt(float f) => (int)System.Math.Floor(f);
     }
 }

@@ -35,5 +35,9 @@ namespace UnityEngine
                 }
             }
         }
+
+        // Lunar.cs
+        // Range for ints under the name Unity's native binding has.
+        public static int RandomRangeInt(int minInclusive, int maxExclusive) => Range(minInclusive, maxExclusive);
     }
 }
