@@ -47,6 +47,11 @@ public enum PlantType
     Marigold,
     MelonPult,
     AloeVera,
+    // AutoChessCard.cs
+    Fumigelus,
+    Flytrap,
+    Pineconifer,
+    Snapcano,
     Hellcup,
     Bush,
     LeienPlant,
@@ -58,9 +63,8 @@ public enum PlantType
     SuperBrains,
     UltimateMelon,
     UltimateTallNut,
-    // AutoChessCard.cs
-    Fumigelus,
-    Flytrap,
-    Pineconifer,
-    Snapcano,
+    // ChessManager.cs
+    将军,
+    // CustomMenuPage_shooting.cs
+    Shadow_small_puff_shroom,
 }

@@ -64,6 +64,13 @@ public class List<T> : Object, System.Collections.Generic.IEnumerable<T>
         foreach (T item in items.ToArray()) action(item);
     }
 
+    // Lunar.cs: LINQ over the list, and ForEach with a managed action (the form the files write).
+    System.Collections.Generic.IEnumerator<T> System.Collections.Generic.IEnumerable<T>.GetEnumerator() => items.GetEnumerator();
+
+    System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => items.GetEnumerator();
+
+    public void ForEach(System.Action<T> action) => items.ForEach(action);
+
     public sealed class Enumerator : ValueType
     {
         public Enumerator(IntPtr pointer) : base(pointer)

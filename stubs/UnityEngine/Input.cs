@@ -34,6 +34,12 @@ namespace UnityEngine
 
         public static bool GetMouseButtonUp(int button) => MouseButtonsUp.Contains(button);
 
+        // CustomMenuPage_shooting.cs
+        // The keys held down now.
+        public static readonly HashSet<KeyCode> keysHeld = new HashSet<KeyCode>();
+
+        public static bool GetKey(KeyCode key) => keysHeld.Contains(key);
+
         public static int touchCount { get; set; }
 
         public static Vector3 mousePosition { get; set; }
