@@ -131,4 +131,47 @@ public class Bullet : MonoBehaviour
     public void CannonBulletUpdate() { }
     public void RightFreeUpdate() { }
     public void ConvoluteUpdate() { }
+    // Bullet.2.cs: where the bullet was, which Bullet_snowPea heads its trail away from.
+    public Vector3 lastPos { get; set; }
+    // Bullet_melon_small.cs: the sound of a hit, what rides along with a hit, and the bullet's end.
+    public AudioClip audioClipHit { get; set; }
+    public object theExtraData { get; set; }
+    public void DestroyBullet() => Destroy(gameObject);
+
+    // LourFly.cs
+    // The enemy this bullet's raycast has picked, if any.
+    public Zombie enemyRaycastTarget { get; set; }
+
+    // The bullet's type under a shorter name.
+    public BulletType type
+    {
+        get => theBulletType;
+        set => theBulletType = value;
+    }
+
+    // SeaFume.cs, UltimateSunGatlingPuff.cs
+    public float speed { get; set; }
+    public GameObject owner { get; set; }
+
+    // Gives the bullet its damage, its speed and the object that shot it; returns the bullet.
+    public Bullet Init(int damage, float baseDamage, float speed, GameObject owner)
+    {
+        this._damage = damage;
+        this.damage = baseDamage;
+        this.speed = speed;
+        this.owner = owner;
+        return this;
+    }
+
+    // UltimateMelon.cs, UltimateMinigun.cs
+    public int attack { get; set; }
+
+    // Turns the bullet's collider on, so that it can hit.
+    public void ColliderOn()
+    {
+        if (this.col != null)
+        {
+            this.col.enabled = true;
+        }
+    }
 }

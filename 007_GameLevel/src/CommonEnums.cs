@@ -507,6 +507,8 @@ public enum EffectType
     Immune,
     Fragile,
     Imitate = 100,
+    Slow,
+    Control,
 }
 
 public enum Empowerment
@@ -531,5 +533,7 @@ public enum EquipmentType
     AutoWater,
     AutoFertilizer,
     AutoBugSpray,
-    AutoPhonograph
+    AutoPhonograph,
+    Fence,
+    NetHouse
 }

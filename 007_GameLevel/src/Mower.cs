@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 
@@ -15,7 +16,7 @@ public class Mower : MonoBehaviour
     {
     }
 
-    protected virtual void Update()
+    public virtual void Update()
     {
         this.MoveWaterUpdate();             
     }
@@ -55,7 +56,7 @@ public class Mower : MonoBehaviour
 		}        
     }
 
-    protected virtual void AttackZombie(Zombie zombie)
+    public virtual void AttackZombie(Zombie zombie)
     {
 		zombie.DropDown();
 		started = true;
@@ -89,4 +90,12 @@ public class Mower : MonoBehaviour
     public Animator anim;
 
     public LayerMask zombieLayer;
+
+    public Mower()
+    {
+    }
+
+    public Mower(IntPtr pointer) : base(pointer)
+    {
+    }
 }

@@ -268,6 +268,40 @@ public partial class Zombie
         NativeFieldInfoPtr_frozenTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "frozenTimer");
         NativeMethodInfoPtr_DropDown_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "DropDown", "System.Void");
         NativeMethodInfoPtr_TakeDamage_Public_Void_Single_PlantType_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "TakeDamage", "System.Void", "System.Single", "PlantType", "System.Boolean");
+        // Bullet.2.cs
+        NativeFieldInfoPtr_SlowTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "SlowTime");
+        NativeMethodInfoPtr_GetHurt_Public_Void_Single_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "GetHurt", "System.Void", "System.Single", "System.Int32");
+        // Bullet_cactus.cs
+        NativeFieldInfoPtr_curGrid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "curGrid");
+        NativeMethodInfoPtr_LeaveOldGrid_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "LeaveOldGrid", "System.Void");
+        NativeMethodInfoPtr_UpdateAgentPosition_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "UpdateAgentPosition", "System.Void");
+        NativeMethodInfoPtr_AddAttackSpeedDebuff_Public_Void_Single_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "AddAttackSpeedDebuff", "System.Void", "System.Single", "System.Single", "System.Boolean");
+        // PoisonEffect.cs, PortalEffect.cs
+        NativeFieldInfoPtr_fairAI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "fairAI");
+        NativeFieldInfoPtr_headAnim = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "headAnim");
+        NativeMethodInfoPtr_ChangeState_Public_Void_ZombieState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ChangeState", "System.Void", "ZombieState");
+        NativeMethodInfoPtr_RemoveEffect_Public_Void_ZombieEffect_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "RemoveEffect", "System.Void", "ZombieEffect");
+        // LegionSniperZombie.cs
+        NativeMethodInfoPtr_FirstArmorTakeDamage_Public_Virtual_New_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "FirstArmorTakeDamage", "System.Int32", "System.Int32", "System.Int32");
+        // JumpSun.cs
+        NativeFieldInfoPtr_currentRect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "currentRect");
+        NativeMethodInfoPtr_Attack_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Attack", "System.Void", "System.Int32");
+        // IZManager.cs
+        NativeFieldInfoPtr_Hp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "Hp");
+        // FlyingDragon.cs
+        NativeFieldInfoPtr_Ice = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "Ice");
+        NativeFieldInfoPtr_dead = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "dead");
+        NativeFieldInfoPtr_weakness = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "weakness");
+        NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "TakeDamage", "System.Void", "System.Int32", "System.Int32", "System.String");
+        // UltimateJacksonTurn.cs
+        NativeFieldInfoPtr_direction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "direction");
+        NativeMethodInfoPtr_GenerateZombieAnimator_Public_Void_Single_Single_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "GenerateZombieAnimator", "System.Void", "System.Single", "System.Single", "System.Int32", "System.Boolean");
+        // SeaFume.cs
+        NativeFieldInfoPtr_eatable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "eatable");
+        NativeFieldInfoPtr__die = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "_die");
+        NativeFieldInfoPtr_shaderCtrl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "shaderCtrl");
+        // BloomSharp/Source/Plant/CherrySquash.cs
+        NativeMethodInfoPtr_BecomeCharred_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "BecomeCharred", "System.Void", "System.Boolean");
     }
 
     public unsafe bool isAlive
@@ -607,6 +641,254 @@ public partial class Zombie
         args[0] = (IntPtr)(&arg0);
         args[1] = (IntPtr)(&knockBackReason1);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_KnockBack_Public_Virtual_New_Void_Single_KnockBackReason_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // Bullet.2.cs
+    private static readonly IntPtr NativeFieldInfoPtr_SlowTime;
+    private static readonly IntPtr NativeMethodInfoPtr_GetHurt_Public_Void_Single_Int32_0;
+
+    public unsafe float SlowTime
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SlowTime));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SlowTime)) = value;
+    }
+
+    public unsafe void GetHurt(float arg0, int arg1)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHurt_Public_Void_Single_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // Bullet_cactus.cs
+    private static readonly IntPtr NativeFieldInfoPtr_curGrid;
+    private static readonly IntPtr NativeMethodInfoPtr_LeaveOldGrid_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateAgentPosition_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AddAttackSpeedDebuff_Public_Void_Single_Single_Boolean_0;
+
+    public unsafe Vector2Int curGrid
+    {
+        get => *(Vector2Int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curGrid));
+        set => *(Vector2Int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curGrid)) = value;
+    }
+
+    public unsafe void LeaveOldGrid()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LeaveOldGrid_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void UpdateAgentPosition()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAgentPosition_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void AddAttackSpeedDebuff(float arg0, float arg1, bool arg2)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAttackSpeedDebuff_Public_Void_Single_Single_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // PoisonEffect.cs, PortalEffect.cs
+    private static readonly IntPtr NativeFieldInfoPtr_fairAI;
+    private static readonly IntPtr NativeFieldInfoPtr_headAnim;
+    private static readonly IntPtr NativeMethodInfoPtr_ChangeState_Public_Void_ZombieState_0;
+    private static readonly IntPtr NativeMethodInfoPtr_RemoveEffect_Public_Void_ZombieEffect_0;
+
+    public unsafe FairAI fairAI
+    {
+        get
+        {
+            nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fairAI));
+            return pointer == 0 ? null : Il2CppObjectPool.Get<FairAI>(pointer);
+        }
+        set
+        {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fairAI), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Animator headAnim
+    {
+        get
+        {
+            nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_headAnim));
+            return pointer == 0 ? null : Il2CppObjectPool.Get<Animator>(pointer);
+        }
+        set
+        {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_headAnim), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe void ChangeState(ZombieState zombieState0)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&zombieState0);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeState_Public_Void_ZombieState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void RemoveEffect(ZombieEffect zombieEffect0)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(zombieEffect0);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveEffect_Public_Void_ZombieEffect_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // LegionSniperZombie.cs
+    private static readonly IntPtr NativeMethodInfoPtr_FirstArmorTakeDamage_Public_Virtual_New_Int32_Int32_Int32_0;
+
+    public virtual unsafe int FirstArmorTakeDamage(int arg0, int arg1)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_FirstArmorTakeDamage_Public_Virtual_New_Int32_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    // JumpSun.cs
+    private static readonly IntPtr NativeFieldInfoPtr_currentRect;
+    private static readonly IntPtr NativeMethodInfoPtr_Attack_Public_Void_Int32_0;
+
+    public unsafe Rect currentRect
+    {
+        get => *(Rect*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentRect));
+        set => *(Rect*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentRect)) = value;
+    }
+
+    public unsafe void Attack(int damage)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&damage);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Attack_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // IZManager.cs
+    private static readonly IntPtr NativeFieldInfoPtr_Hp;
+
+    public unsafe float Hp
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hp));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hp)) = value;
+    }
+
+    // FlyingDragon.cs
+    private static readonly IntPtr NativeFieldInfoPtr_Ice;
+    private static readonly IntPtr NativeFieldInfoPtr_dead;
+    private static readonly IntPtr NativeFieldInfoPtr_weakness;
+    private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_String_0;
+
+    public enum ZombieWeakType
+    {
+        FireRapidly
+    }
+
+    public unsafe bool Ice
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Ice));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Ice)) = value;
+    }
+
+    public unsafe bool dead
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dead));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dead)) = value;
+    }
+
+    public unsafe ZombieWeakType weakness
+    {
+        get => *(ZombieWeakType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weakness));
+        set => *(ZombieWeakType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weakness)) = value;
+    }
+
+    public unsafe void TakeDamage(int damage, int damageType, string source)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&damage);
+        args[1] = (IntPtr)(&damageType);
+        args[2] = IL2CPP.ManagedStringToIl2Cpp(source);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // UltimateJacksonTurn.cs
+    static nint NativeFieldInfoPtr_direction;
+
+    static nint NativeMethodInfoPtr_GenerateZombieAnimator_Public_Void_Single_Single_Int32_Boolean_0;
+
+    public unsafe float direction
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_direction));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_direction)) = value;
+    }
+
+    public unsafe void GenerateZombieAnimator(float arg0, float arg1, int arg2, bool arg3)
+    {
+        IntPtr* args = stackalloc IntPtr[4];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        args[3] = (IntPtr)(&arg3);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateZombieAnimator_Public_Void_Single_Single_Int32_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // SeaFume.cs
+    static nint NativeFieldInfoPtr_eatable;
+
+    static nint NativeFieldInfoPtr__die;
+
+    static nint NativeFieldInfoPtr_shaderCtrl;
+
+    public unsafe bool eatable
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eatable));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eatable)) = value;
+    }
+
+    public unsafe bool _die
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__die));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__die)) = value;
+    }
+
+    public unsafe ZombieShaderCtrl shaderCtrl
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shaderCtrl));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<ZombieShaderCtrl>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shaderCtrl), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    // BloomSharp/Source/Plant/CherrySquash.cs
+    private static readonly IntPtr NativeMethodInfoPtr_BecomeCharred_Public_Void_Boolean_0;
+
+    public unsafe void BecomeCharred(bool arg0)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BecomeCharred_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }
