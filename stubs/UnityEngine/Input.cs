@@ -26,24 +26,6 @@ namespace UnityEngine
 
         public static Vector3 mousePosition { get; set; }
 
-        public static bool GetKey(KeyCode key) => KeysHeld.Contains(key);
-
-        public static bool GetMouseButton(int button) => MouseButtonsHeld.Contains(button);
-
-        public static bool GetMouseButtonDown(int button) => MouseButtonsDown.Contains(button);
-
-        public static bool GetMouseButtonUp(int button) => MouseButtonsUp.Contains(button);
-
-        // CustomMenuPage_shooting.cs
-        // The keys held down now.
-        public static readonly HashSet<KeyCode> keysHeld = new HashSet<KeyCode>();
-
-        public static bool GetKey(KeyCode key) => keysHeld.Contains(key);
-
-        public static int touchCount { get; set; }
-
-        public static Vector3 mousePosition { get; set; }
-
         // Garden.cs
         // Keys held down, and the mouse buttons (0 left, 1 right) held, pressed this frame and
         // released this frame; the mouse's position on the screen, in pixels.
@@ -51,6 +33,14 @@ namespace UnityEngine
         public static readonly HashSet<int> MouseButtonsHeld = new HashSet<int>();
         public static readonly HashSet<int> MouseButtonsDown = new HashSet<int>();
         public static readonly HashSet<int> MouseButtonsUp = new HashSet<int>();
+
+        public static bool GetKey(KeyCode key) => KeysHeld.Contains(key);
+
+        public static bool GetMouseButton(int button) => MouseButtonsHeld.Contains(button);
+
+        public static bool GetMouseButtonDown(int button) => MouseButtonsDown.Contains(button);
+
+        public static bool GetMouseButtonUp(int button) => MouseButtonsUp.Contains(button);
 
         public static bool GetKey(KeyCode key) => KeysHeld.Contains(key);
 
