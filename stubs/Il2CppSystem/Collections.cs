@@ -65,6 +65,26 @@ public class List<T> : Object
         {
         }
     }
+
+    // Garden.cs: a new list of the items match accepts, in order.
+    public List<T> FindAll(Predicate<T> match)
+    {
+        var result = new List<T>();
+        foreach (T item in items)
+            if (match.Invoke(item))
+                result.Add(item);
+        return result;
+    }
+
+    // Roof3Strategy.cs
+    public static implicit operator List<T>(System.Collections.Generic.List<T> list)
+    {
+        if (list == null)
+            return null;
+        var result = new List<T>();
+        result.items.AddRange(list);
+        return result;
+    }
 }
 
 public class Dictionary<TKey, TValue> : Object
@@ -108,4 +128,10 @@ public class Dictionary<TKey, TValue> : Object
         {
         }
     }
+
+    // Garden.cs: the keys, and the values in the same order.
+    public System.Collections.Generic.Dictionary<TKey, TValue>.KeyCollection Keys => entries.Keys;
+
+    // Garden.cs, MagnetNut.cs, MagnetPumpkin.cs: the values, in the order their keys were added.
+    public System.Collections.Generic.Dictionary<TKey, TValue>.ValueCollection Values => entries.Values;
 }

@@ -8,5 +8,9 @@ namespace UnityEngine
         public Behaviour(IntPtr pointer) : base(pointer)
         {
         }
+
+        // UltimateMinigun.cs, LilyPad.cs: only the flag, as Unity keeps it.
+        // UltimateMelon.cs (Bullet.ColliderOn): a behaviour is enabled until it is turned off.
+        public bool enabled { get; set; } = true;
     }
 }

@@ -12,7 +12,7 @@ namespace UnityEngine
         // Plain state: no layout pass runs here. Unity's default: the pivot at the centre.
         public Vector2 pivot { get; set; } = new Vector2(0.5f, 0.5f);
 
-        // GameLevel/CustomMenuPage_event.cs, RhythmGameEditor/NoteObject.cs
+        // Chess.cs, JumpSun.cs, GameLevel/CustomMenuPage_event.cs, RhythmGameEditor/NoteObject.cs
         // Unity's defaults for a new RectTransform: anchored at the centre, 100 x 100.
         public Vector2 anchoredPosition { get; set; }
         public Vector2 sizeDelta { get; set; } = new Vector2(100f, 100f);

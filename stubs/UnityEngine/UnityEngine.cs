@@ -39,8 +39,11 @@ namespace UnityEngine
             return copy;
         }
 
-        // CloneMorePlantsR5/Plants/UltimateSunNut.cs: a copy put under the parent at that world
-        // position and rotation.
+        // JumpSun.cs
+        // No frames pass here, so a delayed destroy marks the object at once.
+        public static void Destroy(Object obj, float t) => Destroy(obj);
+        // NutTorch.cs, NuclearSquash.cs, NuclearDoomCherry.cs: a copy placed at position, turned by
+        // rotation, under parent.
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
         {
             T copy = Instantiate(original);
@@ -49,7 +52,7 @@ namespace UnityEngine
             {
                 t.SetParent(parent, false);
                 t.position = position;
-                t.rotation = rotation;
+                t.localEulerAngles = rotation.eulerAngles;
             }
             return copy;
         }
@@ -114,6 +117,13 @@ namespace UnityEngine
             lock (live) live.Add(this);
         }
 
+        // AutoChessCard.cs, LourFly.cs
+        // A new empty object with that name.
+        public GameObject(string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
+        {
+            this.name = name;
+        }
+
         public string tag { get; set; }
 
         public static Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<GameObject> FindGameObjectsWithTag(string tag)
@@ -133,6 +143,14 @@ namespace UnityEngine
                 if (component is T found)
                     return found;
             return default;
+        }
+
+        // Component.GetComponentsInChildren: every component of type T on this object.
+        internal void CollectComponents<T>(System.Collections.Generic.List<T> found)
+        {
+            foreach (Component component in components)
+                if (component is T match)
+                    found.Add(match);
         }
 
         // Every object has a Transform, made with it when the object is first asked for one.
@@ -229,5 +247,8 @@ namespace UnityEngine
         public static void LogError(object message) => Console.Error.WriteLine(message);
 
         public static void Log(object message) => Console.WriteLine(message);
+
+        // FlyingDragon.cs
+        public static void LogWarning(object message) => Console.WriteLine(message);
     }
 }
