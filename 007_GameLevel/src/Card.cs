@@ -1,5 +1,7 @@
+using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 
 public class Card : global::UnityEngine.MonoBehaviour
 {
@@ -41,6 +43,8 @@ public class Card : global::UnityEngine.MonoBehaviour
 		NativeFieldInfoPtr_dontdestory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Card>.NativeClassPtr, "dontdestory");
 		NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Card>.NativeClassPtr, 100665415);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Card>.NativeClassPtr, 100665416);
+		// StarRelicAndCard/DroppedCard.cs
+		NativeMethodInfoPtr_DrawPlayCard_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Card>.NativeClassPtr, false, "DrawPlayCard", "System.Void");
 	}
 
 	/// <summary>
@@ -63,5 +67,14 @@ public class Card : global::UnityEngine.MonoBehaviour
 		{
 			*(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dontdestory)) = value;
 		}
+	}
+
+	// StarRelicAndCard/DroppedCard.cs
+	private static readonly nint NativeMethodInfoPtr_DrawPlayCard_Public_Void_0;
+
+	public unsafe void DrawPlayCard()
+	{
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawPlayCard_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -531,6 +531,12 @@ public unsafe class CardUI : MonoBehaviour
         NativeMethodInfoPtr_ChangeCardSprite_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CardUI>.NativeClassPtr, 100665431);
         NativeMethodInfoPtr_UseOnce_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CardUI>.NativeClassPtr, 100665432);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CardUI>.NativeClassPtr, 100665433);
+        // StarRelicAndCard/DroppedCard.cs
+        NativeFieldInfoPtr_playable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardUI>.NativeClassPtr, "playable");
+        NativeFieldInfoPtr_awayMouse = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardUI>.NativeClassPtr, "awayMouse");
+        NativeFieldInfoPtr_card = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardUI>.NativeClassPtr, "card");
+        NativeFieldInfoPtr_owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardUI>.NativeClassPtr, "owner");
+        NativeMethodInfoPtr_UnhoverCard_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardUI>.NativeClassPtr, false, "UnhoverCard", "System.Void");
     }
 
     /// <summary>
@@ -540,5 +546,50 @@ public unsafe class CardUI : MonoBehaviour
     public CardUI(IntPtr pointer)
         : base(pointer)
     {
+    }
+
+    // StarRelicAndCard/DroppedCard.cs
+    private static readonly IntPtr NativeFieldInfoPtr_playable;
+    private static readonly IntPtr NativeFieldInfoPtr_awayMouse;
+    private static readonly IntPtr NativeFieldInfoPtr_card;
+    private static readonly IntPtr NativeFieldInfoPtr_owner;
+    private static readonly IntPtr NativeMethodInfoPtr_UnhoverCard_Public_Void_0;
+
+    public unsafe bool playable
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playable));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playable)) = value;
+    }
+
+    public unsafe bool awayMouse
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_awayMouse));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_awayMouse)) = value;
+    }
+
+    public unsafe Card card
+    {
+        get => Il2CppObjectPool.Get<Card>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_card)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_card), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe GameObject owner
+    {
+        get => Il2CppObjectPool.Get<GameObject>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_owner)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_owner), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe void UnhoverCard()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnhoverCard_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

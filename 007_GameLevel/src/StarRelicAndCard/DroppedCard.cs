@@ -147,4 +147,25 @@ public partial class DroppedCard(nint pointer) : CardUI(pointer)
         AudioManager.Instance.PlaySFX("Pick Up");
         return true;
     }
+
+    // StarRelicAndCard/DroppedCard.cs
+    // The flash while the owner stays near a landed card: the card's two images take turns every
+    // tenth of a second until the card is picked up or destroyed.
+    private System.Collections.IEnumerator DroppedCardFlashCoroutine()
+    {
+        float shown = 0f;
+        bool first = true;
+        while (this && flashing)
+        {
+            shown += Time.deltaTime;
+            if (shown >= 0.1f)
+            {
+                shown = 0f;
+                first = !first;
+                if (image1) image1.gameObject.SetActive(first);
+                if (image2) image2.gameObject.SetActive(!first);
+            }
+            yield return null;
+        }
+    }
 }
