@@ -279,6 +279,8 @@ public partial class Board : MonoBehaviour
 		NativeFieldInfoPtr_expectedDuration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "expectedDuration");
 		// UpheaverOfRarity/Invest____.cs
 		NativeFieldInfoPtr_plants = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "plants");
+		// RhythmGame/RhythmGameManager.cs
+		NativeMethodInfoPtr_InKafh_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "InKafh", "System.Void", "System.Boolean");
 	}
 
 	// CabbageBlover.cs, CabbageFume.cs
@@ -347,5 +349,16 @@ public partial class Board : MonoBehaviour
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plants), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
+	}
+
+	// RhythmGame/RhythmGameManager.cs
+	private static readonly IntPtr NativeMethodInfoPtr_InKafh_Public_Void_Boolean_0;
+
+	public unsafe void InKafh(bool arg0)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InKafh_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

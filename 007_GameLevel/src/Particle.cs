@@ -1,6 +1,7 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 /// <summary>
@@ -192,6 +193,8 @@ public class Particle : MonoBehaviour
         Particle.NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Particle>.NativeClassPtr, 100666584);
         Particle.NativeMethodInfoPtr_Die_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Particle>.NativeClassPtr, 100666585);
         Particle.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Particle>.NativeClassPtr, 100666586);
+        // RhythmGame/RhythmGameManager.cs
+        NativeMethodInfoPtr_SetParticleStopped_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Particle>.NativeClassPtr, false, "SetParticleStopped", "System.Void");
     }
 
     /// <summary>
@@ -200,5 +203,14 @@ public class Particle : MonoBehaviour
     /// </summary>
     public Particle(IntPtr pointer) : base(pointer)
     {
+    }
+
+    // RhythmGame/RhythmGameManager.cs
+    private static readonly IntPtr NativeMethodInfoPtr_SetParticleStopped_Public_Void_0;
+
+    public unsafe void SetParticleStopped()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParticleStopped_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -13,6 +13,9 @@ public readonly struct UniTask
 
     public UniTask(Task task) => this.task = task;
 
+    // RhythmGame/RhythmGameManager.cs: completes after that many milliseconds.
+    public static UniTask Delay(int millisecondsDelay) => new UniTask(Task.Delay(millisecondsDelay));
+
     public Awaiter GetAwaiter() => new Awaiter(task ?? Task.CompletedTask);
 
     public readonly struct Awaiter : ICriticalNotifyCompletion

@@ -17,5 +17,11 @@ namespace UnityEngine
 
         internal static void CallLogCallback(string condition, string stackTrace, LogType type)
             => logMessageReceived?.Invoke(condition, stackTrace, type);
+
+        // RhythmGame/RhythmGameManager.cs: the StreamingAssets folder beside the program; the frame
+        // rate asked for (Unity's default -1: the platform's own).
+        public static string streamingAssetsPath => System.IO.Path.Combine(AppContext.BaseDirectory, "StreamingAssets");
+
+        public static int targetFrameRate { get; set; } = -1;
     }
 }

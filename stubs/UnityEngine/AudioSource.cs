@@ -27,5 +27,10 @@ namespace UnityEngine
         }
         // FlyingDragon.cs
         public bool loop { get; set; }
+
+        // RhythmGame/RhythmGameManager.cs: a paused source stops playing until it is unpaused.
+        public void Pause() => isPlaying = false;
+
+        public void UnPause() => isPlaying = true;
     }
 }

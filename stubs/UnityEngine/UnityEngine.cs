@@ -44,6 +44,15 @@ namespace UnityEngine
         public static void Destroy(Object obj, float t) => Destroy(obj);
         // NutTorch.cs, NuclearSquash.cs, NuclearDoomCherry.cs: a copy placed at position, turned by
         // rotation, under parent.
+        // RhythmGame/RhythmGameManager.cs: a copy put under parent, keeping its local place.
+        public static T Instantiate<T>(T original, Transform parent) where T : Object
+        {
+            T copy = Instantiate(original);
+            Transform t = copy is GameObject g ? g.transform : copy is Component c ? c.transform : null;
+            t?.SetParent(parent, false);
+            return copy;
+        }
+
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
         {
             T copy = Instantiate(original);

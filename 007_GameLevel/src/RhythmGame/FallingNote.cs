@@ -766,6 +766,10 @@ public class FallingNote : MonoBehaviour
 		NativeMethodInfoPtr_OnHoldComplete_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FallingNote>.NativeClassPtr, 100677409);
 		NativeMethodInfoPtr_OnHoldFailed_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FallingNote>.NativeClassPtr, 100677410);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FallingNote>.NativeClassPtr, 100677411);
+		// RhythmGame/RhythmGameManager.cs
+		NativeFieldInfoPtr_noteData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FallingNote>.NativeClassPtr, "noteData");
+		NativeFieldInfoPtr_track = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FallingNote>.NativeClassPtr, "track");
+		NativeMethodInfoPtr_Setup_Public_Void_NoteData_NoteTrack_RhythmGameManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FallingNote>.NativeClassPtr, false, "Setup", "System.Void", "NoteData", "NoteTrack", "RhythmGameManager");
 	}
 
 	/// <summary>
@@ -951,6 +955,41 @@ public class FallingNote : MonoBehaviour
 		// The constructor takes no arguments. Any exception it raises is rethrown below, after the
 		// native object has already been allocated.
 		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	// RhythmGame/RhythmGameManager.cs
+	private static readonly IntPtr NativeFieldInfoPtr_noteData;
+	private static readonly IntPtr NativeFieldInfoPtr_track;
+	private static readonly IntPtr NativeMethodInfoPtr_Setup_Public_Void_NoteData_NoteTrack_RhythmGameManager_0;
+
+	public unsafe NoteData noteData
+	{
+		get => Il2CppObjectPool.Get<NoteData>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_noteData)));
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_noteData), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe NoteTrack track
+	{
+		get => Il2CppObjectPool.Get<NoteTrack>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_track)));
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_track), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe void Setup(NoteData arg0, NoteTrack arg1, RhythmGameManager arg2)
+	{
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(arg1);
+		args[2] = IL2CPP.Il2CppObjectBaseToPtr(arg2);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_NoteData_NoteTrack_RhythmGameManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -134,6 +134,8 @@ public class NoteData : Il2CppSystem.Object
 		NativeFieldInfoPtr_note_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteData>.NativeClassPtr, "note_type");
 		NativeFieldInfoPtr_checkedNote = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteData>.NativeClassPtr, "checkedNote");
 		NativeFieldInfoPtr_checkedNote_song_beat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteData>.NativeClassPtr, "checkedNote_song_beat");
+		// RhythmGame/RhythmGameManager.cs
+		NativeFieldInfoPtr_keyIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteData>.NativeClassPtr, "keyIndex");
 	}
 
 	/// <summary>
@@ -189,5 +191,14 @@ public class NoteData : Il2CppSystem.Object
 	public enum NoteType
 	{
 		null_start
+	}
+
+	// RhythmGame/RhythmGameManager.cs
+	private static readonly IntPtr NativeFieldInfoPtr_keyIndex;
+
+	public unsafe int keyIndex
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyIndex));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyIndex)) = value;
 	}
 }

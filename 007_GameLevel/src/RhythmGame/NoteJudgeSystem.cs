@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
@@ -109,6 +110,8 @@ public class NoteJudgeSystem : Il2CppSystem.Object
 		NativeMethodInfoPtr_JudgeHoldStart_Public_JudgeResult_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NoteJudgeSystem>.NativeClassPtr, 100677421u);
 		NativeMethodInfoPtr_JudgeHoldReleasedEarly_Public_Boolean_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NoteJudgeSystem>.NativeClassPtr, 100677422u);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NoteJudgeSystem>.NativeClassPtr, 100677423u);
+		// RhythmGame/RhythmGameManager.cs
+		NativeMethodInfoPtr_GetJudge_Public_JudgeResult_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteJudgeSystem>.NativeClassPtr, false, "GetJudge", "JudgeResult", "System.Single");
 	}
 
 	/// <summary>
@@ -117,5 +120,17 @@ public class NoteJudgeSystem : Il2CppSystem.Object
 	public NoteJudgeSystem(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	// RhythmGame/RhythmGameManager.cs
+	private static readonly IntPtr NativeMethodInfoPtr_GetJudge_Public_JudgeResult_Single_0;
+
+	public unsafe RhythmGame.JudgeResult GetJudge(float arg0)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetJudge_Public_JudgeResult_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return Il2CppObjectPool.Get<RhythmGame.JudgeResult>(result);
 	}
 }

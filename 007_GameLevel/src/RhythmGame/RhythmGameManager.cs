@@ -364,5 +364,16 @@ namespace RhythmGame
             Destroy(note.gameObject);
 
         }
+    
+        // RhythmGame/RhythmGameManager.cs
+        // A note hit on a lane: judged by how far the hit is from the note's time, counted, then
+        // taken off its track.
+        public void OnNoteClicked(FallingNote note, int keyIndex)
+        {
+            JudgeResult result = judgeSystem.GetJudge(Mathf.Abs(CurrentTime - note.noteData.time));
+            comboManager.RegisterJudge(result.judge);
+            note.track.notes.Remove(note);
+            Destroy(note.gameObject);
+        }
     }
 }

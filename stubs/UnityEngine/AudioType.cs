@@ -1,0 +1,8 @@
+// Stand-in for Unity's UnityEngine.AudioType.
+namespace UnityEngine
+{
+    public enum AudioType
+    {
+        UNKNOWN
+    }
+}
