@@ -17,6 +17,7 @@ public enum PlantType
     Counter,
     Celery,
     None,
+    UltimateTallNut,
     // IZManager.cs
     Peashooter,
     Sunflower,
@@ -62,7 +63,6 @@ public enum PlantType
     Starfruit,
     SuperBrains,
     UltimateMelon,
-    UltimateTallNut,
     // ChessManager.cs
     将军,
     // CustomMenuPage_shooting.cs

@@ -160,9 +160,18 @@ namespace UnityEngine
             siblings.Insert(Math.Clamp(index, 0, siblings.Count), this);
         }
 
-        // AutoChessMenu.cs, InitBoard.cs
-        // foreach over a transform visits its children in order, as in Unity.
-        public System.Collections.IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();
+        // TowerPlant.cs
+        // The descendant at a path of child names separated by '/'; null when one step is missing.
+        public Transform Find(string n)
+        {
+            Transform found = this;
+            foreach (string step in n.Split('/'))
+            {
+                found = found.children.Find(child => child.gameObject.name == step);
+                if (found == null) return null;
+            }
+            return current;
+        }
 
         // Bullet.2.cs, Bullet_cactus.cs: the world rotation, this transform's angles turned by each parent's.
         public Quaternion rotation
@@ -187,33 +196,5 @@ namespace UnityEngine
 
         // UltimateSunGatlingPuff.cs: the topmost transform above this one (itself when it has no parent).
         public Transform root => parentTransform == null ? this : parentTransform.root;
-
-        // PetGargantuar.cs: its children, in order, as Unity's Transform enumerates them.
-        public System.Collections.IEnumerator GetEnumerator() => children.GetEnumerator();
-
-        // The place among its parent's children; 0 with no parent.
-        public int GetSiblingIndex() => parentTransform == null ? 0 : parentTransform.children.IndexOf(this);
-
-        // ChessManager.cs
-        // The descendant at a path of child names separated by '/', or null.
-        public Transform Find(string n)
-        {
-            Transform current = this;
-            foreach (string part in n.Split('/'))
-            {
-                Transform next = null;
-                foreach (Transform child in current.children)
-                {
-                    if (child.gameObject.name == part)
-                    {
-                        next = child;
-                        break;
-                    }
-                }
-                if (next == null) return null;
-                current = next;
-            }
-            return current;
-        }
     }
 }

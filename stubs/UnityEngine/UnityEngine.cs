@@ -44,6 +44,15 @@ namespace UnityEngine
         public static void Destroy(Object obj, float t) => Destroy(obj);
         // NutTorch.cs, NuclearSquash.cs, NuclearDoomCherry.cs: a copy placed at position, turned by
         // rotation, under parent.
+        // RhythmGame/RhythmGameManager.cs: a copy put under parent, keeping its local place.
+        public static T Instantiate<T>(T original, Transform parent) where T : Object
+        {
+            T copy = Instantiate(original);
+            Transform t = copy is GameObject g ? g.transform : copy is Component c ? c.transform : null;
+            t?.SetParent(parent, false);
+            return copy;
+        }
+
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
         {
             T copy = Instantiate(original);
@@ -152,6 +161,13 @@ namespace UnityEngine
             this.name = name;
         }
 
+        // AutoChessCard.cs, LourFly.cs
+        // A new empty object with that name.
+        public GameObject(string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
+        {
+            this.name = name;
+        }
+
         public string tag { get; set; }
 
         public static Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<GameObject> FindGameObjectsWithTag(string tag)
@@ -177,6 +193,14 @@ namespace UnityEngine
                 if (component is T found)
                     return found;
             return default;
+        }
+
+        // Component.GetComponentsInChildren: every component of type T on this object.
+        internal void CollectComponents<T>(System.Collections.Generic.List<T> found)
+        {
+            foreach (Component component in components)
+                if (component is T match)
+                    found.Add(match);
         }
 
         // Component.GetComponentsInChildren: every component of type T on this object.
@@ -318,6 +342,9 @@ namespace UnityEngine
         public static void LogError(object message) => Console.Error.WriteLine(message);
 
         public static void Log(object message) => Console.WriteLine(message);
+
+        // FlyingDragon.cs
+        public static void LogWarning(object message) => Console.WriteLine(message);
 
         // FlyingDragon.cs
         public static void LogWarning(object message) => Console.WriteLine(message);
