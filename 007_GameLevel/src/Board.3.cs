@@ -346,61 +346,6 @@ public partial class Board : MonoBehaviour
 		}
 	}
 
-	// CabbageBlover.cs, CabbageFume.cs
-	private static readonly IntPtr NativeMethodInfoPtr_GetZombieAtMarks31_Public_GameObject_Mark_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_IsOcean_Public_Boolean_Int32_0;
-
-	public unsafe GameObject GetZombieAtMarks31(Mark mark)
-	{
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtr(mark);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetZombieAtMarks31_Public_GameObject_Mark_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return Il2CppObjectPool.Get<GameObject>(result);
-	}
-
-	public unsafe bool IsOcean(int row)
-	{
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = (IntPtr)(&row);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsOcean_Public_Boolean_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
-	}
-
-	// PVP.cs
-	private static readonly IntPtr NativeFieldInfoPtr_delayAfterRestrictions;
-	private static readonly IntPtr NativeFieldInfoPtr_expectedDuration;
-
-	public unsafe float delayAfterRestrictions
-	{
-		get
-		{
-			var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_delayAfterRestrictions);
-			return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)__offset);
-		}
-		set
-		{
-			var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_delayAfterRestrictions);
-			*(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)__offset) = value;
-		}
-	}
-
-	public unsafe float expectedDuration
-	{
-		get
-		{
-			var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_expectedDuration);
-			return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)__offset);
-		}
-		set
-		{
-			var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_expectedDuration);
-			*(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)__offset) = value;
-		}
-	}
-
 	// UpheaverOfRarity/Invest____.cs
 	private static readonly IntPtr NativeFieldInfoPtr_plants;
 

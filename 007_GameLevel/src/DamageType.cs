@@ -38,6 +38,10 @@ public class DamageType : Il2CppSystem.Object
         set => *(Plant.DamageType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageType)) = value;
     }
 
+    // Its kind, where a Plant.DamageType is asked for (NuclearSquash.cs hands Plant.damageTypel to
+    // FinalGenshinZombieKiller.Set); none gives the default kind.
+    public static implicit operator Plant.DamageType(DamageType damageType) => damageType == null ? default : damageType.damageType;
+
     public unsafe bool IgnoreArmor
     {
         get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IgnoreArmor));

@@ -114,20 +114,4 @@ public class GameAPP : MonoBehaviour
         }
     }
 
-    // Lava.cs
-    private static readonly IntPtr NativeFieldInfoPtr_board;
-
-    /// <summary>
-    /// The board of the level being played. Null while the native field is unset.
-    /// </summary>
-    public unsafe static Board board
-    {
-        get
-        {
-            IntPtr intPtr;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_board, (void*)(&intPtr));
-            return intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<Board>(intPtr) : null;
-        }
-        set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_board, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
-    }
 }

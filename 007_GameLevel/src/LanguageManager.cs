@@ -12,8 +12,6 @@ public class LanguageManager : Il2CppSystem.Object
     private static readonly IntPtr NativeMethodInfoPtr_GetUltimateMelon_Public_String_0;
 
 
-    private static readonly IntPtr NativeMethodInfoPtr_GetUltimateMelon_Public_String_0;
-
     static LanguageManager()
     {
         Il2CppClassPointerStore<LanguageManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LanguageManager");

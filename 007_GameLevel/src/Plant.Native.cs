@@ -949,31 +949,6 @@ public partial class Plant
         return Il2CppObjectPool.Get<Bullet>(result);
     }
 
-    // CabbageBlover.cs, CabbageFume.cs
-    private static readonly IntPtr NativeFieldInfoPtr_Mark;
-    private static readonly IntPtr NativeMethodInfoPtr_Shoot4_Public_Bullet_BulletType_Bullet_Boolean_0;
-
-    public unsafe Mark Mark
-    {
-        get => Il2CppObjectPool.Get<Mark>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mark)));
-        set
-        {
-            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mark), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
-
-    public unsafe Bullet Shoot4(BulletType bulletType0, Bullet bullet1, bool arg2)
-    {
-        IntPtr* args = stackalloc IntPtr[3];
-        args[0] = (IntPtr)(&bulletType0);
-        args[1] = IL2CPP.Il2CppObjectBaseToPtr(bullet1);
-        args[2] = (IntPtr)(&arg2);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shoot4_Public_Bullet_BulletType_Bullet_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return Il2CppObjectPool.Get<Bullet>(result);
-    }
-
     // EmeraldUmbrella.cs
     private static readonly IntPtr NativeMethodInfoPtr_GetDamage_Public_Virtual_New_Int32_Int32_Int32_0;
 
@@ -1215,10 +1190,14 @@ public partial class Plant
         }
     }
 
-    public unsafe DamageType damageTypel
+    public unsafe global::DamageType damageTypel
     {
-        get => *(DamageType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageTypel));
-        set => *(DamageType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageTypel)) = value;
+        get => Il2CppObjectPool.Get<global::DamageType>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageTypel)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageTypel), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
     }
 
     // UltimateMelon.cs
@@ -1709,26 +1688,7 @@ public partial class Plant
     }
 
     // NutBlover.cs
-    private static readonly IntPtr NativeFieldInfoPtr_CrashCalled;
-    private static readonly IntPtr NativeFieldInfoPtr_Attributes;
     private static readonly IntPtr NativeFieldInfoPtr_Zombie_List;
-    private static readonly IntPtr NativeFieldInfoPtr_damageTypel;
-
-    public unsafe bool CrashCalled
-    {
-        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CrashCalled));
-        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CrashCalled)) = value;
-    }
-
-    public unsafe Attributes Attributes
-    {
-        get => Il2CppObjectPool.Get<Attributes>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attributes)));
-        set
-        {
-            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attributes), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
 
     public unsafe Il2CppSystem.Collections.Generic.List<Zombie> Zombie_List
     {
@@ -1738,78 +1698,6 @@ public partial class Plant
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Zombie_List), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
-    }
-
-    public unsafe global::DamageType damageTypel
-    {
-        get => Il2CppObjectPool.Get<global::DamageType>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageTypel)));
-        set
-        {
-            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageTypel), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
-
-    public unsafe int attack
-    {
-        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attack));
-        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attack)) = value;
-    }
-
-    public unsafe BulletType bulletType
-    {
-        get => *(BulletType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bulletType));
-        set => *(BulletType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bulletType)) = value;
-    }
-
-    public unsafe int GetRow()
-    {
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRow_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(int*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public unsafe int GetColumn()
-    {
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetColumn_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(int*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    // UpheaverOfRarity/Invest____.cs
-    private static readonly IntPtr NativeFieldInfoPtr_health;
-    private static readonly IntPtr NativeMethodInfoPtr_IsDie_Public_Boolean_0;
-    private static readonly IntPtr NativeMethodInfoPtr_UpPlantHealth_Public_Void_Int32_0;
-    private static readonly IntPtr NativeMethodInfoPtr_AddEffect_Public_Void_PlantEffectId_Int32_0;
-
-    public unsafe int health
-    {
-        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_health));
-        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_health)) = value;
-    }
-
-    public unsafe bool IsDie()
-    {
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsDie_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public unsafe void UpPlantHealth(int arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpPlantHealth_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
-    public unsafe void AddEffect(Basalt.MyEnum.PlantEffectId arg0, int arg1)
-    {
-        IntPtr* args = stackalloc IntPtr[2];
-        args[0] = (IntPtr)(&arg0);
-        args[1] = (IntPtr)(&arg1);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddEffect_Public_Void_PlantEffectId_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     // PetGargantuar.cs

@@ -44,7 +44,7 @@ public class List<T> : Object, System.Collections.Generic.IEnumerable<T>
 
     public System.Collections.Generic.List<T>.Enumerator GetEnumerator() => items.GetEnumerator();
 
-    // JumpSun.cs: LINQ over the list.
+    // JumpSun.cs, Lunar.cs: LINQ over the list.
     System.Collections.Generic.IEnumerator<T> System.Collections.Generic.IEnumerable<T>.GetEnumerator() => items.GetEnumerator();
 
     System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => items.GetEnumerator();
@@ -64,12 +64,6 @@ public class List<T> : Object, System.Collections.Generic.IEnumerable<T>
         foreach (T item in items.ToArray()) action(item);
     }
 
-    // Lunar.cs: LINQ over the list, and ForEach with a managed action (the form the files write).
-    System.Collections.Generic.IEnumerator<T> System.Collections.Generic.IEnumerable<T>.GetEnumerator() => items.GetEnumerator();
-
-    System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => items.GetEnumerator();
-
-    public void ForEach(System.Action<T> action) => items.ForEach(action);
 
     public sealed class Enumerator : ValueType
     {

@@ -49,8 +49,14 @@ namespace UnityEngine
 
         // CabbageFume.cs
         // The state last played on each layer (nothing plays here).
-        private readonly Dictionary<int, string> layerStates = new Dictionary<int, string>();
+        private readonly Dictionary<int, string> playingOnLayer = new Dictionary<int, string>();
 
-        public void Play(string stateName, int layer, float normalizedTime) => layerStates[layer] = stateName;
+        public void Play(string stateName, int layer, float normalizedTime) => playingOnLayer[layer] = stateName;
+
+        // LoseMenuBtn.cs
+        // The state last asked to play; nothing plays here.
+        public string playing { get; private set; }
+
+        public void Play(string stateName) => playing = stateName;
     }
 }

@@ -38,8 +38,6 @@ namespace UnityEngine
             source.clip = clip;
             source.Play();
         }
-        // FlyingDragon.cs
-        public bool loop { get; set; }
 
         // RhythmGame/RhythmGameManager.cs: a paused source stops playing until it is unpaused.
         public void Pause() => isPlaying = false;

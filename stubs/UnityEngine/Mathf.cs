@@ -40,8 +40,5 @@ namespace UnityEngine
         public const float Deg2Rad = (float)(System.Math.PI / 180.0);
 
         public static float Exp(float power) => (float)System.Math.Exp(power);
-
-        // Lunar.cs
-        public static int FloorToInt(float f) => (int)System.Math.Floor(f);
     }
 }

@@ -22,10 +22,5 @@ namespace UnityEngine
 
         // Jackson_b.cs: the material this renderer draws with.
         public Material material { get; set; }
-        // LourFly.cs, ChessManager.cs
-        // Plain state: nothing is drawn here.
-        public int sortingOrder { get; set; }
-
-        public string sortingLayerName { get; set; } = "Default";
     }
 }

@@ -21,9 +21,5 @@ namespace UnityEngine
         // FlyingDragon.cs
         // Set by the host like deltaTime: the last frame's seconds, not scaled by timeScale.
         public static float unscaledDeltaTime { get; set; }
-
-        // Lunar.cs
-        // The physics step, Unity's default 0.02 s unless the host sets another.
-        public static float fixedDeltaTime { get; set; } = 0.02f;
     }
 }

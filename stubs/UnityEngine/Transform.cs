@@ -113,7 +113,7 @@ namespace UnityEngine
             return children[index];
         }
 
-        // TowerPlant.cs
+        // TowerPlant.cs, FrozenPear.cs, CloneMorePlantsR5/Plants/UltimateSunNut.cs
         // The descendant at a path of child names separated by '/'; null when one step is missing.
         public Transform Find(string n)
         {
@@ -160,41 +160,8 @@ namespace UnityEngine
             siblings.Insert(Math.Clamp(index, 0, siblings.Count), this);
         }
 
-        // TowerPlant.cs
-        // The descendant at a path of child names separated by '/'; null when one step is missing.
-        public Transform Find(string n)
-        {
-            Transform found = this;
-            foreach (string step in n.Split('/'))
-            {
-                found = found.children.Find(child => child.gameObject.name == step);
-                if (found == null) return null;
-            }
-            return current;
-        }
-
-        // Bullet.2.cs, Bullet_cactus.cs: the world rotation, this transform's angles turned by each parent's.
-        public Quaternion rotation
-        {
-            get => parentTransform == null ? Quaternion.Euler(angles.x, angles.y, angles.z) : parentTransform.rotation * Quaternion.Euler(angles.x, angles.y, angles.z);
-            set
-            {
-                Quaternion p = parentTransform == null ? Quaternion.identity : parentTransform.rotation;
-                localEulerAngles = (new Quaternion(-p.x, -p.y, -p.z, p.w) * value).eulerAngles;
-            }
-        }
-
-        // Garden.cs: the world rotation as Euler angles in degrees.
-        public Vector3 eulerAngles
-        {
-            get => rotation.eulerAngles;
-            set => rotation = Quaternion.Euler(value);
-        }
-
-        // AutoChessCard.cs
-        public int childCount => children.Count;
-
-        // UltimateSunGatlingPuff.cs: the topmost transform above this one (itself when it has no parent).
-        public Transform root => parentTransform == null ? this : parentTransform.root;
+        // AutoChessMenu.cs, InitBoard.cs
+        // foreach over a transform visits its children in order, as in Unity.
+        public System.Collections.IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();
     }
 }

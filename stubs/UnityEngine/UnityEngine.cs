@@ -42,17 +42,20 @@ namespace UnityEngine
         // JumpSun.cs
         // No frames pass here, so a delayed destroy marks the object at once.
         public static void Destroy(Object obj, float t) => Destroy(obj);
-        // NutTorch.cs, NuclearSquash.cs, NuclearDoomCherry.cs: a copy placed at position, turned by
-        // rotation, under parent.
-        // RhythmGame/RhythmGameManager.cs: a copy put under parent, keeping its local place.
-        public static T Instantiate<T>(T original, Transform parent) where T : Object
+
+        // CobCannon.cs, Jackson_b.cs
+        // A copy placed at the position. The turn is not applied: the stand-in's Transform keeps Euler
+        // angles only, and the callers ask for none (Quaternion.identity).
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
         {
             T copy = Instantiate(original);
-            Transform t = copy is GameObject g ? g.transform : copy is Component c ? c.transform : null;
-            t?.SetParent(parent, false);
+            if (copy is GameObject gameObject) gameObject.transform.position = position;
+            else if (copy is Component component) component.transform.position = position;
             return copy;
         }
 
+        // CloneMorePlantsR5/Plants/UltimateSunNut.cs, NutTorch.cs, NuclearSquash.cs,
+        // NuclearDoomCherry.cs: a copy put under the parent at that world position and rotation.
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
         {
             T copy = Instantiate(original);
@@ -61,14 +64,42 @@ namespace UnityEngine
             {
                 t.SetParent(parent, false);
                 t.position = position;
-                t.localEulerAngles = rotation.eulerAngles;
+                t.rotation = rotation;
             }
             return copy;
         }
 
-        // Jackson_b.cs: a copy placed at position, turned by rotation, under no parent.
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
-            => Instantiate(original, position, rotation, null);
+        // LoseMenuBtn.cs
+        public static void DestroyImmediate(Object obj) => Destroy(obj);
+
+        // LoseMenuBtn.cs, ChessBack.cs, ChessManager.cs, InitBoard.cs
+        // The first live object of type T that is not destroyed and, for a component, whose
+        // object is active; null if there is none.
+        public static T FindObjectOfType<T>() where T : Object
+        {
+            T[] found = FindObjectsOfType<T>();
+            return found.Length > 0 ? found[0] : null;
+        }
+
+        public static T[] FindObjectsOfType<T>() where T : Object
+        {
+            System.Collections.Generic.List<T> found = new System.Collections.Generic.List<T>();
+            foreach (var entry in Live)
+                if (entry.Key is T match && match && !(match is Component component && !component.gameObject.activeSelf)
+                    && !(match is GameObject gameObject && !gameObject.activeSelf))
+                    found.Add(match);
+            return found.ToArray();
+        }
+
+        // AutoChessMenu.cs, AutoChessCard.cs, UltimatePlantern.cs, RhythmGame/RhythmGameManager.cs
+        // A copy placed under parent, keeping its local position, rotation and scale.
+        public static T Instantiate<T>(T original, Transform parent) where T : Object
+        {
+            T copy = Instantiate(original);
+            Transform moved = copy is GameObject gameObject ? gameObject.transform : (copy as Component)?.transform;
+            moved?.SetParent(parent, false);
+            return copy;
+        }
     }
 
     public class MonoBehaviour : Behaviour
@@ -154,20 +185,6 @@ namespace UnityEngine
             this.name = name;
         }
 
-        // AutoChessCard.cs, LourFly.cs
-        // A new empty object with that name.
-        public GameObject(string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
-        {
-            this.name = name;
-        }
-
-        // AutoChessCard.cs, LourFly.cs
-        // A new empty object with that name.
-        public GameObject(string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
-        {
-            this.name = name;
-        }
-
         public string tag { get; set; }
 
         public static Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<GameObject> FindGameObjectsWithTag(string tag)
@@ -193,22 +210,6 @@ namespace UnityEngine
                 if (component is T found)
                     return found;
             return default;
-        }
-
-        // Component.GetComponentsInChildren: every component of type T on this object.
-        internal void CollectComponents<T>(System.Collections.Generic.List<T> found)
-        {
-            foreach (Component component in components)
-                if (component is T match)
-                    found.Add(match);
-        }
-
-        // Component.GetComponentsInChildren: every component of type T on this object.
-        internal void CollectComponents<T>(System.Collections.Generic.List<T> found)
-        {
-            foreach (Component component in components)
-                if (component is T match)
-                    found.Add(match);
         }
 
         // Component.GetComponentsInChildren: every component of type T on this object.
@@ -290,20 +291,6 @@ namespace UnityEngine
                 if (component is Transform t && ownTransform == null) ownTransform = t;
             }
         }
-
-        // GameLevel/CustomMenuPage_event.cs, RhythmGameEditor/NoteObject.cs: a new named object with
-        // a component of each type given; a Transform among them (RectTransform) is its transform.
-        public GameObject(string name, params Type[] components) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
-        {
-            this.name = name;
-            foreach (Type type in components)
-            {
-                Component component = (Component)Activator.CreateInstance(type, IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", type.Name)));
-                component.gameObject = this;
-                this.components.Add(component);
-                if (component is Transform t && ownTransform == null) ownTransform = t;
-            }
-        }
     }
 
     public sealed class Sprite : Object
@@ -342,12 +329,6 @@ namespace UnityEngine
         public static void LogError(object message) => Console.Error.WriteLine(message);
 
         public static void Log(object message) => Console.WriteLine(message);
-
-        // FlyingDragon.cs
-        public static void LogWarning(object message) => Console.WriteLine(message);
-
-        // FlyingDragon.cs
-        public static void LogWarning(object message) => Console.WriteLine(message);
 
         // FlyingDragon.cs
         public static void LogWarning(object message) => Console.WriteLine(message);

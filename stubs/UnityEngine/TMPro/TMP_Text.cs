@@ -20,9 +20,4 @@ public class TMP_Text : MaskableGraphic
     public TextAlignmentOptions alignment { get; set; }
 
     public float fontSize { get; set; } = 36f;
-
-    // ChessManager.cs
-    public float fontSize { get; set; } = 36f;
-
-    public TextAlignmentOptions alignment { get; set; }
 }
