@@ -28,6 +28,11 @@ public class MiniPet : MonoBehaviour
         // PetFootball.cs
         NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "target");
         NativeFieldInfoPtr_attackPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "attackPosition");
+        // PetGargantuar.cs
+        NativeFieldInfoPtr_unBeatableTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "unBeatableTime");
+        NativeFieldInfoPtr_anim = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "anim");
+        NativeFieldInfoPtr_body = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "body");
+        NativeFieldInfoPtr_isSleppy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "isSleppy");
     }
 
     public MiniPet(IntPtr pointer) : base(pointer)
@@ -100,6 +105,67 @@ public class MiniPet : MonoBehaviour
         {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackPosition), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    // PetGargantuar.cs
+    private static readonly IntPtr NativeFieldInfoPtr_unBeatableTime;
+    private static readonly IntPtr NativeFieldInfoPtr_anim;
+    private static readonly IntPtr NativeFieldInfoPtr_body;
+    private static readonly IntPtr NativeFieldInfoPtr_isSleppy;
+
+    public unsafe float unBeatableTime
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unBeatableTime));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unBeatableTime)) = value;
+    }
+
+    public unsafe MiniPet.PetAnimation anim
+    {
+        get => Il2CppObjectPool.Get<MiniPet.PetAnimation>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_anim)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_anim), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Transform body
+    {
+        get => Il2CppObjectPool.Get<Transform>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_body)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_body), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe bool isSleppy
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isSleppy));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isSleppy)) = value;
+    }
+
+    // The animation a pet plays; its type is reached only through the pet's anim field.
+    public class PetAnimation : MonoBehaviour
+    {
+        private static readonly IntPtr NativeFieldInfoPtr_beAttackedPointY;
+
+        static PetAnimation()
+        {
+            Il2CppClassPointerStore<PetAnimation>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "PetAnimation");
+            NativeFieldInfoPtr_beAttackedPointY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PetAnimation>.NativeClassPtr, "beAttackedPointY");
+        }
+
+        public PetAnimation(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        // Where on the pet a hit lands, in height.
+        public unsafe float beAttackedPointY
+        {
+            get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_beAttackedPointY));
+            set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_beAttackedPointY)) = value;
         }
     }
 }

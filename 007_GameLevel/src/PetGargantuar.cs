@@ -60,4 +60,8 @@ public class PetGargantuar : MiniPet
             }
         }
     }
+
+    public PetGargantuar(System.IntPtr pointer) : base(pointer)
+    {
+    }
 }

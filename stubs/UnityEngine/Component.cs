@@ -39,6 +39,15 @@ namespace UnityEngine
             return found.ToArray();
         }
 
+        // PetGargantuar.cs: the same, leaving out objects not active in the hierarchy unless
+        // includeInactive.
+        public T[] GetComponentsInChildren<T>(bool includeInactive)
+        {
+            T[] all = GetComponentsInChildren<T>();
+            if (includeInactive) return all;
+            return System.Array.FindAll(all, c => !(c is Component component) || component.gameObject == null || component.gameObject.activeInHierarchy);
+        }
+
         private static void Collect<T>(Transform node, System.Collections.Generic.List<T> found)
         {
             node.gameObject.CollectComponents(found);

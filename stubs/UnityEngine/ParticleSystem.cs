@@ -19,7 +19,19 @@ namespace UnityEngine
 
         public struct ShapeModule
         {
+            // PetGargantuar.cs: as in Unity, the module reads and writes its system's shape.
+            internal ParticleSystem system;
+
+            public Vector3 scale
+            {
+                get => system.shapeScale;
+                set => system.shapeScale = value;
+            }
         }
+
+        private Vector3 shapeScale = new Vector3(1f, 1f, 1f);
+
+        public ShapeModule shape => new ShapeModule { system = this };
 
         // Source/Plants/Chrysantheautumn.cs
         public bool isPlaying { get; private set; }

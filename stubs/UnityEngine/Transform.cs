@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 
 namespace UnityEngine
 {
-    public class Transform : Component
+    public class Transform : Component, System.Collections.IEnumerable
     {
         private Transform parentTransform;
         private readonly List<Transform> children = new List<Transform>();
@@ -149,5 +149,11 @@ namespace UnityEngine
 
         // UltimateSunGatlingPuff.cs: the topmost transform above this one (itself when it has no parent).
         public Transform root => parentTransform == null ? this : parentTransform.root;
+
+        // PetGargantuar.cs: its children, in order, as Unity's Transform enumerates them.
+        public System.Collections.IEnumerator GetEnumerator() => children.GetEnumerator();
+
+        // The place among its parent's children; 0 with no parent.
+        public int GetSiblingIndex() => parentTransform == null ? 0 : parentTransform.children.IndexOf(this);
     }
 }

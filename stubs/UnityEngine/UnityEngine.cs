@@ -194,6 +194,16 @@ namespace UnityEngine
         public void SetActive(bool value) => active = value;
         public bool activeSelf => active;
 
+        // PetGargantuar.cs: active itself and under active parents.
+        public bool activeInHierarchy
+        {
+            get
+            {
+                Transform parent = transform.parent;
+                return active && (parent == null || parent.gameObject == null || parent.gameObject.activeInHierarchy);
+            }
+        }
+
         // A new component of type T on this object: a new native block of T's class.
         public T AddComponent<T>() where T : Component
         {
