@@ -14,6 +14,8 @@ public class Producer : Plant
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Producer>.NativeClassPtr);
         NativeMethodInfoPtr_ProduceSun_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Producer>.NativeClassPtr, false, "ProduceSun", "System.Void");
         NativeMethodInfoPtr_SunBright_Public_Virtual_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Producer>.NativeClassPtr, false, "SunBright", "System.Collections.IEnumerator");
+        // UltimateSunflower.cs
+        NativeMethodInfoPtr_AnimNewSunProduction_Public_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Producer>.NativeClassPtr, false, "AnimNewSunProduction", "System.Collections.IEnumerator");
     }
 
     public Producer(IntPtr pointer) : base(pointer)
@@ -31,5 +33,15 @@ public class Producer : Plant
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_SunBright_Public_Virtual_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return result != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result) : null;
+    }
+
+    // UltimateSunflower.cs
+    private static readonly IntPtr NativeMethodInfoPtr_AnimNewSunProduction_Public_IEnumerator_0;
+
+    public unsafe Il2CppSystem.Collections.IEnumerator AnimNewSunProduction()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimNewSunProduction_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
     }
 }

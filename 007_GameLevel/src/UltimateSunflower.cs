@@ -78,4 +78,23 @@ public partial class UltimateSunflower : Producer
 
 	public TextMeshPro energyText;
 	public TextMeshPro energyTextShadow;
+
+	// What its methods use: the mushroom that makes its new suns, the energy it shows and how
+	// many times that has grown (up to 100), and what each collected sun does.
+	public class Mushroom
+	{
+		public bool newSunRunning;
+	}
+
+	public Mushroom mushroom = new Mushroom();
+
+	public float energyValue;
+
+	public int number;
+
+	// A collected sun adds its value to the energy shown.
+	private void SunAction(int sun)
+	{
+		this.energyValue += sun;
+	}
 }

@@ -24,6 +24,9 @@ public sealed class Action<T> : MulticastDelegate
     public Action(IntPtr pointer) : base(pointer)
     {
     }
+
+    // UltimateSunflower.cs: a managed delegate converts as Il2CppInterop's delegates do.
+    public static implicit operator Action<T>(System.Action<T> managed) => Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Action<T>>(managed);
 }
 
 public sealed class Action<T1, T2> : MulticastDelegate

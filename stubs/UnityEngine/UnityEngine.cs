@@ -189,8 +189,9 @@ namespace UnityEngine
 
         public int layer { get; set; }
 
-        // Only the flag: nothing is shown or hidden here.
-        private bool active = true;
+        // Only the flag: nothing is shown or hidden here. UltimateSunflower.cs reads it by Unity's
+        // older public name, active.
+        public bool active { get; set; } = true;
         public void SetActive(bool value) => active = value;
         public bool activeSelf => active;
 

@@ -17,4 +17,7 @@ public class Graphic : UIBehaviour
 
     // FrozenPear.cs: the material it is drawn with; kept, as nothing renders here.
     public Material material { get; set; }
+
+    // UltimateSunflower.cs: the colour it is tinted with.
+    public virtual Color color { get; set; } = new Color(1f, 1f, 1f, 1f);
 }
