@@ -283,18 +283,12 @@ public partial class Zombie
         NativeMethodInfoPtr_RemoveEffect_Public_Void_ZombieEffect_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "RemoveEffect", "System.Void", "ZombieEffect");
         // LegionSniperZombie.cs
         NativeMethodInfoPtr_FirstArmorTakeDamage_Public_Virtual_New_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "FirstArmorTakeDamage", "System.Int32", "System.Int32", "System.Int32");
-        // Squalour.cs
-        NativeMethodInfoPtr_Ouch_Public_Void_Int32_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Ouch", "System.Void", "System.Int32", "UnityEngine.GameObject");
-        // DoomTorch.cs
-        NativeMethodInfoPtr_SetSlow_Public_Void_Single_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "SetSlow", "System.Void", "System.Single", "System.Single", "System.Boolean");
-        // Jackson_a.cs
-        NativeMethodInfoPtr_CheckLose_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "CheckLose", "System.Void");
         // JumpSun.cs
         NativeFieldInfoPtr_currentRect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "currentRect");
         NativeMethodInfoPtr_Attack_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Attack", "System.Void", "System.Int32");
         // IZManager.cs
         NativeFieldInfoPtr_Hp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "Hp");
-        // FlyingDragon.cs
+        // FlyingDragon.cs (dead: also FrozenPear.cs, Squalour.cs, UltimatePlantern.cs)
         NativeFieldInfoPtr_Ice = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "Ice");
         NativeFieldInfoPtr_dead = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "dead");
         NativeFieldInfoPtr_weakness = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "weakness");
@@ -308,6 +302,18 @@ public partial class Zombie
         NativeFieldInfoPtr_shaderCtrl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "shaderCtrl");
         // BloomSharp/Source/Plant/CherrySquash.cs
         NativeMethodInfoPtr_BecomeCharred_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "BecomeCharred", "System.Void", "System.Boolean");
+        // LunarCabbage.cs
+        NativeFieldInfoPtr_BoardLocation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "BoardLocation");
+        NativeMethodInfoPtr_SetForzen_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "SetForzen", "System.Void", "System.Single");
+        // Squalour.cs
+        NativeMethodInfoPtr_Ouch_Public_Void_Int32_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Ouch", "System.Void", "System.Int32", "UnityEngine.GameObject");
+        // DoomTorch.cs
+        NativeMethodInfoPtr_SetSlow_Public_Void_Single_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "SetSlow", "System.Void", "System.Single", "System.Single", "System.Boolean");
+        // UltimatePlantern.cs
+        NativeMethodInfoPtr_IsInField_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "IsInField", "System.Boolean");
+        NativeMethodInfoPtr_ZombiePreview_Public_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ZombiePreview", "GameObject");
+        // Jackson_a.cs
+        NativeMethodInfoPtr_CheckLose_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "CheckLose", "System.Void");
     }
 
     public unsafe bool isAlive
@@ -766,40 +772,6 @@ public partial class Zombie
         return *(int*)IL2CPP.il2cpp_object_unbox(result);
     }
 
-    // Squalour.cs
-    private static readonly IntPtr NativeMethodInfoPtr_Ouch_Public_Void_Int32_GameObject_0;
-
-    public unsafe void Ouch(int arg0, GameObject gameObject1)
-    {
-        IntPtr* args = stackalloc IntPtr[2];
-        args[0] = (IntPtr)(&arg0);
-        args[1] = IL2CPP.Il2CppObjectBaseToPtr(gameObject1);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ouch_Public_Void_Int32_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
-    // DoomTorch.cs
-    private static readonly IntPtr NativeMethodInfoPtr_SetSlow_Public_Void_Single_Single_Boolean_0;
-
-    public unsafe void SetSlow(float arg0, float arg1, bool arg2)
-    {
-        IntPtr* args = stackalloc IntPtr[3];
-        args[0] = (IntPtr)(&arg0);
-        args[1] = (IntPtr)(&arg1);
-        args[2] = (IntPtr)(&arg2);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSlow_Public_Void_Single_Single_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
-    // Jackson_a.cs
-    private static readonly IntPtr NativeMethodInfoPtr_CheckLose_Public_Void_0;
-
-    public unsafe void CheckLose()
-    {
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLose_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
     // JumpSun.cs
     private static readonly IntPtr NativeFieldInfoPtr_currentRect;
     private static readonly IntPtr NativeMethodInfoPtr_Attack_Public_Void_Int32_0;
@@ -844,10 +816,14 @@ public partial class Zombie
         set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Ice)) = value;
     }
 
-    public unsafe bool dead
+    public unsafe GameObject dead
     {
-        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dead));
-        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dead)) = value;
+        get => Il2CppObjectPool.Get<GameObject>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dead)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dead), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
     }
 
     public unsafe ZombieWeakType weakness
@@ -929,6 +905,77 @@ public partial class Zombie
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = (IntPtr)(&arg0);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BecomeCharred_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // LunarCabbage.cs
+    private static readonly IntPtr NativeFieldInfoPtr_BoardLocation;
+    private static readonly IntPtr NativeMethodInfoPtr_SetForzen_Public_Void_Single_0;
+
+    public unsafe BoardLocation BoardLocation
+    {
+        get => *(BoardLocation*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BoardLocation));
+        set => *(BoardLocation*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BoardLocation)) = value;
+    }
+
+    public unsafe void SetForzen(float arg0)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetForzen_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // Squalour.cs
+    private static readonly IntPtr NativeMethodInfoPtr_Ouch_Public_Void_Int32_GameObject_0;
+
+    public unsafe void Ouch(int arg0, GameObject gameObject1)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(gameObject1);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ouch_Public_Void_Int32_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // DoomTorch.cs
+    private static readonly IntPtr NativeMethodInfoPtr_SetSlow_Public_Void_Single_Single_Boolean_0;
+
+    public unsafe void SetSlow(float arg0, float arg1, bool arg2)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSlow_Public_Void_Single_Single_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // UltimatePlantern.cs
+    static nint NativeMethodInfoPtr_IsInField_Public_Boolean_0;
+
+    static nint NativeMethodInfoPtr_ZombiePreview_Public_GameObject_0;
+
+    public unsafe bool IsInField()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInField_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public unsafe GameObject ZombiePreview()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZombiePreview_Public_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(result);
+    }
+
+    // Jackson_a.cs
+    private static readonly IntPtr NativeMethodInfoPtr_CheckLose_Public_Void_0;
+
+    public unsafe void CheckLose()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLose_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -18,6 +18,7 @@ public class Graphic : UIBehaviour
     // FrozenPear.cs: the material it is drawn with; kept, as nothing renders here.
     public Material material { get; set; }
 
-    // UltimateSunflower.cs: the colour it is tinted with.
-    public virtual Color color { get; set; } = new Color(1f, 1f, 1f, 1f);
+    // RhythmGameEditor/NoteObject.cs, AutoChessCard.cs, UltimatePlantern.cs: the tint the graphic is
+    // drawn with; Unity's default is white.
+    public virtual Color color { get; set; } = Color.white;
 }
