@@ -174,4 +174,9 @@ public class Bullet : MonoBehaviour
             this.col.enabled = true;
         }
     }
+
+    // IcePlants.cs: whether it turns up or down as it flies, and whether it flies above x.
+    public bool toupdown { get; set; }
+
+    public bool abovex { get; set; }
 }

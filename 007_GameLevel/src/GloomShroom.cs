@@ -13,6 +13,9 @@ public class GloomShroom : Shooter
 	{
 	}
 
+	// IcePlants.cs: the shooter that fires its attacks.
+	public Shooter shooter;
+
 	public virtual void AttackZombie()
 	{
 	}

@@ -12,6 +12,11 @@ public class IceGloom : GloomShroom
 	{
 		return Singleton<BulletManager>.Instance.Shoot(PeaType.Stalk, row, transform.position + new Vector3(11.5f, 9.5f), bulletAttackDamageBuff, new Vector3(500f, 0f), 1);
 	}
+
+	// IceDoomGloom.cs
+	public IceGloom(System.IntPtr pointer) : base(pointer)
+	{
+	}
 }
 
 public class IcePeach : Shooter
@@ -70,5 +75,9 @@ public class IceScaredyShroom : ScaredyShroom
 				item.Value.Hurt(20.0 + (double)bulletAttackDamageBuff, 0);
 			}
 		}
+	}
+
+	public IceScaredyShroom(System.IntPtr pointer) : base(pointer)
+	{
 	}
 }

@@ -213,6 +213,10 @@ public class Shooter : Attacker
         Shooter.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooter>.NativeClassPtr, 100668722);
         // SolreZo/ProtalPea.cs, SolreZo/PotatoPuff.cs
         NativeMethodInfoPtr_GetShootBullet_Public_Bullet_Int32_Vector3_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Shooter>.NativeClassPtr, false, "GetShootBullet", "Bullet", "System.Int32", "Vector3", "System.Int32");
+        // IcePlants.cs
+        NativeFieldInfoPtr_bulletAttackDamageBuff = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Shooter>.NativeClassPtr, "bulletAttackDamageBuff");
+        NativeFieldInfoPtr_noDamage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Shooter>.NativeClassPtr, "noDamage");
+        NativeMethodInfoPtr_Attack_Public_Void_Int32_Vector3_Vector3_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Shooter>.NativeClassPtr, false, "Attack", "System.Void", "System.Int32", "UnityEngine.Vector3", "UnityEngine.Vector3", "System.Int32");
     }
 
     /// <summary>
@@ -234,5 +238,33 @@ public class Shooter : Attacker
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetShootBullet_Public_Bullet_Int32_Vector3_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return Il2CppObjectPool.Get<Bullet>(result);
+    }
+
+    // IcePlants.cs
+    private static readonly IntPtr NativeFieldInfoPtr_bulletAttackDamageBuff;
+    private static readonly IntPtr NativeFieldInfoPtr_noDamage;
+    private static readonly IntPtr NativeMethodInfoPtr_Attack_Public_Void_Int32_Vector3_Vector3_Int32_0;
+
+    public unsafe int bulletAttackDamageBuff
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bulletAttackDamageBuff));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bulletAttackDamageBuff)) = value;
+    }
+
+    public unsafe bool noDamage
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_noDamage));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_noDamage)) = value;
+    }
+
+    public unsafe void Attack(int arg0, UnityEngine.Vector3 vector1, UnityEngine.Vector3 vector2, int arg3)
+    {
+        IntPtr* args = stackalloc IntPtr[4];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&vector1);
+        args[2] = (IntPtr)(&vector2);
+        args[3] = (IntPtr)(&arg3);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Attack_Public_Void_Int32_Vector3_Vector3_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

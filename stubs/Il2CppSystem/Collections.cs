@@ -156,4 +156,7 @@ public class Dictionary<TKey, TValue> : Object
 
     // Garden.cs, MagnetNut.cs, MagnetPumpkin.cs: the values, in the order their keys were added.
     public System.Collections.Generic.Dictionary<TKey, TValue>.ValueCollection Values => entries.Values;
+
+    // IcePlants.cs: foreach over a dictionary visits its key-value pairs.
+    public System.Collections.Generic.Dictionary<TKey, TValue>.Enumerator GetEnumerator() => entries.GetEnumerator();
 }

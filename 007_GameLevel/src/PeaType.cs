@@ -1,0 +1,6 @@
+public enum PeaType
+{
+    // IcePlants.cs
+    Stalk,
+    PeaMoveDown,
+}
