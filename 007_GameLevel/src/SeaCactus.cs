@@ -88,4 +88,44 @@ public class SeaCactus : Shooter
     {
         return false;
     }
+
+    // What its methods use. It keeps its target as the zombie's object, so its own targetZombie
+    // is a GameObject.
+    public new GameObject targetZombie;
+
+    public float _ICEDelayTime;
+
+    // Running while it is still eating; it grows only once that has stopped.
+    public Behaviour foodTimer;
+
+    public float _targetYWithoutShake;
+
+    public SpriteRenderer spriteRenderer;
+
+    public Sprite growSprite;
+
+    public BoxCollider2D bodyBox;
+
+    public BoxCollider2D behindBox;
+
+    public int attackType;
+
+    public Collider2D bodyCollider;
+
+    public float attackInterval = 1f;
+
+    public float attackBuffSpeed = 1f;
+
+    // The zombie standing where a cannon aims (cannonTarget), if any: the first enemy collider
+    // there that belongs to a zombie.
+    public GameObject CannonAttackCheck()
+    {
+        Vector3 aim = this.cannonTarget;
+        if (aim.x == 0f && aim.y == 0f) return null;
+        foreach (Collider2D collider in Physics2D.OverlapBoxAll(new Vector2(aim.x, aim.y), new Vector2(1f, 1f), 0f, Plant.GetEnemyLayer(this.attackType)))
+        {
+            if (collider.gameObject.GetComponent<Zombie>() != null) return collider.gameObject;
+        }
+        return null;
+    }
 }
