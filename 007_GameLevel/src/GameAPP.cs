@@ -37,12 +37,14 @@ public class GameAPP : MonoBehaviour
         NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "board");
         // LunarCabbage.cs
         NativeFieldInfoPtr_isLava = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "isLava");
+        // Lava.cs
+        NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "board");
+        // LunarCabbage.cs
+        NativeFieldInfoPtr_isLava = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "isLava");
         // Jackson_b.cs
         NativeFieldInfoPtr_particlePrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "particlePrefab");
         NativeMethodInfoPtr_Instance_Public_Static_GameAPP_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, false, "Instance", "GameAPP");
         NativeFieldInfoPtr_opacityShader = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "opacityShader");
-        // Lava.cs
-        NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "board");
     }
 
     public GameAPP(IntPtr pointer) : base(pointer)
@@ -50,6 +52,36 @@ public class GameAPP : MonoBehaviour
     }
 
     private static readonly IntPtr NativeFieldInfoPtr_resourcesManager;
+
+    // Lava.cs, LunarCabbage.cs
+    private static readonly IntPtr NativeFieldInfoPtr_board;
+
+    /// <summary>
+    /// The board of the level being played. Null while the native field is unset.
+    /// </summary>
+    public unsafe static Board board
+    {
+        get
+        {
+            IntPtr intPtr;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_board, (void*)(&intPtr));
+            return intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<Board>(intPtr) : null;
+        }
+        set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_board, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
+
+    // LunarCabbage.cs
+    private static readonly IntPtr NativeFieldInfoPtr_isLava;
+
+    public unsafe static bool isLava
+    {
+        get
+        {
+            bool result = default(bool);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_isLava, &result);
+            return result;
+        }
+    }
 
     // Lava.cs, LunarCabbage.cs
     private static readonly IntPtr NativeFieldInfoPtr_board;
@@ -113,5 +145,4 @@ public class GameAPP : MonoBehaviour
             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_opacityShader), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
-
 }

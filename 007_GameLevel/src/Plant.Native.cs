@@ -3,6 +3,7 @@
 // override; the ModifyTempDamage state machine.
 using System;
 using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -386,6 +387,31 @@ public partial class Plant
         NativeFieldInfoPtr_xy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "xy");
         // Lunar.cs
         NativeFieldInfoPtr_Exist = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Exist");
+        // LunarCabbage.cs
+        NativeFieldInfoPtr_boardLocation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "boardLocation");
+        NativeMethodInfoPtr_MakePlantBecomeLunar_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "MakePlantBecomeLunar", "System.Void");
+        // PetFootball.cs
+        NativeFieldInfoPtr_healthAndShield = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "healthAndShield");
+        // FrozenPear.cs
+        NativeFieldInfoPtr_row = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "row");
+        NativeFieldInfoPtr_image = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "image");
+        NativeMethodInfoPtr_AnimShoot_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "AnimShoot", "System.Void");
+        // CloneMorePlantsR5/Plants/UltimateSunNut.cs, UltimateTallNut.cs
+        NativeFieldInfoPtr_CurrentHealth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "CurrentHealth");
+        NativeFieldInfoPtr_MaxHealth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "MaxHealth");
+        NativeFieldInfoPtr_Column = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Column");
+        NativeFieldInfoPtr_Race = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Race");
+        NativeFieldInfoPtr_Type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Type");
+        NativeMethodInfoPtr_GetHealth_Public_Void_Int32_Vector3_LawnMower_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetHealth", "System.Void", "System.Int32", "Vector3", "gearEnum.LawnMower", "System.Boolean");
+        NativeMethodInfoPtr_Defend_Public_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Defend", "System.Boolean", "System.Int32", "System.Int32");
+        // MSPaintPlus/plants/ultimateSeries/UltimateDoomGatling.cs
+        NativeMethodInfoPtr_GetCard_Public_Card_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetCard", "Card");
+        // SuperFurnace.cs
+        NativeFieldInfoPtr_plantsClamp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "plantsClamp");
+        // PetGargantuar.cs
+        NativeFieldInfoPtr_xy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "xy");
+        // SeaCactus.cs
+        NativeMethodInfoPtr_GetEnemyLayer_Public_Static_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetEnemyLayer", "System.Int32", "System.Int32");
     }
 
     public unsafe int BulletCount
@@ -1003,7 +1029,7 @@ public partial class Plant
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    // FlyingDragon.cs
+    // FlyingDragon.cs, CobCannon.cs
     private static readonly IntPtr NativeFieldInfoPtr_column;
     private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_String_0;
 
@@ -1023,7 +1049,7 @@ public partial class Plant
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    // NutTorch.cs, NutPumpkin.cs, NuclearDoomCherry.cs
+    // NutTorch.cs, NutPumpkin.cs, NuclearDoomCherry.cs (Row: also CloneMorePlantsR5/Plants/UltimateSunNut.cs)
     static nint NativeFieldInfoPtr_Row;
 
     static nint NativeFieldInfoPtr_Plant_Group;
@@ -1716,5 +1742,341 @@ public partial class Plant
     {
         get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Exist));
         set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Exist)) = value;
+    }
+
+    // LunarCabbage.cs
+    private static readonly IntPtr NativeFieldInfoPtr_boardLocation;
+    private static readonly IntPtr NativeMethodInfoPtr_MakePlantBecomeLunar_Public_Void_0;
+
+    public unsafe BoardLocation boardLocation
+    {
+        get => *(BoardLocation*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boardLocation));
+        set => *(BoardLocation*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boardLocation)) = value;
+    }
+
+    public unsafe void MakePlantBecomeLunar()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MakePlantBecomeLunar_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // PetFootball.cs
+    private static readonly IntPtr NativeFieldInfoPtr_healthAndShield;
+
+    public unsafe float healthAndShield
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_healthAndShield));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_healthAndShield)) = value;
+    }
+
+    // FrozenPear.cs
+    private static readonly IntPtr NativeFieldInfoPtr_row;
+    private static readonly IntPtr NativeFieldInfoPtr_image;
+    private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Public_Void_0;
+
+    public unsafe int row
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_row));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_row)) = value;
+    }
+
+    public unsafe UnityEngine.UI.Image image
+    {
+        get => Il2CppObjectPool.Get<UnityEngine.UI.Image>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe void AnimShoot()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimShoot_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // Assets/Scripts/PlantControl/Plant.cs: the methods of Plant that it holds and no other piece does.
+    [CallerCount(0)]
+    public unsafe bool CheckOrActive()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // This method is not virtual, so the stored method pointer is invoked as is with no
+        // per-object lookup.
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckOrActive_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        // The runtime hands back a boxed Boolean object. The value is read through the pointer to
+        // its unboxed payload.
+        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 58178, XrefRangeEnd = 58182, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void OnDestroy()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // The runtime's own OnDestroy body runs here. Any exception it throws surfaces through the
+        // check below.
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 58182, XrefRangeEnd = 58201, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void SetGray()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGray_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(1)]
+    [CachedScanResults(RefRangeStart = 58220, RefRangeEnd = 58221, XrefRangeStart = 58201, XrefRangeEnd = 58220, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void SetWheat()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetWheat_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 58221, XrefRangeEnd = 58226, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void FlashUpdate()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlashUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(1)]
+    [CachedScanResults(RefRangeStart = 58333, RefRangeEnd = 58334, XrefRangeStart = 58226, XrefRangeEnd = 58333, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void PlantUpdate()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // PlantUpdate takes no arguments and returns nothing. Its effects all happen inside the
+        // runtime object.
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlantUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 58334, XrefRangeEnd = 58336, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void PositionUpdate()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PositionUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(2)]
+    [CachedScanResults(RefRangeStart = 58683, RefRangeEnd = 58685, XrefRangeStart = 58655, XrefRangeEnd = 58683, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe bool CheckJackbox()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // CheckJackbox is non-virtual, so the base body always runs, even for subclasses.
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckJackbox_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        // The Boolean result is read from the unboxed return object, as in every bool-returning
+        // method here.
+        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+    }
+
+    [CallerCount(1)]
+    [CachedScanResults(RefRangeStart = 59042, RefRangeEnd = 59043, XrefRangeStart = 58991, XrefRangeEnd = 59042, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void WheatUpdate()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WheatUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(79)]
+    [CachedScanResults(RefRangeStart = 59043, RefRangeEnd = 59122, XrefRangeStart = 59043, XrefRangeEnd = 59043, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void FlashOnce()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // FlashOnce passes no arguments and ignores the return pointer because the method returns
+        // nothing.
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlashOnce_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(5)]
+    [CachedScanResults(RefRangeStart = 59325, RefRangeEnd = 59330, XrefRangeStart = 59266, XrefRangeEnd = 59325, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void RemoveFromList()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveFromList_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(2)]
+    [CachedScanResults(RefRangeStart = 59410, RefRangeEnd = 59412, XrefRangeStart = 59379, XrefRangeEnd = 59410, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe bool SearchGoldMagnet()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // SearchGoldMagnet is non-virtual, so the same body runs for every plant type.
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SearchGoldMagnet_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+    }
+
+    [CallerCount(1)]
+    [CachedScanResults(RefRangeStart = 59580, RefRangeEnd = 59581, XrefRangeStart = 59554, XrefRangeEnd = 59580, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe bool InsteadRecover()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // InsteadRecover is non-virtual, and its Boolean is read from the boxed return like the
+        // others.
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InsteadRecover_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+    }
+
+    [CallerCount(50)]
+    [CachedScanResults(RefRangeStart = 59581, RefRangeEnd = 59631, XrefRangeStart = 59581, XrefRangeEnd = 59581, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void Broken()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // Broken is non-virtual, so subclasses cannot change what this call runs.
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Broken_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(1)]
+    [CachedScanResults(RefRangeStart = 59643, RefRangeEnd = 59644, XrefRangeStart = 59640, XrefRangeEnd = 59643, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void GiveSunInIZ()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // GiveSunInIZ passes no arguments, so the null pointer stands for an empty argument list.
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GiveSunInIZ_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    // CloneMorePlantsR5/Plants/UltimateSunNut.cs, UltimateTallNut.cs
+    private static readonly IntPtr NativeFieldInfoPtr_CurrentHealth;
+    private static readonly IntPtr NativeFieldInfoPtr_MaxHealth;
+    private static readonly IntPtr NativeFieldInfoPtr_Column;
+    private static readonly IntPtr NativeFieldInfoPtr_Race;
+    private static readonly IntPtr NativeFieldInfoPtr_Type;
+    private static readonly IntPtr NativeMethodInfoPtr_GetHealth_Public_Void_Int32_Vector3_LawnMower_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Defend_Public_Boolean_Int32_Int32_0;
+
+    public unsafe int CurrentHealth
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentHealth));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentHealth)) = value;
+    }
+
+    public unsafe int MaxHealth
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxHealth));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxHealth)) = value;
+    }
+
+    public unsafe int Column
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Column));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Column)) = value;
+    }
+
+    public unsafe string Race
+    {
+        get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Race)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Race), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public unsafe PlantType Type
+    {
+        get => *(PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Type));
+        set => *(PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Type)) = value;
+    }
+
+    public unsafe void GetHealth(int arg0, Vector3 arg1, gearEnum.LawnMower arg2, bool arg3)
+    {
+        IntPtr* args = stackalloc IntPtr[4];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        args[3] = (IntPtr)(&arg3);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHealth_Public_Void_Int32_Vector3_LawnMower_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe bool Defend(int arg0, int arg1)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Defend_Public_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    // MSPaintPlus/plants/ultimateSeries/UltimateDoomGatling.cs
+    private static readonly IntPtr NativeMethodInfoPtr_GetCard_Public_Card_0;
+
+    public unsafe Card GetCard()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCard_Public_Card_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return Il2CppObjectPool.Get<Card>(result);
+    }
+
+    // SuperFurnace.cs
+    static nint NativeFieldInfoPtr_plantsClamp;
+
+    public unsafe Il2CppSystem.Collections.Generic.List<Vector2Int> plantsClamp
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantsClamp));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Vector2Int>>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantsClamp), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    // PetGargantuar.cs
+    private static readonly IntPtr NativeFieldInfoPtr_xy;
+
+    public unsafe Vector2 xy
+    {
+        get => *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xy));
+        set => *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xy)) = value;
+    }
+
+    // SeaCactus.cs
+    private static readonly IntPtr NativeMethodInfoPtr_GetEnemyLayer_Public_Static_Int32_Int32_0;
+
+    public static unsafe int GetEnemyLayer(int attackType)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&attackType);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnemyLayer_Public_Static_Int32_Int32_0, IntPtr.Zero, (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
     }
 }

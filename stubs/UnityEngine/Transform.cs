@@ -163,5 +163,22 @@ namespace UnityEngine
         // AutoChessMenu.cs, InitBoard.cs
         // foreach over a transform visits its children in order, as in Unity.
         public System.Collections.IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();
+
+        // RhythmGameEditor/NoteObject.cs: moves this transform to that place among its parent's
+        // children (later siblings draw on top); an index past the end puts it last.
+        public void SetSiblingIndex(int index)
+        {
+            if (parentTransform == null) return;
+            List<Transform> siblings = parentTransform.children;
+            siblings.Remove(this);
+            siblings.Insert(Math.Clamp(index, 0, siblings.Count), this);
+        }
+
+        // AutoChessMenu.cs, InitBoard.cs
+        // foreach over a transform visits its children in order, as in Unity.
+        public System.Collections.IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();
+
+        // PetGargantuar.cs: the place among its parent's children; 0 with no parent.
+        public int GetSiblingIndex() => parentTransform == null ? 0 : parentTransform.children.IndexOf(this);
     }
 }
