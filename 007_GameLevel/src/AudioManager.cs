@@ -1,13 +1,14 @@
 using UnityEngine;
 
-// Plays the game's music.
+// The game's sound player: Instance is the manager most recently awakened. The music plays on
+// BGMsource; the melon bullets play their one-shot effects on Sound.
 public class AudioManager : MonoBehaviour
 {
-    // The manager most recently awakened.
     public static AudioManager Instance;
 
-    // The source the background music plays on.
     public AudioSource BGMsource;
+
+    public AudioSource Sound { get; set; }
 
     public void Awake()
     {

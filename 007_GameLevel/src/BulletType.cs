@@ -1,6 +1,17 @@
 public enum BulletType
 {
+    Cabbage,
+    Melon,
+    Puff,
+    // ThreeTorch.cs
+    Bullet_Blue,
+    // UltimateMinigun.cs
+    Squash,
     // LourFly.cs
     Blover,
-    Bullet
+    Bullet,
+    Type_sun,
+    Bullet_star,
+    Caterpillar,
+    RedLunarCabbage,
 }

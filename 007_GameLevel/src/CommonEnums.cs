@@ -353,6 +353,7 @@ public enum AdvantureLevel
     UltimateStar,
     PoolEndless = 1500,
     AutoChess = 2026,
+    Red3
 }
 
 public enum ArmorBonus
@@ -508,6 +509,8 @@ public enum EffectType
     Immune,
     Fragile,
     Imitate = 100,
+    Slow,
+    Control,
 }
 
 public enum Empowerment
@@ -532,5 +535,7 @@ public enum EquipmentType
     AutoWater,
     AutoFertilizer,
     AutoBugSpray,
-    AutoPhonograph
+    AutoPhonograph,
+    Fence,
+    NetHouse
 }

@@ -1,3 +1,6 @@
 public enum SceneType
 {
+    Night,
+    VSMode,
+    GameScene
 }

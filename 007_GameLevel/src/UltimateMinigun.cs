@@ -7,12 +7,12 @@ using Il2CppInterop.Runtime.Injection;
 
 public class UltimateMinigun : Shooter
 {
-	protected override bool Shootable()
+	public override bool Shootable()
 	{
 		return true;
 	}
 
-	protected override Bullet Shoot1()
+	public override Bullet Shoot1()
 	{
 		Bullet bullet = this.gameManager.CreateBullet(1, BulletType.Squash);
 		// Two percent of attack, rounded half up: 100 gives 2, while anything below 25 gives 0.
@@ -20,5 +20,19 @@ public class UltimateMinigun : Shooter
 		bullet.ColliderOn();
 		base.StartCoroutine(this.Shoot());
 		return bullet;
+	}
+
+	// What Shoot1 uses: the plant's attack, and the pause after each shot before the shooter's
+	// next one is counted.
+	public int attack
+	{
+		get => this.attackDamage;
+		set => this.attackDamage = value;
+	}
+
+	private System.Collections.IEnumerator Shoot()
+	{
+		yield return new WaitForSeconds(0.1f);
+		this.OnShoot();
 	}
 }

@@ -1,5 +1,7 @@
 public enum ZombieType
 {
+    Dolphin,
+    Catapult,
     // ChessManager.cs
     Zombie,
     // Lunar.cs

@@ -18,8 +18,17 @@ namespace UnityEngine
 
         public void Stop() => isPlaying = false;
 
+        // Bullet.2.cs: starts playing after delay seconds; nothing sounds, so it counts as playing.
+        public void PlayDelayed(float delay) => isPlaying = true;
+
         // FlyingDragon.cs
         public bool loop { get; set; }
+
+        // FrozenPear.cs, Bullet_melon_small.cs, BloomSharp/Source/Plant/CherrySquash.cs: a clip
+        // played over whatever plays; nothing sounds here, the last one is kept.
+        private AudioClip oneShot;
+
+        public void PlayOneShot(AudioClip clip) => oneShot = clip;
 
         // AutoChessCard.cs
         // As Unity does: a new object at that position with a source that plays the clip.

@@ -9,8 +9,9 @@ namespace UnityEngine
         {
         }
 
-        // AutoChessMenu.cs
-        // Only the flag: nothing updates or draws here.
+        // UltimateMinigun.cs, LilyPad.cs: only the flag, as Unity keeps it.
+        // UltimateMelon.cs (Bullet.ColliderOn): a behaviour is enabled until it is turned off.
         public bool enabled { get; set; } = true;
+
     }
 }

@@ -29,5 +29,8 @@ namespace UnityEngine
                 eye.y + (position.y - pixelHeight / 2f) * unitsPerPixel,
                 eye.z + position.z);
         }
+
+        // Garden.cs: the camera the game draws with; whoever sets the scene up sets it.
+        public static Camera main { get; set; }
     }
 }

@@ -9,6 +9,11 @@ namespace UnityEngine
         {
         }
 
+        // TowerPlant.cs
+        // Those of the box's colliders whose object is on a layer of the mask.
+        public static Collider2D[] OverlapBoxAll(Vector2 point, Vector2 size, float angle, int layerMask)
+            => Array.FindAll(OverlapBoxAll(point, size, angle), collider => (layerMask & (1 << collider.gameObject.layer)) != 0);
+
         // FlyingDragon.cs
         // No physics runs here: the colliders are those of live, not destroyed objects whose
         // position lies in the box (centre point, size, turned by angle degrees).

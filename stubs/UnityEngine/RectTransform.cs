@@ -12,14 +12,14 @@ namespace UnityEngine
         // Plain state: no layout pass runs here. Unity's default: the pivot at the centre.
         public Vector2 pivot { get; set; } = new Vector2(0.5f, 0.5f);
 
-        // Chess.cs
-        // Plain state: no layout pass runs here.
+        // Chess.cs, JumpSun.cs, GameLevel/CustomMenuPage_event.cs, RhythmGameEditor/NoteObject.cs
+        // Unity's defaults for a new RectTransform: anchored at the centre, 100 x 100.
         public Vector2 anchoredPosition { get; set; }
+        public Vector2 sizeDelta { get; set; } = new Vector2(100f, 100f);
+        public Vector2 anchorMin { get; set; } = new Vector2(0.5f, 0.5f);
+        public Vector2 anchorMax { get; set; } = new Vector2(0.5f, 0.5f);
 
-        // JumpSun.cs
-        // The size of the rectangle (anchors are not modelled); the rect lies around the pivot.
-        public Vector2 sizeDelta { get; set; }
-
+        // No layout pass runs: the rectangle is sizeDelta around the pivot.
         public Rect rect => new Rect(-pivot.x * sizeDelta.x, -pivot.y * sizeDelta.y, sizeDelta.x, sizeDelta.y);
     }
 }

@@ -43,6 +43,32 @@ namespace UnityEngine
         // No frames pass here, so a delayed destroy marks the object at once.
         public static void Destroy(Object obj, float t) => Destroy(obj);
 
+        // CobCannon.cs, Jackson_b.cs
+        // A copy placed at the position. The turn is not applied: the stand-in's Transform keeps Euler
+        // angles only, and the callers ask for none (Quaternion.identity).
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
+        {
+            T copy = Instantiate(original);
+            if (copy is GameObject gameObject) gameObject.transform.position = position;
+            else if (copy is Component component) component.transform.position = position;
+            return copy;
+        }
+
+        // CloneMorePlantsR5/Plants/UltimateSunNut.cs, NutTorch.cs, NuclearSquash.cs,
+        // NuclearDoomCherry.cs: a copy put under the parent at that world position and rotation.
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
+        {
+            T copy = Instantiate(original);
+            Transform t = copy is GameObject g ? g.transform : copy is Component c ? c.transform : null;
+            if (t != null)
+            {
+                t.SetParent(parent, false);
+                t.position = position;
+                t.rotation = rotation;
+            }
+            return copy;
+        }
+
         // LoseMenuBtn.cs
         public static void DestroyImmediate(Object obj) => Destroy(obj);
 
@@ -65,7 +91,7 @@ namespace UnityEngine
             return found.ToArray();
         }
 
-        // AutoChessMenu.cs, AutoChessCard.cs
+        // AutoChessMenu.cs, AutoChessCard.cs, UltimatePlantern.cs
         // A copy placed under parent, keeping its local position, rotation and scale.
         public static T Instantiate<T>(T original, Transform parent) where T : Object
         {
@@ -116,6 +142,21 @@ namespace UnityEngine
                 if (routine.Current is System.Collections.IEnumerator inner)
                     Run(inner);
         }
+
+        // LunarCabbage.cs
+        // Methods asked to run by name, each after its delay and then every repeat seconds. No frames
+        // pass here, so they are kept and none is called.
+        private readonly System.Collections.Generic.Dictionary<string, (float delay, float repeat)> repeating = new();
+
+        public void InvokeRepeating(string methodName, float time, float repeatRate) => repeating[methodName] = (time, repeatRate);
+
+        // SuperJalaNut.cs, DoomTorch.cs: no frames pass here either, so the named method of the
+        // script runs at once, whatever the delay; a name it does not have runs nothing.
+        public void Invoke(string methodName, float time)
+        {
+            System.Reflection.MethodInfo method = GetType().GetMethod(methodName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+            method?.Invoke(this, null);
+        }
     }
 
     public sealed class GameObject : Object
@@ -135,7 +176,7 @@ namespace UnityEngine
             lock (live) live.Add(this);
         }
 
-        // AutoChessCard.cs, LourFly.cs
+        // AutoChessCard.cs, LourFly.cs, UltimatePlantern.cs
         // A new empty object with that name.
         public GameObject(string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
         {
@@ -147,6 +188,12 @@ namespace UnityEngine
         public static Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<GameObject> FindGameObjectsWithTag(string tag)
         {
             lock (live) return new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<GameObject>(live.FindAll(o => !o.destroyed && o.tag == tag).ToArray());
+        }
+
+        // DoomTorch.cs: the first live object with that tag; null when there is none.
+        public static GameObject FindGameObjectWithTag(string tag)
+        {
+            lock (live) return live.Find(o => !o.destroyed && o.tag == tag);
         }
 
         internal GameObject(Component first) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
@@ -212,6 +259,25 @@ namespace UnityEngine
         public static GameObject Find(string name)
         {
             lock (live) return live.Find(o => !o.destroyed && o.active && o.name == name);
+        }
+
+        // CloneMorePlantsR5/Plants/UltimateSunNut.cs: a new empty object, named as Unity names it.
+        public GameObject() : this("New Game Object")
+        {
+        }
+
+        // GameLevel/CustomMenuPage_event.cs, RhythmGameEditor/NoteObject.cs: a new named object with
+        // a component of each type given; a Transform among them (RectTransform) is its transform.
+        public GameObject(string name, params Type[] components) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
+        {
+            this.name = name;
+            foreach (Type type in components)
+            {
+                Component component = (Component)Activator.CreateInstance(type, IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", type.Name)));
+                component.gameObject = this;
+                this.components.Add(component);
+                if (component is Transform t && ownTransform == null) ownTransform = t;
+            }
         }
     }
 

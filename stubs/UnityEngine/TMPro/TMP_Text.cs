@@ -14,8 +14,10 @@ public class TMP_Text : MaskableGraphic
 
     public void SetText(string sourceText, bool syncTextInputBox = true) => text = sourceText;
 
-    // ChessManager.cs
-    public float fontSize { get; set; } = 36f;
+    // UltimatePlantern.cs
+    public bool autoSizeTextContainer { get; set; }
 
     public TextAlignmentOptions alignment { get; set; }
+
+    public float fontSize { get; set; } = 36f;
 }

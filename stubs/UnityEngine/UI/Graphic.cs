@@ -15,7 +15,10 @@ public class Graphic : UIBehaviour
     {
     }
 
-    // AutoChessCard.cs
-    // The tint; Unity's default is white.
-    public Color color { get; set; } = new Color(1f, 1f, 1f, 1f);
+    // FrozenPear.cs: the material it is drawn with; kept, as nothing renders here.
+    public Material material { get; set; }
+
+    // RhythmGameEditor/NoteObject.cs, AutoChessCard.cs, UltimatePlantern.cs: the tint the graphic is
+    // drawn with; Unity's default is white.
+    public virtual Color color { get; set; } = Color.white;
 }

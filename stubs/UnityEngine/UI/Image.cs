@@ -9,7 +9,7 @@ namespace UnityEngine.UI
         {
         }
 
-        // AutoChessCard.cs
+        // FrozenPear.cs, RhythmGameEditor/NoteObject.cs, AutoChessCard.cs: the sprite it shows.
         public Sprite sprite { get; set; }
     }
 }
