@@ -340,6 +340,8 @@ public partial class Zombie
         NativeMethodInfoPtr_beAttackedMax_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "beAttackedMax", "System.Void");
         NativeMethodInfoPtr_Restore_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Restore", "System.Void");
         NativeMethodInfoPtr_GetAllChildren_Public_List_1_MonoBehaviour_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "GetAllChildren", "System.Collections.Generic.List<UnityEngine.MonoBehaviour>");
+        // ConnectPortal.cs
+        NativeMethodInfoPtr_Damage_Public_Void_Int32_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Damage", "System.Void", "System.Int32", "System.Int32", "System.Int32", "System.Int32");
     }
 
     public unsafe bool isAlive
@@ -1186,5 +1188,19 @@ public partial class Zombie
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllChildren_Public_List_1_MonoBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<MonoBehaviour>>(result);
+    }
+
+    // ConnectPortal.cs
+    private static readonly IntPtr NativeMethodInfoPtr_Damage_Public_Void_Int32_Int32_Int32_Int32_0;
+
+    public unsafe void Damage(int damage, int arg1, int arg2, int arg3)
+    {
+        IntPtr* args = stackalloc IntPtr[4];
+        args[0] = (IntPtr)(&damage);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        args[3] = (IntPtr)(&arg3);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Damage_Public_Void_Int32_Int32_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

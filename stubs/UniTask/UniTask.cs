@@ -41,4 +41,14 @@ public readonly struct UniTask
     public static UniTask CompletedTask => new UniTask(Task.CompletedTask);
 
     public static UniTask DelayFrame(int delayFrameCount) => new UniTask(Task.CompletedTask);
+
+    // ConnectPortal.cs: waits for the next turn of the thread pool, which stands in for the next
+    // frame; a token already cancelled cancels at once.
+    public static YieldAwaitable Yield() => default;
+
+    public static YieldAwaitable Yield(System.Threading.CancellationToken cancellationToken)
+    {
+        cancellationToken.ThrowIfCancellationRequested();
+        return default;
+    }
 }

@@ -25,5 +25,21 @@ namespace UnityEngine
         public bool isPlaying { get; private set; }
 
         public void Play() => isPlaying = true;
+
+        // ConnectPortal.cs
+        public void Stop() => isPlaying = false;
+
+        // The main settings; only the start lifetime is kept (Unity's default, 5 seconds).
+        public MainModule main { get; set; } = new MainModule { startLifetime = new MinMaxCurve { constant = 5f } };
+
+        public struct MainModule
+        {
+            public MinMaxCurve startLifetime { get; set; }
+        }
+
+        public struct MinMaxCurve
+        {
+            public float constant { get; set; }
+        }
     }
 }

@@ -29,6 +29,11 @@ namespace UnityEngine
             });
         }
 
+        // ConnectPortal.cs
+        // The live colliders whose position lies within radius of point.
+        public static Collider2D[] OverlapCircleAll(Vector2 point, float radius)
+            => LiveColliders(p => (p - point).magnitude <= radius);
+
         internal static Collider2D[] LiveColliders(Func<Vector2, bool> contains)
         {
             System.Collections.Generic.List<Collider2D> found = new System.Collections.Generic.List<Collider2D>();

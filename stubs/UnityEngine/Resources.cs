@@ -19,5 +19,12 @@ namespace UnityEngine
                     found.Add(obj);
             return found.ToArray();
         }
+
+        // ConnectPortal.cs
+        // No Resources folder exists here: the assets are whatever the host registers by path.
+        public static readonly Dictionary<string, Object> assets = new Dictionary<string, Object>();
+
+        public static T Load<T>(string path) where T : Object
+            => assets.TryGetValue(path, out Object asset) ? asset as T : null;
     }
 }

@@ -42,6 +42,9 @@ namespace UnityEngine
         public void Rotate(float xAngle, float yAngle, float zAngle)
             => localEulerAngles = new Vector3(angles.x + xAngle, angles.y + yAngle, angles.z + zAngle);
 
+        // ConnectPortal.cs
+        public void Rotate(Vector3 eulers) => Rotate(eulers.x, eulers.y, eulers.z);
+
         // Setting the parent moves this transform from its old parent's children to the new one's.
         public Transform parent
         {

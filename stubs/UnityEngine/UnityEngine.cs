@@ -23,6 +23,8 @@ namespace UnityEngine
         public static void Destroy(Object obj)
         {
             if (obj != null) obj.destroyed = true;
+            // ConnectPortal.cs: a destroyed behaviour cancels its destroy token.
+            (obj as MonoBehaviour)?.CancelOnDestroy();
         }
 
         public string name { get; set; }
@@ -135,6 +137,14 @@ namespace UnityEngine
             Run(routine);
             return new Coroutine(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Coroutine>.NativeClassPtr));
         }
+
+        // ConnectPortal.cs: cancelled when this behaviour is destroyed, as Unity's is.
+        private System.Threading.CancellationTokenSource onDestroy;
+
+        public System.Threading.CancellationToken destroyCancellationToken
+            => (onDestroy ??= new System.Threading.CancellationTokenSource()).Token;
+
+        internal void CancelOnDestroy() => onDestroy?.Cancel();
 
         private static void Run(System.Collections.IEnumerator routine)
         {
