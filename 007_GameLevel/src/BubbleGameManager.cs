@@ -387,6 +387,15 @@ public class BubbleGameManager : MonoBehaviour
 		NativeMethodInfoPtr_IsPositionOccupied_Private_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BubbleGameManager>.NativeClassPtr, 100664045);
 		NativeMethodInfoPtr_FindEmptyAdjacentPosition_Private_Vector2Int_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BubbleGameManager>.NativeClassPtr, 100664046);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BubbleGameManager>.NativeClassPtr, 100664047);
+		// BubbleGameShooter.cs
+		NativeFieldInfoPtr_bubblePre = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BubbleGameManager>.NativeClassPtr, "bubblePre");
+		NativeFieldInfoPtr_bubbleSprite = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BubbleGameManager>.NativeClassPtr, "bubbleSprite");
+		NativeFieldInfoPtr_point = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BubbleGameManager>.NativeClassPtr, "point");
+		NativeFieldInfoPtr_arrow = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BubbleGameManager>.NativeClassPtr, "arrow");
+		NativeFieldInfoPtr_state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BubbleGameManager>.NativeClassPtr, "state");
+		NativeMethodInfoPtr_BombBubble_Public_Void_BubbleGameItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BubbleGameManager>.NativeClassPtr, false, "BombBubble", "System.Void", "BubbleGameItem");
+		NativeMethodInfoPtr_CheckBubble_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BubbleGameManager>.NativeClassPtr, false, "CheckBubble", "System.Void");
+		NativeMethodInfoPtr_Fly_Public_Void_BubbleGameShooter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BubbleGameManager>.NativeClassPtr, false, "Fly", "System.Void", "BubbleGameShooter");
 	}
 
 	/// <summary>
@@ -627,4 +636,94 @@ public class BubbleGameManager : MonoBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_FindEmptyAdjacentPosition_Private_Vector2Int_Int32_Int32_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	// BubbleGameShooter.cs
+	private static readonly IntPtr NativeFieldInfoPtr_bubblePre;
+	private static readonly IntPtr NativeFieldInfoPtr_bubbleSprite;
+	private static readonly IntPtr NativeFieldInfoPtr_point;
+	private static readonly IntPtr NativeFieldInfoPtr_arrow;
+	private static readonly IntPtr NativeFieldInfoPtr_state;
+	private static readonly IntPtr NativeMethodInfoPtr_BombBubble_Public_Void_BubbleGameItem_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CheckBubble_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Fly_Public_Void_BubbleGameShooter_0;
+
+	public enum State
+	{
+		start,
+		win,
+		lose
+	}
+
+	public unsafe BubbleGameItem bubblePre
+	{
+		get => Il2CppObjectPool.Get<BubbleGameItem>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bubblePre)));
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bubblePre), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Sprite> bubbleSprite
+	{
+		get => Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Sprite>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bubbleSprite)));
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bubbleSprite), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Transform point
+	{
+		get => Il2CppObjectPool.Get<Transform>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_point)));
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_point), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe GameObject arrow
+	{
+		get => Il2CppObjectPool.Get<GameObject>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_arrow)));
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_arrow), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe State state
+	{
+		get => *(State*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state));
+		set => *(State*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state)) = value;
+	}
+
+	// The colours of the bubbles on the board, in order. A managed array, which the shooter fills
+	// with Array.CopyTo, so it is kept on this wrapper; the object pool hands back this wrapper for
+	// the same native manager.
+	public int[] bubbleType { get; set; }
+
+	public unsafe void BombBubble(BubbleGameItem bubble)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(bubble);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BombBubble_Public_Void_BubbleGameItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void CheckBubble()
+	{
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckBubble_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void Fly(BubbleGameShooter shooter)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(shooter);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Fly_Public_Void_BubbleGameShooter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 }

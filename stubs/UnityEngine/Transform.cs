@@ -166,5 +166,9 @@ namespace UnityEngine
         // AutoChessMenu.cs, InitBoard.cs
         // foreach over a transform visits its children in order, as in Unity.
         public System.Collections.IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();
+
+        // BubbleGameShooter.cs
+        // The transform's up direction in the world: world up turned by its rotation.
+        public Vector3 up => rotation * new Vector3(0f, 1f, 0f);
     }
 }
