@@ -668,6 +668,125 @@ public partial class Board
         return *(int*)IL2CPP.il2cpp_object_unbox(result);
     }
 
+    // MagnetNut.cs
+    private static readonly IntPtr NativeFieldInfoPtr_bulletArray = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "bulletArray");
+
+    // The board's bullets: read from the native list into a new managed list; setting it stores a
+    // new native list of the given bullets.
+    public unsafe System.Collections.Generic.List<Bullet> bulletArray
+    {
+        get
+        {
+            var native = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Bullet>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bulletArray)));
+            var bullets = new System.Collections.Generic.List<Bullet>();
+            if (native != null)
+            {
+                for (int i = 0; i < native.Count; i++)
+                {
+                    bullets.Add(native[i]);
+                }
+            }
+            return bullets;
+        }
+        set
+        {
+            Il2CppSystem.Collections.Generic.List<Bullet> native = null;
+            if (value != null)
+            {
+                native = new Il2CppSystem.Collections.Generic.List<Bullet>();
+                foreach (Bullet bullet in value)
+                {
+                    native.Add(bullet);
+                }
+            }
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bulletArray), IL2CPP.Il2CppObjectBaseToPtr(native));
+        }
+    }
+
+    // FrozenPear.cs
+    private static readonly IntPtr NativeMethodInfoPtr_CreateBullet_Public_Bullet_Int32_Boolean_Vector3_Single_Int32_Int32_Int32_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "CreateBullet", "Bullet", "System.Int32", "System.Boolean", "UnityEngine.Vector3", "System.Single", "System.Int32", "System.Int32", "System.Int32", "System.Boolean", "System.Boolean");
+    private static readonly IntPtr NativeMethodInfoPtr_CreateFlyingDragon_Public_Void_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "CreateFlyingDragon", "System.Void", "System.Int32", "System.Int32", "System.Int32");
+    private static readonly IntPtr NativeFieldInfoPtr_alsRandom = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "alsRandom");
+    private static readonly IntPtr NativeFieldInfoPtr_colorChangMaterial = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "colorChangMaterial");
+
+    public unsafe Bullet CreateBullet(int arg0, bool arg1, UnityEngine.Vector3 vector2, float arg3, int arg4, int arg5, int arg6, bool arg7, bool arg8)
+    {
+        IntPtr* args = stackalloc IntPtr[9];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&vector2);
+        args[3] = (IntPtr)(&arg3);
+        args[4] = (IntPtr)(&arg4);
+        args[5] = (IntPtr)(&arg5);
+        args[6] = (IntPtr)(&arg6);
+        args[7] = (IntPtr)(&arg7);
+        args[8] = (IntPtr)(&arg8);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateBullet_Public_Bullet_Int32_Boolean_Vector3_Single_Int32_Int32_Int32_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return Il2CppObjectPool.Get<Bullet>(result);
+    }
+
+    public unsafe void CreateFlyingDragon(int arg0, int arg1, int arg2)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFlyingDragon_Public_Void_Int32_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.AudioClip> alsRandom
+    {
+        get => Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.AudioClip>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_alsRandom)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_alsRandom), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe UnityEngine.Material colorChangMaterial
+    {
+        get => Il2CppObjectPool.Get<UnityEngine.Material>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_colorChangMaterial)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_colorChangMaterial), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    // UltimatePlantern.cs (zombies: also Lava.cs, JumpSun.cs)
+    private static readonly IntPtr NativeFieldInfoPtr_zombies = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "zombies");
+
+    private static readonly IntPtr NativeMethodInfoPtr_SpawnLaser_Public_Void_GameObject_Int32_LaserType_Plant_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "SpawnLaser", "System.Void", "GameObject", "System.Int32", "LaserType", "Plant");
+
+    public unsafe Il2CppSystem.Collections.Generic.List<Zombie> zombies
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombies));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Zombie>>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombies), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe void SpawnLaser(UnityEngine.GameObject prefab, int row, LaserType type, Plant source)
+    {
+        IntPtr* args = stackalloc IntPtr[4];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(prefab);
+        args[1] = (IntPtr)(&row);
+        args[2] = (IntPtr)(&type);
+        args[3] = IL2CPP.Il2CppObjectBaseToPtr(source);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpawnLaser_Public_Void_GameObject_Int32_LaserType_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     // Lunar.cs
     private static readonly IntPtr NativeFieldInfoPtr_width = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "width");
     private static readonly IntPtr NativeFieldInfoPtr_height = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "height");

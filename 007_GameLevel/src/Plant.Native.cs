@@ -4,6 +4,7 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -302,6 +303,13 @@ public partial class Plant
         NativeMethodInfoPtr_GetDamage_Public_Virtual_New_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetDamage", "System.Int32", "System.Int32", "System.Int32");
         // ThreeTorch.cs
         NativeMethodInfoPtr_OnTriggerEnter2D_Public_Void_Collider2D_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "OnTriggerEnter2D", "System.Void", "UnityEngine.Collider2D");
+        // CabbageBlover.cs, CabbageFume.cs
+        NativeFieldInfoPtr_Mark = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Mark");
+        NativeMethodInfoPtr_Shoot4_Public_Bullet_BulletType_Bullet_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Shoot4", "Bullet", "BulletType", "Bullet", "System.Boolean");
+        // EmeraldUmbrella.cs
+        NativeMethodInfoPtr_GetDamage_Public_Virtual_New_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetDamage", "System.Int32", "System.Int32", "System.Int32");
+        // ThreeTorch.cs
+        NativeMethodInfoPtr_OnTriggerEnter2D_Public_Void_Collider2D_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "OnTriggerEnter2D", "System.Void", "UnityEngine.Collider2D");
         // Lava.cs
         NativeFieldInfoPtr_myRow = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "myRow");
         NativeFieldInfoPtr_myCol = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "myCol");
@@ -385,6 +393,63 @@ public partial class Plant
         NativeMethodInfoPtr_AddEffect_Public_Void_PlantEffectId_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "AddEffect", "System.Void", "Basalt.MyEnum.PlantEffectId", "System.Int32");
         // PetGargantuar.cs
         NativeFieldInfoPtr_xy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "xy");
+        // NutTorch.cs, NutPumpkin.cs, NuclearDoomCherry.cs
+        NativeFieldInfoPtr_Row = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Row");
+        NativeFieldInfoPtr_Plant_Group = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Plant_Group");
+        NativeFieldInfoPtr_CrashCalled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "CrashCalled");
+        NativeFieldInfoPtr_Attributes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Attributes");
+        NativeFieldInfoPtr_Damaged = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Damaged");
+        NativeMethodInfoPtr_RefreshCase_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "RefreshCase", "System.Void");
+        NativeMethodInfoPtr_AttackStart_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "AttackStart", "System.Void", "System.Boolean");
+        // UltimateSunGatlingPuff.cs, UltimateDoomScared.cs
+        NativeFieldInfoPtr_damage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "damage");
+        NativeFieldInfoPtr_speed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "speed");
+        NativeFieldInfoPtr_bullet = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "bullet");
+        NativeFieldInfoPtr_point2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "point2");
+        NativeFieldInfoPtr_MySelfType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "MySelfType");
+        NativeMethodInfoPtr_PlayShootAudio_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "PlayShootAudio", "System.Void");
+        // NuclearSquash.cs
+        NativeFieldInfoPtr_Zombie_Group = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Zombie_Group");
+        NativeFieldInfoPtr_damageTypel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "damageTypel");
+        // UltimateMelon.cs
+        NativeFieldInfoPtr_foodName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "foodName");
+        NativeFieldInfoPtr_malignant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "malignant");
+        NativeFieldInfoPtr_bulletName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "bulletName");
+        NativeFieldInfoPtr_plantName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "plantName");
+        NativeFieldInfoPtr_upgradeCost = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "upgradeCost");
+        NativeFieldInfoPtr_priceList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "priceList");
+        NativeFieldInfoPtr_plantHp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "plantHp");
+        NativeFieldInfoPtr_gameManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "gameManager");
+        NativeFieldInfoPtr_attack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "attack");
+        NativeFieldInfoPtr_bulletType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "bulletType");
+        NativeMethodInfoPtr_GetRow_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetRow", "System.Int32");
+        NativeMethodInfoPtr_GetColumn_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetColumn", "System.Int32");
+        // UpheaverOfRarity/Invest____.cs
+        NativeFieldInfoPtr_health = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "health");
+        NativeMethodInfoPtr_IsDie_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "IsDie", "System.Boolean");
+        NativeMethodInfoPtr_UpPlantHealth_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "UpPlantHealth", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_AddEffect_Public_Void_PlantEffectId_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "AddEffect", "System.Void", "Basalt.MyEnum.PlantEffectId", "System.Int32");
+        // LunarCabbage.cs
+        NativeFieldInfoPtr_boardLocation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "boardLocation");
+        NativeMethodInfoPtr_MakePlantBecomeLunar_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "MakePlantBecomeLunar", "System.Void");
+        // PetFootball.cs
+        NativeFieldInfoPtr_healthAndShield = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "healthAndShield");
+        // FrozenPear.cs
+        NativeFieldInfoPtr_row = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "row");
+        NativeFieldInfoPtr_image = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "image");
+        NativeMethodInfoPtr_AnimShoot_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "AnimShoot", "System.Void");
+        // CloneMorePlantsR5/Plants/UltimateSunNut.cs, UltimateTallNut.cs
+        NativeFieldInfoPtr_CurrentHealth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "CurrentHealth");
+        NativeFieldInfoPtr_MaxHealth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "MaxHealth");
+        NativeFieldInfoPtr_Column = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Column");
+        NativeFieldInfoPtr_Race = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Race");
+        NativeFieldInfoPtr_Type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Type");
+        NativeMethodInfoPtr_GetHealth_Public_Void_Int32_Vector3_LawnMower_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetHealth", "System.Void", "System.Int32", "Vector3", "gearEnum.LawnMower", "System.Boolean");
+        NativeMethodInfoPtr_Defend_Public_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Defend", "System.Boolean", "System.Int32", "System.Int32");
+        // MSPaintPlus/plants/ultimateSeries/UltimateDoomGatling.cs
+        NativeMethodInfoPtr_GetCard_Public_Card_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetCard", "Card");
+        // SuperFurnace.cs
+        NativeFieldInfoPtr_plantsClamp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "plantsClamp");
         // Lunar.cs
         NativeFieldInfoPtr_Exist = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Exist");
         // LunarCabbage.cs
@@ -948,6 +1013,55 @@ public partial class Plant
         public _ModifyTempDamage_d__181(IntPtr pointer) : base(pointer)
         {
         }
+    }
+
+    // CabbageBlover.cs, CabbageFume.cs
+    private static readonly IntPtr NativeFieldInfoPtr_Mark;
+    private static readonly IntPtr NativeMethodInfoPtr_Shoot4_Public_Bullet_BulletType_Bullet_Boolean_0;
+
+    public unsafe Mark Mark
+    {
+        get => Il2CppObjectPool.Get<Mark>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mark)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Mark), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Bullet Shoot4(BulletType bulletType0, Bullet bullet1, bool arg2)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&bulletType0);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(bullet1);
+        args[2] = (IntPtr)(&arg2);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shoot4_Public_Bullet_BulletType_Bullet_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return Il2CppObjectPool.Get<Bullet>(result);
+    }
+
+    // EmeraldUmbrella.cs
+    private static readonly IntPtr NativeMethodInfoPtr_GetDamage_Public_Virtual_New_Int32_Int32_Int32_0;
+
+    public virtual unsafe int GetDamage(int arg0, int arg1)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_GetDamage_Public_Virtual_New_Int32_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    // ThreeTorch.cs
+    private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter2D_Public_Void_Collider2D_0;
+
+    public unsafe void OnTriggerEnter2D(Collider2D collision)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(collision);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter2D_Public_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     // CabbageBlover.cs, CabbageFume.cs
@@ -1733,6 +1847,657 @@ public partial class Plant
     {
         get => *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xy));
         set => *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xy)) = value;
+    }
+
+    // NutTorch.cs, NutPumpkin.cs, NuclearDoomCherry.cs (Row: also CloneMorePlantsR5/Plants/UltimateSunNut.cs)
+    static nint NativeFieldInfoPtr_Row;
+
+    static nint NativeFieldInfoPtr_Plant_Group;
+
+    static nint NativeFieldInfoPtr_CrashCalled;
+
+    static nint NativeFieldInfoPtr_Attributes;
+
+    static nint NativeFieldInfoPtr_Damaged;
+
+    static nint NativeMethodInfoPtr_RefreshCase_Public_Void_0;
+
+    static nint NativeMethodInfoPtr_AttackStart_Public_Void_Boolean_0;
+
+    public unsafe int Row
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Row));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Row)) = value;
+    }
+
+    public unsafe Transform Plant_Group
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Plant_Group));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Transform>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Plant_Group), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe bool CrashCalled
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CrashCalled));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CrashCalled)) = value;
+    }
+
+    public unsafe PlantAttributes Attributes
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attributes));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<PlantAttributes>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attributes), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Zombie Damaged
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Damaged));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Zombie>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Damaged), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe void RefreshCase()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshCase_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void AttackStart(bool arg0)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttackStart_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // UltimateSunGatlingPuff.cs, UltimateDoomScared.cs
+    static nint NativeFieldInfoPtr_damage;
+
+    static nint NativeFieldInfoPtr_speed;
+
+    static nint NativeFieldInfoPtr_bullet;
+
+    static nint NativeFieldInfoPtr_point2;
+
+    static nint NativeFieldInfoPtr_MySelfType;
+
+    static nint NativeMethodInfoPtr_PlayShootAudio_Public_Void_0;
+
+    public unsafe int damage
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damage));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damage)) = value;
+    }
+
+    public unsafe float speed
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_speed));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_speed)) = value;
+    }
+
+    public unsafe Bullet bullet
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bullet));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Bullet>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bullet), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Transform point2
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_point2));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Transform>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_point2), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe PlantType MySelfType
+    {
+        get => *(PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MySelfType));
+        set => *(PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MySelfType)) = value;
+    }
+
+    public unsafe void PlayShootAudio()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayShootAudio_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // NuclearSquash.cs
+    static nint NativeFieldInfoPtr_Zombie_Group;
+
+    static nint NativeFieldInfoPtr_damageTypel;
+
+    public unsafe Transform Zombie_Group
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Zombie_Group));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Transform>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Zombie_Group), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe DamageType damageTypel
+    {
+        get => *(DamageType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageTypel));
+        set => *(DamageType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageTypel)) = value;
+    }
+
+    // UltimateMelon.cs
+    static nint NativeFieldInfoPtr_foodName;
+
+    static nint NativeFieldInfoPtr_malignant;
+
+    static nint NativeFieldInfoPtr_bulletName;
+
+    static nint NativeFieldInfoPtr_plantName;
+
+    static nint NativeFieldInfoPtr_upgradeCost;
+
+    static nint NativeFieldInfoPtr_priceList;
+
+    static nint NativeFieldInfoPtr_plantHp;
+
+    static nint NativeFieldInfoPtr_gameManager;
+
+    static nint NativeFieldInfoPtr_attack;
+
+    static nint NativeFieldInfoPtr_bulletType;
+
+    static nint NativeMethodInfoPtr_GetRow_Public_Int32_0;
+
+    static nint NativeMethodInfoPtr_GetColumn_Public_Int32_0;
+
+    public unsafe string foodName
+    {
+        get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_foodName)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_foodName), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public unsafe bool malignant
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_malignant));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_malignant)) = value;
+    }
+
+    public unsafe string bulletName
+    {
+        get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bulletName)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bulletName), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public unsafe string plantName
+    {
+        get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantName)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantName), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public unsafe int upgradeCost
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upgradeCost));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upgradeCost)) = value;
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.List<int> priceList
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_priceList));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_priceList), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe int plantHp
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantHp));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantHp)) = value;
+    }
+
+    public unsafe GameManager gameManager
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameManager));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameManager>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameManager), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe int attack
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attack));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attack)) = value;
+    }
+
+    public unsafe BulletType bulletType
+    {
+        get => *(BulletType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bulletType));
+        set => *(BulletType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bulletType)) = value;
+    }
+
+    public unsafe int GetRow()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRow_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public unsafe int GetColumn()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetColumn_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    // UpheaverOfRarity/Invest____.cs
+    private static readonly IntPtr NativeFieldInfoPtr_health;
+    private static readonly IntPtr NativeMethodInfoPtr_IsDie_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UpPlantHealth_Public_Void_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AddEffect_Public_Void_PlantEffectId_Int32_0;
+
+    public unsafe int health
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_health));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_health)) = value;
+    }
+
+    public unsafe bool IsDie()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsDie_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public unsafe void UpPlantHealth(int arg0)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpPlantHealth_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void AddEffect(Basalt.MyEnum.PlantEffectId arg0, int arg1)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddEffect_Public_Void_PlantEffectId_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // LunarCabbage.cs
+    private static readonly IntPtr NativeFieldInfoPtr_boardLocation;
+    private static readonly IntPtr NativeMethodInfoPtr_MakePlantBecomeLunar_Public_Void_0;
+
+    public unsafe BoardLocation boardLocation
+    {
+        get => *(BoardLocation*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boardLocation));
+        set => *(BoardLocation*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boardLocation)) = value;
+    }
+
+    public unsafe void MakePlantBecomeLunar()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MakePlantBecomeLunar_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // PetFootball.cs
+    private static readonly IntPtr NativeFieldInfoPtr_healthAndShield;
+
+    public unsafe float healthAndShield
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_healthAndShield));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_healthAndShield)) = value;
+    }
+
+    // FrozenPear.cs
+    private static readonly IntPtr NativeFieldInfoPtr_row;
+    private static readonly IntPtr NativeFieldInfoPtr_image;
+    private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Public_Void_0;
+
+    public unsafe int row
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_row));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_row)) = value;
+    }
+
+    public unsafe UnityEngine.UI.Image image
+    {
+        get => Il2CppObjectPool.Get<UnityEngine.UI.Image>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe void AnimShoot()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimShoot_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // Assets/Scripts/PlantControl/Plant.cs: the methods of Plant that it holds and no other piece does.
+    [CallerCount(0)]
+    public unsafe bool CheckOrActive()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // This method is not virtual, so the stored method pointer is invoked as is with no
+        // per-object lookup.
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckOrActive_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        // The runtime hands back a boxed Boolean object. The value is read through the pointer to
+        // its unboxed payload.
+        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 58178, XrefRangeEnd = 58182, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void OnDestroy()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // The runtime's own OnDestroy body runs here. Any exception it throws surfaces through the
+        // check below.
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 58182, XrefRangeEnd = 58201, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void SetGray()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGray_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(1)]
+    [CachedScanResults(RefRangeStart = 58220, RefRangeEnd = 58221, XrefRangeStart = 58201, XrefRangeEnd = 58220, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void SetWheat()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetWheat_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 58221, XrefRangeEnd = 58226, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void FlashUpdate()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlashUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(1)]
+    [CachedScanResults(RefRangeStart = 58333, RefRangeEnd = 58334, XrefRangeStart = 58226, XrefRangeEnd = 58333, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void PlantUpdate()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // PlantUpdate takes no arguments and returns nothing. Its effects all happen inside the
+        // runtime object.
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlantUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 58334, XrefRangeEnd = 58336, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void PositionUpdate()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PositionUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(2)]
+    [CachedScanResults(RefRangeStart = 58683, RefRangeEnd = 58685, XrefRangeStart = 58655, XrefRangeEnd = 58683, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe bool CheckJackbox()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // CheckJackbox is non-virtual, so the base body always runs, even for subclasses.
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckJackbox_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        // The Boolean result is read from the unboxed return object, as in every bool-returning
+        // method here.
+        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+    }
+
+    [CallerCount(1)]
+    [CachedScanResults(RefRangeStart = 59042, RefRangeEnd = 59043, XrefRangeStart = 58991, XrefRangeEnd = 59042, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void WheatUpdate()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WheatUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(79)]
+    [CachedScanResults(RefRangeStart = 59043, RefRangeEnd = 59122, XrefRangeStart = 59043, XrefRangeEnd = 59043, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void FlashOnce()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // FlashOnce passes no arguments and ignores the return pointer because the method returns
+        // nothing.
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlashOnce_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(5)]
+    [CachedScanResults(RefRangeStart = 59325, RefRangeEnd = 59330, XrefRangeStart = 59266, XrefRangeEnd = 59325, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void RemoveFromList()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveFromList_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(2)]
+    [CachedScanResults(RefRangeStart = 59410, RefRangeEnd = 59412, XrefRangeStart = 59379, XrefRangeEnd = 59410, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe bool SearchGoldMagnet()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // SearchGoldMagnet is non-virtual, so the same body runs for every plant type.
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SearchGoldMagnet_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+    }
+
+    [CallerCount(1)]
+    [CachedScanResults(RefRangeStart = 59580, RefRangeEnd = 59581, XrefRangeStart = 59554, XrefRangeEnd = 59580, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe bool InsteadRecover()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // InsteadRecover is non-virtual, and its Boolean is read from the boxed return like the
+        // others.
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InsteadRecover_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+    }
+
+    [CallerCount(50)]
+    [CachedScanResults(RefRangeStart = 59581, RefRangeEnd = 59631, XrefRangeStart = 59581, XrefRangeEnd = 59581, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void Broken()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // Broken is non-virtual, so subclasses cannot change what this call runs.
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Broken_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(1)]
+    [CachedScanResults(RefRangeStart = 59643, RefRangeEnd = 59644, XrefRangeStart = 59640, XrefRangeEnd = 59643, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void GiveSunInIZ()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // GiveSunInIZ passes no arguments, so the null pointer stands for an empty argument list.
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GiveSunInIZ_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    // CloneMorePlantsR5/Plants/UltimateSunNut.cs, UltimateTallNut.cs
+    private static readonly IntPtr NativeFieldInfoPtr_CurrentHealth;
+    private static readonly IntPtr NativeFieldInfoPtr_MaxHealth;
+    private static readonly IntPtr NativeFieldInfoPtr_Column;
+    private static readonly IntPtr NativeFieldInfoPtr_Race;
+    private static readonly IntPtr NativeFieldInfoPtr_Type;
+    private static readonly IntPtr NativeMethodInfoPtr_GetHealth_Public_Void_Int32_Vector3_LawnMower_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Defend_Public_Boolean_Int32_Int32_0;
+
+    public unsafe int CurrentHealth
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentHealth));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentHealth)) = value;
+    }
+
+    public unsafe int MaxHealth
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxHealth));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxHealth)) = value;
+    }
+
+    public unsafe int Column
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Column));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Column)) = value;
+    }
+
+    public unsafe string Race
+    {
+        get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Race)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Race), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public unsafe PlantType Type
+    {
+        get => *(PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Type));
+        set => *(PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Type)) = value;
+    }
+
+    public unsafe void GetHealth(int arg0, Vector3 arg1, gearEnum.LawnMower arg2, bool arg3)
+    {
+        IntPtr* args = stackalloc IntPtr[4];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        args[3] = (IntPtr)(&arg3);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHealth_Public_Void_Int32_Vector3_LawnMower_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe bool Defend(int arg0, int arg1)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Defend_Public_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    // MSPaintPlus/plants/ultimateSeries/UltimateDoomGatling.cs
+    private static readonly IntPtr NativeMethodInfoPtr_GetCard_Public_Card_0;
+
+    public unsafe Card GetCard()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCard_Public_Card_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return Il2CppObjectPool.Get<Card>(result);
+    }
+
+    // SuperFurnace.cs
+    static nint NativeFieldInfoPtr_plantsClamp;
+
+    public unsafe Il2CppSystem.Collections.Generic.List<Vector2Int> plantsClamp
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantsClamp));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Vector2Int>>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantsClamp), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
     }
 
     // Lunar.cs

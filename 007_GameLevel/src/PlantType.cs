@@ -17,7 +17,6 @@ public enum PlantType
     Counter,
     Celery,
     None,
-    UltimateTallNut,
     // IZManager.cs
     Peashooter,
     Sunflower,
@@ -53,6 +52,11 @@ public enum PlantType
     Flytrap,
     Pineconifer,
     Snapcano,
+    // ChessManager.cs
+    将军,
+    // CustomMenuPage_shooting.cs
+    Shadow_small_puff_shroom,
+    UltimateTallNut,
     Hellcup,
     Bush,
     LeienPlant,
@@ -63,8 +67,4 @@ public enum PlantType
     Starfruit,
     SuperBrains,
     UltimateMelon,
-    // ChessManager.cs
-    将军,
-    // CustomMenuPage_shooting.cs
-    Shadow_small_puff_shroom,
 }
