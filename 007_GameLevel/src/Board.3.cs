@@ -279,6 +279,9 @@ public partial class Board : MonoBehaviour
 		NativeFieldInfoPtr_expectedDuration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "expectedDuration");
 		// UpheaverOfRarity/Invest____.cs
 		NativeFieldInfoPtr_plants = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "plants");
+		// NutItem.cs
+		NativeFieldInfoPtr_hItWin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "hItWin");
+		NativeMethodInfoPtr_HItWinEvent_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "HItWinEvent", "System.Void", "System.Int32");
 	}
 
 	// CabbageBlover.cs, CabbageFume.cs
@@ -347,5 +350,31 @@ public partial class Board : MonoBehaviour
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plants), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
+	}
+
+	// NutItem.cs
+	private static readonly IntPtr NativeFieldInfoPtr_hItWin;
+	private static readonly IntPtr NativeMethodInfoPtr_HItWinEvent_Public_Void_Int32_0;
+
+	public static unsafe int hItWin
+	{
+		get
+		{
+			int value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_hItWin, &value);
+			return value;
+		}
+		set
+		{
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_hItWin, &value);
+		}
+	}
+
+	public unsafe void HItWinEvent(int row)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&row);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HItWinEvent_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -32,5 +32,8 @@ namespace UnityEngine
 
         // Garden.cs: the camera the game draws with; whoever sets the scene up sets it.
         public static Camera main { get; set; }
+
+        // NutItem.cs: the width of the view over its height.
+        public float aspect => (float)pixelWidth / pixelHeight;
     }
 }

@@ -76,5 +76,22 @@ namespace UnityEngine
             float n = (float)System.Math.Sqrt(q.x * q.x + q.y * q.y + q.z * q.z + q.w * q.w);
             return n == 0f ? identity : new Quaternion(q.x / n, q.y / n, q.z / n, q.w / n);
         }
+
+        // NutItem.cs: the shortest turn that takes direction from to direction to.
+        public static Quaternion FromToRotation(Vector3 from, Vector3 to)
+        {
+            Vector3 a = from.normalized, b = to.normalized;
+            float dot = a.x * b.x + a.y * b.y + a.z * b.z;
+            Vector3 axis = new Vector3(a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x);
+            if (dot < -0.999999f)
+            {
+                // Opposite directions: half a turn about any axis square to from.
+                axis = System.Math.Abs(a.x) < 0.9f ? new Vector3(0f, -a.z, a.y) : new Vector3(-a.y, a.x, 0f);
+                return AngleAxis(180f, axis);
+            }
+            Quaternion q = new Quaternion(axis.x, axis.y, axis.z, 1f + dot);
+            float n = (float)System.Math.Sqrt(q.x * q.x + q.y * q.y + q.z * q.z + q.w * q.w);
+            return n == 0f ? identity : new Quaternion(q.x / n, q.y / n, q.z / n, q.w / n);
+        }
     }
 }

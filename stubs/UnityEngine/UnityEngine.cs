@@ -56,6 +56,10 @@ namespace UnityEngine
             }
             return copy;
         }
+
+        // NutItem.cs: a copy placed at position, turned by rotation, at the top of the scene.
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
+            => Instantiate(original, position, rotation, null);
     }
 
     public class MonoBehaviour : Behaviour

@@ -40,5 +40,9 @@ namespace UnityEngine
 
         // MagnetNut.cs
         public static Vector3 forward => new Vector3(0f, 0f, 1f);
+
+        // NutItem.cs
+        public static Vector3 down => new Vector3(0f, -1f, 0f);
+        public static Vector3 back => new Vector3(0f, 0f, -1f);
     }
 }
