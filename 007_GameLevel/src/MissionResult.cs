@@ -1,6 +1,8 @@
-public enum MissionResult
+// The result of a mission check, as the native side returns it boxed: its score, the text that
+// describes it, and its status.
+public struct MissionResult
 {
-    Nothing,
-    First,
-    Second
+    public int Score;
+    public string Description;
+    public MissionStatus Status;
 }

@@ -17,7 +17,7 @@ public class Roof3Strategy : BaseLevelStrategy
         return "双剑侍亿";
     }
 
-    public override List<ZombieType> GetZombieTypes() => new List<ZombieType> { ZombieType.Dolphin, ZombieType.Catapult };
+    public override Il2CppSystem.Collections.Generic.List<ZombieType> GetZombieTypes() => new List<ZombieType> { ZombieType.Dolphin, ZombieType.Catapult };
 
     public override AdvantureMission CreateMission(Board board)
     {
