@@ -344,4 +344,42 @@ public partial class Zuma : MonoBehaviour
         public int combo;
 
     }
+
+    // Zuma.cs: the members its Start, CheckFallbackBall and UpdateBallProgress call
+    /// <summary>
+    /// Places a new ball of that colour at position, turned by rotation, under the road, at the
+    /// end of the chain, and counts it as summoned.
+    /// </summary>
+    public ZumaBall CreateBall(Vector3 position, Quaternion rotation, ZumaBall.BallType type)
+    {
+        GameObject prefab = ballPrefab[Mathf.Clamp((int)type, 0, ballPrefab.Count - 1)];
+        ZumaBall ball = Instantiate(prefab, position, rotation, transform).GetComponent<ZumaBall>();
+        ball.type = type;
+        ball.progres = 0f;
+        ballSegmentList.Add(ball);
+        summonBallCount++;
+        return ball;
+    }
+
+    /// <summary>
+    /// Puts the ball at that progress along the road: 1 at the road's start (child 0), 0 at its
+    /// end (the last child), as UpdateBallProgress measures it.
+    /// </summary>
+    public void UpdateBallPos(ZumaBall ball, float progress)
+    {
+        ball.progres = progress;
+        Vector3 start = transform.GetChild(0).position;
+        Vector3 end = transform.GetChild(transform.childCount - 1).position;
+        ball.transform.position = Vector3.Lerp(start, end, 1f - progress);
+    }
+
+    /// <summary>
+    /// Makes the chain before segment run back for time seconds at backSpeed; combo counts the
+    /// balls whose removal started it.
+    /// </summary>
+    public void StartBack(int segment, float time, int combo)
+    {
+        backSegmentList.Add(new BackSegment { segment = segment, speed = backSpeed, combo = combo });
+        backTime = time;
+    }
 }

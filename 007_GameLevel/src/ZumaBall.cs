@@ -260,6 +260,9 @@ public class ZumaBall : MonoBehaviour
 		ZumaBall.NativeMethodInfoPtr_get_Head_Public_get_ZumaBall_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ZumaBall>.NativeClassPtr, 100664573);
 		ZumaBall.NativeMethodInfoPtr_IsCross_Public_Boolean_Vector3_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ZumaBall>.NativeClassPtr, 100664574);
 		ZumaBall.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ZumaBall>.NativeClassPtr, 100664575);
+		// Zuma.cs
+		ZumaBall.NativeFieldInfoPtr_radius = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ZumaBall>.NativeClassPtr, "radius");
+		ZumaBall.NativeMethodInfoPtr_StartBack_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZumaBall>.NativeClassPtr, false, "StartBack", "System.Void");
 	}
 
 	/// <summary>
@@ -446,6 +449,53 @@ public class ZumaBall : MonoBehaviour
 		DarkBall,
 		HyponoBall,
 		BlueBall,
-		ExplodeBall
+		ExplodeBall,
+		Default,
+		Blue,
+		Green,
+		Pink,
+		Purple,
+		Red
+}
+
+	// Zuma.cs
+	private static readonly IntPtr NativeFieldInfoPtr_radius;
+
+	private static readonly IntPtr NativeMethodInfoPtr_StartBack_Public_Void_0;
+
+	// The ball's colour: theBallType under the name Zuma reads it by.
+	public ZumaBall.BallType type
+	{
+		get => this.theBallType;
+		set => this.theBallType = value;
+	}
+
+	// The ball's place along the road: progress under the name Zuma reads it by.
+	public float progres
+	{
+		get => this.progress;
+		set => this.progress = value;
+	}
+
+	public unsafe float radius
+	{
+		get
+		{
+			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZumaBall.NativeFieldInfoPtr_radius);
+			return *(float*)(void*)value;
+		}
+		set
+		{
+			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZumaBall.NativeFieldInfoPtr_radius);
+			*(float*)(void*)value2 = value;
+		}
+	}
+
+	public unsafe void StartBack()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		IL2CPP.il2cpp_runtime_invoke(ZumaBall.NativeMethodInfoPtr_StartBack_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }

@@ -8,5 +8,16 @@ namespace UnityEngine.Events
         public UnityEvent(IntPtr pointer) : base(pointer)
         {
         }
+
+        // Zuma.cs: the listeners, run in the order they were added. The project adds managed
+        // delegates (lambdas), so that is the form taken.
+        private readonly System.Collections.Generic.List<Action<T0>> listeners = new System.Collections.Generic.List<Action<T0>>();
+
+        public void AddListener(Action<T0> call) => listeners.Add(call);
+
+        public void Invoke(T0 arg)
+        {
+            foreach (Action<T0> call in listeners.ToArray()) call(arg);
+        }
     }
 }
