@@ -57,4 +57,8 @@ public enum PlantType
     Starfruit,
     SuperBrains,
     UltimateMelon,
+    Carrot,
+    Coffee,
+    Mandrake,
+    MandrakeWater
 }

@@ -28,6 +28,9 @@ namespace BepInEx.Logging
         public void LogInfo(object data) => Console.WriteLine($"[Info   :{sourceName}] {data}");
 
         public void LogInfo(BepInExInfoLogInterpolatedStringHandler logHandler) => LogInfo(logHandler.ToString());
+
+        // PlantMixTreeManager.cs
+        public void LogWarning(object data) => Console.WriteLine($"[Warning:{sourceName}] {data}");
     }
 }
 
