@@ -146,6 +146,13 @@ public class MagnetLine : UnityEngine.MonoBehaviour
 		MagnetLine.NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MagnetLine>.NativeClassPtr, 100672381);
 		MagnetLine.NativeMethodInfoPtr_SetLinePositions_Public_Void_Int32_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MagnetLine>.NativeClassPtr, 100672382);
 		MagnetLine.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MagnetLine>.NativeClassPtr, 100672383);
+		// MagnetLineMgr.cs
+		MagnetLine.NativeFieldInfoPtr_start = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MagnetLine>.NativeClassPtr, "start");
+		MagnetLine.NativeFieldInfoPtr_end = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MagnetLine>.NativeClassPtr, "end");
+		MagnetLine.NativeMethodInfoPtr_CreateByPool_Public_MagnetLine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MagnetLine>.NativeClassPtr, false, "CreateByPool", "MagnetLine");
+		MagnetLine.NativeMethodInfoPtr_SetPoint_Public_Void_Int32_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MagnetLine>.NativeClassPtr, false, "SetPoint", "System.Void", "System.Int32", "System.Int32", "System.Int32", "System.Int32");
+		MagnetLine.NativeMethodInfoPtr_SetHight_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MagnetLine>.NativeClassPtr, false, "SetHight", "System.Void", "System.Int32");
+		MagnetLine.NativeMethodInfoPtr_SetWidth_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MagnetLine>.NativeClassPtr, false, "SetWidth", "System.Void", "System.Int32");
 	}
 
 	/// <summary>
@@ -154,5 +161,81 @@ public class MagnetLine : UnityEngine.MonoBehaviour
 	public MagnetLine(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	// MagnetLineMgr.cs
+	private static readonly IntPtr NativeFieldInfoPtr_start;
+
+	private static readonly IntPtr NativeFieldInfoPtr_end;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CreateByPool_Public_MagnetLine_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetPoint_Public_Void_Int32_Int32_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetHight_Public_Void_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetWidth_Public_Void_Int32_0;
+
+	// The two cells the line joins, as (column, row).
+	public unsafe Vector2Int start
+	{
+		get
+		{
+			return *(Vector2Int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MagnetLine.NativeFieldInfoPtr_start));
+		}
+		set
+		{
+			*(Vector2Int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MagnetLine.NativeFieldInfoPtr_start)) = value;
+		}
+	}
+
+	public unsafe Vector2Int end
+	{
+		get
+		{
+			return *(Vector2Int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MagnetLine.NativeFieldInfoPtr_end));
+		}
+		set
+		{
+			*(Vector2Int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MagnetLine.NativeFieldInfoPtr_end)) = value;
+		}
+	}
+
+	public unsafe MagnetLine CreateByPool()
+	{
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(MagnetLine.NativeMethodInfoPtr_CreateByPool_Public_MagnetLine_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<MagnetLine>(result);
+	}
+
+	public unsafe void SetPoint(int x1, int y1, int x2, int y2)
+	{
+		IntPtr* args = stackalloc IntPtr[4];
+		args[0] = (IntPtr)(&x1);
+		args[1] = (IntPtr)(&y1);
+		args[2] = (IntPtr)(&x2);
+		args[3] = (IntPtr)(&y2);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(MagnetLine.NativeMethodInfoPtr_SetPoint_Public_Void_Int32_Int32_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe void SetHight(int hight)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&hight);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(MagnetLine.NativeMethodInfoPtr_SetHight_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe void SetWidth(int width)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&width);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(MagnetLine.NativeMethodInfoPtr_SetWidth_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

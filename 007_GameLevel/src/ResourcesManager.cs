@@ -213,6 +213,8 @@ public class ResourcesManager : Il2CppSystem.Object
 		ResourcesManager.NativeMethodInfoPtr_SkinDicToList_Public_List_1_PlantSkinData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResourcesManager>.NativeClassPtr, 100672413);
 		ResourcesManager.NativeMethodInfoPtr_SetSkin_Public_Void_PlantType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResourcesManager>.NativeClassPtr, 100672414);
 		ResourcesManager.NativeMethodInfoPtr_GetSkin_Public_Int32_PlantType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResourcesManager>.NativeClassPtr, 100672415);
+		// MagnetLineMgr.cs
+		NativeMethodInfoPtr_GetPrefabByName_Public_Static_GameObject_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ResourcesManager>.NativeClassPtr, false, "GetPrefabByName", "UnityEngine.GameObject", "System.String");
 	}
 
 	/// <summary>
@@ -706,4 +708,16 @@ public class ResourcesManager : Il2CppSystem.Object
 	private static readonly IntPtr NativeMethodInfoPtr_SetSkin_Public_Void_PlantType_Int32_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetSkin_Public_Int32_PlantType_0;
+
+	// MagnetLineMgr.cs
+	private static readonly IntPtr NativeMethodInfoPtr_GetPrefabByName_Public_Static_GameObject_String_0;
+
+	public static unsafe GameObject GetPrefabByName(string name)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPrefabByName_Public_Static_GameObject_String_0, IntPtr.Zero, (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(result);
+	}
 }
