@@ -289,6 +289,9 @@ public partial class Board : MonoBehaviour
 		Board.NativeFieldInfoPtr_cols = IL2CPP.GetIl2CppField(classPtr, "cols");
 		// RhythmGame/RhythmGameManager.cs
 		NativeMethodInfoPtr_InKafh_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "InKafh", "System.Void", "System.Boolean");
+		// NutItem.cs
+		NativeFieldInfoPtr_hItWin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "hItWin");
+		NativeMethodInfoPtr_HItWinEvent_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "HItWinEvent", "System.Void", "System.Int32");
 	}
 
 	// CabbageBlover.cs, CabbageFume.cs
@@ -380,6 +383,32 @@ public partial class Board : MonoBehaviour
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = (IntPtr)(&arg0);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InKafh_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	// NutItem.cs
+	private static readonly IntPtr NativeFieldInfoPtr_hItWin;
+	private static readonly IntPtr NativeMethodInfoPtr_HItWinEvent_Public_Void_Int32_0;
+
+	public static unsafe int hItWin
+	{
+		get
+		{
+			int value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_hItWin, &value);
+			return value;
+		}
+		set
+		{
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_hItWin, &value);
+		}
+	}
+
+	public unsafe void HItWinEvent(int row)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&row);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HItWinEvent_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -67,4 +67,8 @@ public enum PlantType
     Starfruit,
     SuperBrains,
     UltimateMelon,
+    Carrot,
+    Coffee,
+    Mandrake,
+    MandrakeWater
 }
