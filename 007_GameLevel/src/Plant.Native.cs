@@ -352,6 +352,9 @@ public partial class Plant
         NativeMethodInfoPtr_Defend_Public_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Defend", "System.Boolean", "System.Int32", "System.Int32");
         // MSPaintPlus/plants/ultimateSeries/UltimateDoomGatling.cs
         NativeMethodInfoPtr_GetCard_Public_Card_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetCard", "Card");
+        // SolreZo/PotatoPuff.cs
+        NativeFieldInfoPtr_plantState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "plantState");
+        NativeMethodInfoPtr_AttributeFromLaunch_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "AttributeFromLaunch", "System.Void");
     }
 
     public unsafe int BulletCount
@@ -1569,5 +1572,21 @@ public partial class Plant
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCard_Public_Card_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return Il2CppObjectPool.Get<Card>(result);
+    }
+
+    // SolreZo/PotatoPuff.cs
+    private static readonly IntPtr NativeFieldInfoPtr_plantState;
+    private static readonly IntPtr NativeMethodInfoPtr_AttributeFromLaunch_Public_Void_0;
+
+    public unsafe PlantState plantState
+    {
+        get => *(PlantState*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantState));
+        set => *(PlantState*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantState)) = value;
+    }
+
+    public unsafe void AttributeFromLaunch()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttributeFromLaunch_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -87,6 +87,12 @@ namespace UnityEngine
         // starts nothing, as in Unity.
         private readonly System.Collections.Generic.List<Il2CppSystem.Collections.IEnumerator> coroutines = new();
 
+        // SolreZo/PotatoPuff.cs: a call of the named method after time seconds. No frames pass here,
+        // so the call stays pending with its delay.
+        private readonly System.Collections.Generic.List<(string method, float time)> pendingInvokes = new();
+
+        public void Invoke(string methodName, float time) => pendingInvokes.Add((methodName, time));
+
         public Coroutine StartCoroutine(Il2CppSystem.Collections.IEnumerator routine)
         {
             if (routine == null) return null;

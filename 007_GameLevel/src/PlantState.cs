@@ -1,0 +1,5 @@
+public enum PlantState
+{
+    Sleeping,
+    Awake
+}
