@@ -120,6 +120,10 @@ public partial class Board : MonoBehaviour
             BoardTag.NativeFieldInfoPtr_disableSelectCard = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BoardTag>.NativeClassPtr, "disableSelectCard");
             BoardTag.NativeFieldInfoPtr_disableInInterlude = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BoardTag>.NativeClassPtr, "disableInInterlude");
         }
+
+        // PvZ_Color/Plant/PotatoSquashBody.cs: a blittable struct's field is its own, read where the
+        // native struct keeps it.
+        public bool isNight;
     }
 
     [Serializable]

@@ -174,4 +174,7 @@ public class Bullet : MonoBehaviour
             this.col.enabled = true;
         }
     }
+
+    // PvZR_2/TwinShulk.cs: run on each zombie this bullet hurts.
+    public Action<Zombie> pea_hurt;
 }

@@ -1,5 +1,6 @@
 public enum PlantState
 {
     Sleeping,
-    Awake
+    Awake,
+    Normal,
 }

@@ -302,6 +302,11 @@ public partial class Zombie
         NativeFieldInfoPtr_shaderCtrl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "shaderCtrl");
         // BloomSharp/Source/Plant/CherrySquash.cs
         NativeMethodInfoPtr_BecomeCharred_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "BecomeCharred", "System.Void", "System.Boolean");
+        // PvZ_Color/Plant/PotatoSquashBody.cs
+        NativeFieldInfoPtr_position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "position");
+        NativeFieldInfoPtr_zombieHeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "zombieHeight");
+        NativeFieldInfoPtr_canBeSpikedRise = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "canBeSpikedRise");
+        NativeMethodInfoPtr_IsFlyingZombie_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "IsFlyingZombie", "System.Boolean");
     }
 
     public unsafe bool isAlive
@@ -890,5 +895,36 @@ public partial class Zombie
         args[0] = (IntPtr)(&arg0);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BecomeCharred_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // PvZ_Color/Plant/PotatoSquashBody.cs
+    private static readonly IntPtr NativeFieldInfoPtr_position;
+    private static readonly IntPtr NativeFieldInfoPtr_zombieHeight;
+    private static readonly IntPtr NativeFieldInfoPtr_canBeSpikedRise;
+    private static readonly IntPtr NativeMethodInfoPtr_IsFlyingZombie_Public_Boolean_0;
+
+    public unsafe Vector2 position
+    {
+        get => *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_position));
+        set => *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_position)) = value;
+    }
+
+    public unsafe int zombieHeight
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieHeight));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieHeight)) = value;
+    }
+
+    public unsafe bool canBeSpikedRise
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canBeSpikedRise));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canBeSpikedRise)) = value;
+    }
+
+    public unsafe bool IsFlyingZombie()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFlyingZombie_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 }

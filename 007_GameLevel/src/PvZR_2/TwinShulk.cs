@@ -64,5 +64,8 @@ namespace PvZR_2
                 return null;
             }
         }
+    
+        // PvZR_2/TwinShulk.cs: the row this plant fires along, with its drop settings.
+        public Load_Zombies.Row_Fire row_fire = new Load_Zombies.Row_Fire();
     }
 }
