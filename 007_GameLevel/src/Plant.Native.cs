@@ -294,6 +294,9 @@ public partial class Plant
         // CabbageBlover.cs, CabbageFume.cs
         NativeFieldInfoPtr_Mark = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Mark");
         NativeMethodInfoPtr_Shoot4_Public_Bullet_BulletType_Bullet_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Shoot4", "Bullet", "BulletType", "Bullet", "System.Boolean");
+        // CabbageBlover.cs, CabbageFume.cs
+        NativeFieldInfoPtr_Mark = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Mark");
+        NativeMethodInfoPtr_Shoot4_Public_Bullet_BulletType_Bullet_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Shoot4", "Bullet", "BulletType", "Bullet", "System.Boolean");
         // EmeraldUmbrella.cs
         NativeMethodInfoPtr_GetDamage_Public_Virtual_New_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetDamage", "System.Int32", "System.Int32", "System.Int32");
         // ThreeTorch.cs
@@ -342,6 +345,15 @@ public partial class Plant
         NativeMethodInfoPtr_IsDie_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "IsDie", "System.Boolean");
         NativeMethodInfoPtr_UpPlantHealth_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "UpPlantHealth", "System.Void", "System.Int32");
         NativeMethodInfoPtr_AddEffect_Public_Void_PlantEffectId_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "AddEffect", "System.Void", "Basalt.MyEnum.PlantEffectId", "System.Int32");
+        // LunarCabbage.cs
+        NativeFieldInfoPtr_boardLocation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "boardLocation");
+        NativeMethodInfoPtr_MakePlantBecomeLunar_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "MakePlantBecomeLunar", "System.Void");
+        // PetFootball.cs
+        NativeFieldInfoPtr_healthAndShield = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "healthAndShield");
+        // FrozenPear.cs
+        NativeFieldInfoPtr_row = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "row");
+        NativeFieldInfoPtr_image = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "image");
+        NativeMethodInfoPtr_AnimShoot_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "AnimShoot", "System.Void");
         // CloneMorePlantsR5/Plants/UltimateSunNut.cs, UltimateTallNut.cs
         NativeFieldInfoPtr_CurrentHealth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "CurrentHealth");
         NativeFieldInfoPtr_MaxHealth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "MaxHealth");
@@ -352,6 +364,28 @@ public partial class Plant
         NativeMethodInfoPtr_Defend_Public_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Defend", "System.Boolean", "System.Int32", "System.Int32");
         // MSPaintPlus/plants/ultimateSeries/UltimateDoomGatling.cs
         NativeMethodInfoPtr_GetCard_Public_Card_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetCard", "Card");
+        // SuperFurnace.cs
+        NativeFieldInfoPtr_plantsClamp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "plantsClamp");
+        // Solar.cs
+        NativeFieldInfoPtr_furnLoaded = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "furnLoaded");
+        // NutBlover.cs
+        NativeFieldInfoPtr_CrashCalled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "CrashCalled");
+        NativeFieldInfoPtr_Attributes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Attributes");
+        NativeFieldInfoPtr_Zombie_List = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Zombie_List");
+        NativeFieldInfoPtr_damageTypel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "damageTypel");
+        NativeFieldInfoPtr_attack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "attack");
+        NativeFieldInfoPtr_bulletType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "bulletType");
+        NativeMethodInfoPtr_GetRow_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetRow", "System.Int32");
+        NativeMethodInfoPtr_GetColumn_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetColumn", "System.Int32");
+        // UpheaverOfRarity/Invest____.cs
+        NativeFieldInfoPtr_health = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "health");
+        NativeMethodInfoPtr_IsDie_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "IsDie", "System.Boolean");
+        NativeMethodInfoPtr_UpPlantHealth_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "UpPlantHealth", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_AddEffect_Public_Void_PlantEffectId_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "AddEffect", "System.Void", "Basalt.MyEnum.PlantEffectId", "System.Int32");
+        // PetGargantuar.cs
+        NativeFieldInfoPtr_xy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "xy");
+        // Lunar.cs
+        NativeFieldInfoPtr_Exist = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Exist");
         // SolreZo/PotatoPuff.cs
         NativeFieldInfoPtr_plantState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "plantState");
         NativeMethodInfoPtr_AttributeFromLaunch_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "AttributeFromLaunch", "System.Void");
@@ -1168,10 +1202,14 @@ public partial class Plant
         }
     }
 
-    public unsafe DamageType damageTypel
+    public unsafe global::DamageType damageTypel
     {
-        get => *(DamageType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageTypel));
-        set => *(DamageType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageTypel)) = value;
+        get => Il2CppObjectPool.Get<global::DamageType>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageTypel)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageTypel), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
     }
 
     // UltimateMelon.cs
@@ -1334,6 +1372,58 @@ public partial class Plant
         args[0] = (IntPtr)(&arg0);
         args[1] = (IntPtr)(&arg1);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddEffect_Public_Void_PlantEffectId_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // LunarCabbage.cs
+    private static readonly IntPtr NativeFieldInfoPtr_boardLocation;
+    private static readonly IntPtr NativeMethodInfoPtr_MakePlantBecomeLunar_Public_Void_0;
+
+    public unsafe BoardLocation boardLocation
+    {
+        get => *(BoardLocation*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boardLocation));
+        set => *(BoardLocation*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boardLocation)) = value;
+    }
+
+    public unsafe void MakePlantBecomeLunar()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MakePlantBecomeLunar_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // PetFootball.cs
+    private static readonly IntPtr NativeFieldInfoPtr_healthAndShield;
+
+    public unsafe float healthAndShield
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_healthAndShield));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_healthAndShield)) = value;
+    }
+
+    // FrozenPear.cs
+    private static readonly IntPtr NativeFieldInfoPtr_row;
+    private static readonly IntPtr NativeFieldInfoPtr_image;
+    private static readonly IntPtr NativeMethodInfoPtr_AnimShoot_Public_Void_0;
+
+    public unsafe int row
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_row));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_row)) = value;
+    }
+
+    public unsafe UnityEngine.UI.Image image
+    {
+        get => Il2CppObjectPool.Get<UnityEngine.UI.Image>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe void AnimShoot()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimShoot_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -1581,6 +1671,63 @@ public partial class Plant
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCard_Public_Card_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return Il2CppObjectPool.Get<Card>(result);
+    }
+
+    // SuperFurnace.cs
+    static nint NativeFieldInfoPtr_plantsClamp;
+
+    public unsafe Il2CppSystem.Collections.Generic.List<Vector2Int> plantsClamp
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantsClamp));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Vector2Int>>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantsClamp), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    // Solar.cs
+    static nint NativeFieldInfoPtr_furnLoaded;
+
+    public unsafe bool furnLoaded
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_furnLoaded));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_furnLoaded)) = value;
+    }
+
+    // NutBlover.cs
+    private static readonly IntPtr NativeFieldInfoPtr_Zombie_List;
+
+    public unsafe Il2CppSystem.Collections.Generic.List<Zombie> Zombie_List
+    {
+        get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Zombie>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Zombie_List)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Zombie_List), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    // PetGargantuar.cs
+    private static readonly IntPtr NativeFieldInfoPtr_xy;
+
+    public unsafe Vector2 xy
+    {
+        get => *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xy));
+        set => *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xy)) = value;
+    }
+
+    // Lunar.cs
+    private static readonly IntPtr NativeFieldInfoPtr_Exist;
+
+    public unsafe bool Exist
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Exist));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Exist)) = value;
     }
 
     // SolreZo/PotatoPuff.cs

@@ -17,10 +17,7 @@ public enum PlantType
     Counter,
     Celery,
     None,
-    Hellcup,
-    Bush,
-    LeienPlant,
-    Bomb_Plant,
+    UltimateTallNut,
     // IZManager.cs
     Peashooter,
     Sunflower,
@@ -51,11 +48,23 @@ public enum PlantType
     Marigold,
     MelonPult,
     AloeVera,
+    // AutoChessCard.cs
+    Fumigelus,
+    Flytrap,
+    Pineconifer,
+    Snapcano,
+    Hellcup,
+    Bush,
+    LeienPlant,
+    Bomb_Plant,
     PeaShooter,
     SunFlower,
     Napalm,
     Starfruit,
     SuperBrains,
     UltimateMelon,
-    UltimateTallNut,
+    // ChessManager.cs
+    将军,
+    // CustomMenuPage_shooting.cs
+    Shadow_small_puff_shroom,
 }

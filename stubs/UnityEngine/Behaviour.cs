@@ -12,5 +12,6 @@ namespace UnityEngine
         // UltimateMinigun.cs, LilyPad.cs: only the flag, as Unity keeps it.
         // UltimateMelon.cs (Bullet.ColliderOn): a behaviour is enabled until it is turned off.
         public bool enabled { get; set; } = true;
+
     }
 }

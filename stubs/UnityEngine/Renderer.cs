@@ -16,5 +16,11 @@ namespace UnityEngine
         public int sortingOrder { get; set; }
 
         public string sortingLayerName { get; set; } = "Default";
+
+        // UltimatePlantern.cs: a renderer is enabled until it is turned off.
+        public bool enabled { get; set; } = true;
+
+        // Jackson_b.cs: the material this renderer draws with.
+        public Material material { get; set; }
     }
 }

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 
 namespace UnityEngine
 {
-    public class Transform : Component
+    public class Transform : Component, System.Collections.IEnumerable
     {
         private Transform parentTransform;
         private readonly List<Transform> children = new List<Transform>();
@@ -113,17 +113,7 @@ namespace UnityEngine
             return children[index];
         }
 
-        // RhythmGameEditor/NoteObject.cs: moves this transform to that place among its parent's
-        // children (later siblings draw on top); an index past the end puts it last.
-        public void SetSiblingIndex(int index)
-        {
-            if (parentTransform == null) return;
-            List<Transform> siblings = parentTransform.children;
-            siblings.Remove(this);
-            siblings.Insert(Math.Clamp(index, 0, siblings.Count), this);
-        }
-
-        // TowerPlant.cs
+        // TowerPlant.cs, FrozenPear.cs, CloneMorePlantsR5/Plants/UltimateSunNut.cs
         // The descendant at a path of child names separated by '/'; null when one step is missing.
         public Transform Find(string n)
         {
@@ -136,7 +126,7 @@ namespace UnityEngine
             return found;
         }
 
-        // Bullet.2.cs, Bullet_cactus.cs: the world rotation, this transform's angles turned by each parent's.
+        // Bullet.2.cs, Bullet_cactus.cs, CloneMorePlantsR5/Plants/UltimateSunNut.cs: the world rotation, this transform's angles turned by each parent's.
         public Quaternion rotation
         {
             get => parentTransform == null ? Quaternion.Euler(angles.x, angles.y, angles.z) : parentTransform.rotation * Quaternion.Euler(angles.x, angles.y, angles.z);
@@ -159,5 +149,19 @@ namespace UnityEngine
 
         // UltimateSunGatlingPuff.cs: the topmost transform above this one (itself when it has no parent).
         public Transform root => parentTransform == null ? this : parentTransform.root;
+
+        // RhythmGameEditor/NoteObject.cs: moves this transform to that place among its parent's
+        // children (later siblings draw on top); an index past the end puts it last.
+        public void SetSiblingIndex(int index)
+        {
+            if (parentTransform == null) return;
+            List<Transform> siblings = parentTransform.children;
+            siblings.Remove(this);
+            siblings.Insert(Math.Clamp(index, 0, siblings.Count), this);
+        }
+
+        // AutoChessMenu.cs, InitBoard.cs
+        // foreach over a transform visits its children in order, as in Unity.
+        public System.Collections.IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();
     }
 }

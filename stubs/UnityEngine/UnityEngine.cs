@@ -42,17 +42,20 @@ namespace UnityEngine
         // JumpSun.cs
         // No frames pass here, so a delayed destroy marks the object at once.
         public static void Destroy(Object obj, float t) => Destroy(obj);
-        // NutTorch.cs, NuclearSquash.cs, NuclearDoomCherry.cs: a copy placed at position, turned by
-        // rotation, under parent.
-        // RhythmGame/RhythmGameManager.cs: a copy put under parent, keeping its local place.
-        public static T Instantiate<T>(T original, Transform parent) where T : Object
+
+        // CobCannon.cs, Jackson_b.cs
+        // A copy placed at the position. The turn is not applied: the stand-in's Transform keeps Euler
+        // angles only, and the callers ask for none (Quaternion.identity).
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
         {
             T copy = Instantiate(original);
-            Transform t = copy is GameObject g ? g.transform : copy is Component c ? c.transform : null;
-            t?.SetParent(parent, false);
+            if (copy is GameObject gameObject) gameObject.transform.position = position;
+            else if (copy is Component component) component.transform.position = position;
             return copy;
         }
 
+        // CloneMorePlantsR5/Plants/UltimateSunNut.cs, NutTorch.cs, NuclearSquash.cs,
+        // NuclearDoomCherry.cs: a copy put under the parent at that world position and rotation.
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
         {
             T copy = Instantiate(original);
@@ -61,8 +64,40 @@ namespace UnityEngine
             {
                 t.SetParent(parent, false);
                 t.position = position;
-                t.localEulerAngles = rotation.eulerAngles;
+                t.rotation = rotation;
             }
+            return copy;
+        }
+
+        // LoseMenuBtn.cs
+        public static void DestroyImmediate(Object obj) => Destroy(obj);
+
+        // LoseMenuBtn.cs, ChessBack.cs, ChessManager.cs, InitBoard.cs
+        // The first live object of type T that is not destroyed and, for a component, whose
+        // object is active; null if there is none.
+        public static T FindObjectOfType<T>() where T : Object
+        {
+            T[] found = FindObjectsOfType<T>();
+            return found.Length > 0 ? found[0] : null;
+        }
+
+        public static T[] FindObjectsOfType<T>() where T : Object
+        {
+            System.Collections.Generic.List<T> found = new System.Collections.Generic.List<T>();
+            foreach (var entry in Live)
+                if (entry.Key is T match && match && !(match is Component component && !component.gameObject.activeSelf)
+                    && !(match is GameObject gameObject && !gameObject.activeSelf))
+                    found.Add(match);
+            return found.ToArray();
+        }
+
+        // AutoChessMenu.cs, AutoChessCard.cs, UltimatePlantern.cs, RhythmGame/RhythmGameManager.cs
+        // A copy placed under parent, keeping its local position, rotation and scale.
+        public static T Instantiate<T>(T original, Transform parent) where T : Object
+        {
+            T copy = Instantiate(original);
+            Transform moved = copy is GameObject gameObject ? gameObject.transform : (copy as Component)?.transform;
+            moved?.SetParent(parent, false);
             return copy;
         }
     }
@@ -87,12 +122,6 @@ namespace UnityEngine
         // starts nothing, as in Unity.
         private readonly System.Collections.Generic.List<Il2CppSystem.Collections.IEnumerator> coroutines = new();
 
-        // SolreZo/PotatoPuff.cs: a call of the named method after time seconds. No frames pass here,
-        // so the call stays pending with its delay.
-        private readonly System.Collections.Generic.List<(string method, float time)> pendingInvokes = new();
-
-        public void Invoke(string methodName, float time) => pendingInvokes.Add((methodName, time));
-
         public Coroutine StartCoroutine(Il2CppSystem.Collections.IEnumerator routine)
         {
             if (routine == null) return null;
@@ -113,6 +142,23 @@ namespace UnityEngine
                 if (routine.Current is System.Collections.IEnumerator inner)
                     Run(inner);
         }
+
+        // LunarCabbage.cs
+        // No frames pass here, so the named method of the script runs once, at once, whatever the delay
+        // and the rate; a name it does not have runs nothing.
+        public void InvokeRepeating(string methodName, float time, float repeatRate)
+        {
+            System.Reflection.MethodInfo method = GetType().GetMethod(methodName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+            method?.Invoke(this, null);
+        }
+
+        // SuperJalaNut.cs, DoomTorch.cs, SolreZo/PotatoPuff.cs: no frames pass here either, so the named method of the
+        // script runs at once, whatever the delay; a name it does not have runs nothing.
+        public void Invoke(string methodName, float time)
+        {
+            System.Reflection.MethodInfo method = GetType().GetMethod(methodName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+            method?.Invoke(this, null);
+        }
     }
 
     public sealed class GameObject : Object
@@ -132,7 +178,7 @@ namespace UnityEngine
             lock (live) live.Add(this);
         }
 
-        // AutoChessCard.cs, LourFly.cs
+        // AutoChessCard.cs, LourFly.cs, UltimatePlantern.cs
         // A new empty object with that name.
         public GameObject(string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
         {
@@ -144,6 +190,12 @@ namespace UnityEngine
         public static Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<GameObject> FindGameObjectsWithTag(string tag)
         {
             lock (live) return new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<GameObject>(live.FindAll(o => !o.destroyed && o.tag == tag).ToArray());
+        }
+
+        // DoomTorch.cs: the first live object with that tag; null when there is none.
+        public static GameObject FindGameObjectWithTag(string tag)
+        {
+            lock (live) return live.Find(o => !o.destroyed && o.tag == tag);
         }
 
         internal GameObject(Component first) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
@@ -186,10 +238,25 @@ namespace UnityEngine
 
         public int layer { get; set; }
 
+        // AutoChessCard.cs, InitBoard.cs
+        public GameObject gameObject => this;
+
+        public T[] GetComponentsInChildren<T>() => transform.GetComponentsInChildren<T>();
+
         // Only the flag: nothing is shown or hidden here.
         private bool active = true;
         public void SetActive(bool value) => active = value;
         public bool activeSelf => active;
+
+        // PetGargantuar.cs: active itself and under active parents.
+        public bool activeInHierarchy
+        {
+            get
+            {
+                Transform parent = transform.parent;
+                return active && (parent == null || parent.gameObject == null || parent.gameObject.activeInHierarchy);
+            }
+        }
 
         // A new component of type T on this object: a new native block of T's class.
         public T AddComponent<T>() where T : Component

@@ -9,7 +9,7 @@ namespace UnityEngine.UI
         {
         }
 
-        // RhythmGameEditor/NoteObject.cs
+        // FrozenPear.cs, RhythmGameEditor/NoteObject.cs, AutoChessCard.cs: the sprite it shows.
         public Sprite sprite { get; set; }
     }
 }
