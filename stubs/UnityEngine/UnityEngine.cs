@@ -166,7 +166,7 @@ namespace UnityEngine
             method?.Invoke(this, null);
         }
 
-        // SuperJalaNut.cs, DoomTorch.cs: no frames pass here either, so the named method of the
+        // SuperJalaNut.cs, DoomTorch.cs, SolreZo/PotatoPuff.cs: no frames pass here either, so the named method of the
         // script runs at once, whatever the delay; a name it does not have runs nothing.
         public void Invoke(string methodName, float time)
         {
