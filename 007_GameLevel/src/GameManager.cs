@@ -18,6 +18,9 @@ public class GameManager : Il2CppSystem.Object
         NativeMethodInfoPtr_CreateBullet_Public_Bullet_Int32_BulletType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "CreateBullet", "Bullet", "System.Int32", "BulletType");
         NativeMethodInfoPtr_PlayAudio_Public_Void_AudioClip_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "PlayAudio", "System.Void", "AudioClip");
         NativeMethodInfoPtr_CreateObject_Public_GameObject_String_Transform_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "CreateObject", "GameObject", "System.String", "Transform", "System.Int32", "System.Int32");
+        // Cryptidifier/Cryptids/SquashKelp.cs
+        NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "Instance");
+        NativeFieldInfoPtr_Settings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "Settings");
     }
 
     public GameManager(IntPtr pointer) : base(pointer)
@@ -93,5 +96,58 @@ public class GameManager : Il2CppSystem.Object
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateObject_Public_GameObject_String_Transform_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(result);
+    }
+
+    // Cryptidifier/Cryptids/SquashKelp.cs
+    private static readonly IntPtr NativeFieldInfoPtr_Instance;
+
+    private static readonly IntPtr NativeFieldInfoPtr_Settings;
+
+    public static unsafe GameManager Instance
+    {
+        get
+        {
+            IntPtr value;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &value);
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameManager>(value);
+        }
+        set { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); }
+    }
+
+    public unsafe GameSettings Settings
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Settings));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameSettings>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Settings), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    // The settings a level plays with, such as how far a sound played at a point carries.
+    public sealed class GameSettings : Il2CppSystem.Object
+    {
+        private static readonly IntPtr NativeFieldInfoPtr_AudioSourceDistance;
+
+        static GameSettings()
+        {
+            Il2CppClassPointerStore<GameSettings>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "GameSettings");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameSettings>.NativeClassPtr);
+            NativeFieldInfoPtr_AudioSourceDistance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameSettings>.NativeClassPtr, "AudioSourceDistance");
+        }
+
+        public GameSettings(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public unsafe float AudioSourceDistance
+        {
+            get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AudioSourceDistance));
+            set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AudioSourceDistance)) = value;
+        }
     }
 }

@@ -132,6 +132,26 @@ public class Tanglekelp : Plant
 		NativeMethodInfoPtr_Moving_Protected_Virtual_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666900);
 		NativeMethodInfoPtr_SetWaterSplat_Protected_Void_Vector2_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666901);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666902);
+		// Cryptidifier/Cryptids/SquashKelp.cs
+		NativeFieldInfoPtr_isMoving = IL2CPP.GetIl2CppField(classPtr, "isMoving");
+		NativeFieldInfoPtr__childSprite = IL2CPP.GetIl2CppField(classPtr, "_childSprite");
+		NativeFieldInfoPtr__spriteRenderer = IL2CPP.GetIl2CppField(classPtr, "_spriteRenderer");
+		NativeFieldInfoPtr_squashed = IL2CPP.GetIl2CppField(classPtr, "squashed");
+		NativeFieldInfoPtr_Kelp2 = IL2CPP.GetIl2CppField(classPtr, "Kelp2");
+		NativeFieldInfoPtr_Kelp3 = IL2CPP.GetIl2CppField(classPtr, "Kelp3");
+		NativeFieldInfoPtr_squashedGradient = IL2CPP.GetIl2CppField(classPtr, "squashedGradient");
+		NativeFieldInfoPtr_fullGradient = IL2CPP.GetIl2CppField(classPtr, "fullGradient");
+		NativeFieldInfoPtr_animationTime = IL2CPP.GetIl2CppField(classPtr, "animationTime");
+		NativeFieldInfoPtr__currentPosition = IL2CPP.GetIl2CppField(classPtr, "_currentPosition");
+		NativeFieldInfoPtr_difference = IL2CPP.GetIl2CppField(classPtr, "difference");
+		NativeFieldInfoPtr__transformStart = IL2CPP.GetIl2CppField(classPtr, "_transformStart");
+		NativeFieldInfoPtr__transformRelease = IL2CPP.GetIl2CppField(classPtr, "_transformRelease");
+		NativeFieldInfoPtr__transformEnd = IL2CPP.GetIl2CppField(classPtr, "_transformEnd");
+		NativeFieldInfoPtr_recoilTransform = IL2CPP.GetIl2CppField(classPtr, "recoilTransform");
+		NativeFieldInfoPtr_timer = IL2CPP.GetIl2CppField(classPtr, "timer");
+		NativeFieldInfoPtr_spriteTimer = IL2CPP.GetIl2CppField(classPtr, "spriteTimer");
+		NativeMethodInfoPtr_IgnorePhysics_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IgnorePhysics", "System.Void", "System.Boolean");
+		NativeMethodInfoPtr_GetAllConnectingKelp_Public_List_1_Collider2D_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAllConnectingKelp", "System.Collections.Generic.List<UnityEngine.Collider2D>");
 	}
 
 	/// <summary>
@@ -385,5 +405,297 @@ public class Tanglekelp : Plant
 				*(float*)fieldAddress = value;
 			}
 		}
+	}
+
+	// Cryptidifier/Cryptids/SquashKelp.cs
+	private static readonly nint NativeFieldInfoPtr_isMoving;
+	private static readonly nint NativeFieldInfoPtr__childSprite;
+	private static readonly nint NativeFieldInfoPtr__spriteRenderer;
+	private static readonly nint NativeFieldInfoPtr_squashed;
+	private static readonly nint NativeFieldInfoPtr_Kelp2;
+	private static readonly nint NativeFieldInfoPtr_Kelp3;
+	private static readonly nint NativeFieldInfoPtr_squashedGradient;
+	private static readonly nint NativeFieldInfoPtr_fullGradient;
+	private static readonly nint NativeFieldInfoPtr_animationTime;
+	private static readonly nint NativeFieldInfoPtr__currentPosition;
+	private static readonly nint NativeFieldInfoPtr_difference;
+	private static readonly nint NativeFieldInfoPtr__transformStart;
+	private static readonly nint NativeFieldInfoPtr__transformRelease;
+	private static readonly nint NativeFieldInfoPtr__transformEnd;
+	private static readonly nint NativeFieldInfoPtr_recoilTransform;
+	private static readonly nint NativeFieldInfoPtr_timer;
+	private static readonly nint NativeFieldInfoPtr_spriteTimer;
+	private static readonly nint NativeMethodInfoPtr_IgnorePhysics_Public_Void_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_GetAllConnectingKelp_Public_List_1_Collider2D_0;
+
+	public unsafe bool isMoving
+	{
+		get
+		{
+			byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isMoving);
+			return *(bool*)fieldAddress;
+		}
+		set
+		{
+			byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isMoving);
+			*(bool*)fieldAddress = value;
+		}
+	}
+
+	public unsafe SpriteRenderer _childSprite
+	{
+		get
+		{
+			byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__childSprite);
+			nint value = *(nint*)fieldAddress;
+			return value == 0 ? null : Il2CppObjectPool.Get<SpriteRenderer>(value);
+		}
+		set
+		{
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint fieldAddress = objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__childSprite);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe SpriteRenderer _spriteRenderer
+	{
+		get
+		{
+			byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__spriteRenderer);
+			nint value = *(nint*)fieldAddress;
+			return value == 0 ? null : Il2CppObjectPool.Get<SpriteRenderer>(value);
+		}
+		set
+		{
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint fieldAddress = objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__spriteRenderer);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Sprite squashed
+	{
+		get
+		{
+			byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_squashed);
+			nint value = *(nint*)fieldAddress;
+			return value == 0 ? null : Il2CppObjectPool.Get<Sprite>(value);
+		}
+		set
+		{
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint fieldAddress = objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_squashed);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe SpriteRenderer Kelp2
+	{
+		get
+		{
+			byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Kelp2);
+			nint value = *(nint*)fieldAddress;
+			return value == 0 ? null : Il2CppObjectPool.Get<SpriteRenderer>(value);
+		}
+		set
+		{
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint fieldAddress = objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Kelp2);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe SpriteRenderer Kelp3
+	{
+		get
+		{
+			byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Kelp3);
+			nint value = *(nint*)fieldAddress;
+			return value == 0 ? null : Il2CppObjectPool.Get<SpriteRenderer>(value);
+		}
+		set
+		{
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint fieldAddress = objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Kelp3);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Gradient squashedGradient
+	{
+		get
+		{
+			byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_squashedGradient);
+			nint value = *(nint*)fieldAddress;
+			return value == 0 ? null : Il2CppObjectPool.Get<Gradient>(value);
+		}
+		set
+		{
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint fieldAddress = objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_squashedGradient);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Gradient fullGradient
+	{
+		get
+		{
+			byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fullGradient);
+			nint value = *(nint*)fieldAddress;
+			return value == 0 ? null : Il2CppObjectPool.Get<Gradient>(value);
+		}
+		set
+		{
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint fieldAddress = objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fullGradient);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe double animationTime
+	{
+		get
+		{
+			byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animationTime);
+			return *(double*)fieldAddress;
+		}
+		set
+		{
+			byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animationTime);
+			*(double*)fieldAddress = value;
+		}
+	}
+
+	public unsafe Transform _currentPosition
+	{
+		get
+		{
+			byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__currentPosition);
+			nint value = *(nint*)fieldAddress;
+			return value == 0 ? null : Il2CppObjectPool.Get<Transform>(value);
+		}
+		set
+		{
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint fieldAddress = objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__currentPosition);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe float difference
+	{
+		get
+		{
+			byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_difference);
+			return *(float*)fieldAddress;
+		}
+		set
+		{
+			byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_difference);
+			*(float*)fieldAddress = value;
+		}
+	}
+
+	public unsafe Vector3 _transformStart
+	{
+		get
+		{
+			byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__transformStart);
+			return *(Vector3*)fieldAddress;
+		}
+		set
+		{
+			byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__transformStart);
+			*(Vector3*)fieldAddress = value;
+		}
+	}
+
+	public unsafe Vector3 _transformRelease
+	{
+		get
+		{
+			byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__transformRelease);
+			return *(Vector3*)fieldAddress;
+		}
+		set
+		{
+			byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__transformRelease);
+			*(Vector3*)fieldAddress = value;
+		}
+	}
+
+	public unsafe Vector3 _transformEnd
+	{
+		get
+		{
+			byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__transformEnd);
+			return *(Vector3*)fieldAddress;
+		}
+		set
+		{
+			byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__transformEnd);
+			*(Vector3*)fieldAddress = value;
+		}
+	}
+
+	public unsafe Transform recoilTransform
+	{
+		get
+		{
+			byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_recoilTransform);
+			nint value = *(nint*)fieldAddress;
+			return value == 0 ? null : Il2CppObjectPool.Get<Transform>(value);
+		}
+		set
+		{
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint fieldAddress = objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_recoilTransform);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe double timer
+	{
+		get
+		{
+			byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer);
+			return *(double*)fieldAddress;
+		}
+		set
+		{
+			byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer);
+			*(double*)fieldAddress = value;
+		}
+	}
+
+	public unsafe double spriteTimer
+	{
+		get
+		{
+			byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteTimer);
+			return *(double*)fieldAddress;
+		}
+		set
+		{
+			byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteTimer);
+			*(double*)fieldAddress = value;
+		}
+	}
+
+	public unsafe void IgnorePhysics(bool ignore)
+	{
+		nint* args = stackalloc nint[1];
+		args[0] = (nint)(&ignore);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IgnorePhysics_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.List<Collider2D> GetAllConnectingKelp()
+	{
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllConnectingKelp_Public_List_1_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Collider2D>>(result);
 	}
 }

@@ -40,5 +40,18 @@ namespace UnityEngine
             source.clip = clip;
             source.Play();
         }
+
+        // Cryptidifier/Cryptids/SquashKelp.cs
+        public float volume { get; set; } = 1f;
+
+        public static void PlayClipAtPoint(AudioClip clip, Vector3 position, float volume)
+        {
+            GameObject oneShot = new GameObject("One shot audio");
+            oneShot.transform.position = position;
+            AudioSource source = oneShot.AddComponent<AudioSource>();
+            source.clip = clip;
+            source.volume = volume;
+            source.Play();
+        }
     }
 }

@@ -41,7 +41,8 @@ namespace Cryptidifier.Cryptids
             AudioSource.PlayClipAtPoint(Services.Data.Load<AudioClip>("KelpSquash"), transform.position, GameManager.Instance.Settings.AudioSourceDistance);
         }
 
-        protected override IEnumerator Moving()
+        public override Il2CppSystem.Collections.IEnumerator Moving() => BepInEx.Unity.IL2CPP.Utils.Collections.CollectionExtensions.WrapToIl2Cpp(MovingRoutine());
+        private IEnumerator MovingRoutine()
         {
             this.IgnorePhysics(false);
             // Wait 0.3 seconds before searching for kelp.
