@@ -41,6 +41,8 @@ public class GameAPP : MonoBehaviour
         NativeFieldInfoPtr_particlePrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "particlePrefab");
         NativeMethodInfoPtr_Instance_Public_Static_GameAPP_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, false, "Instance", "GameAPP");
         NativeFieldInfoPtr_opacityShader = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "opacityShader");
+        // Lava.cs
+        NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "board");
     }
 
     public GameAPP(IntPtr pointer) : base(pointer)
@@ -111,4 +113,5 @@ public class GameAPP : MonoBehaviour
             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_opacityShader), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
+
 }

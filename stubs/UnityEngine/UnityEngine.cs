@@ -91,7 +91,7 @@ namespace UnityEngine
             return found.ToArray();
         }
 
-        // AutoChessMenu.cs, AutoChessCard.cs, UltimatePlantern.cs
+        // AutoChessMenu.cs, AutoChessCard.cs, UltimatePlantern.cs, RhythmGame/RhythmGameManager.cs
         // A copy placed under parent, keeping its local position, rotation and scale.
         public static T Instantiate<T>(T original, Transform parent) where T : Object
         {
@@ -144,11 +144,13 @@ namespace UnityEngine
         }
 
         // LunarCabbage.cs
-        // Methods asked to run by name, each after its delay and then every repeat seconds. No frames
-        // pass here, so they are kept and none is called.
-        private readonly System.Collections.Generic.Dictionary<string, (float delay, float repeat)> repeating = new();
-
-        public void InvokeRepeating(string methodName, float time, float repeatRate) => repeating[methodName] = (time, repeatRate);
+        // No frames pass here, so the named method of the script runs once, at once, whatever the delay
+        // and the rate; a name it does not have runs nothing.
+        public void InvokeRepeating(string methodName, float time, float repeatRate)
+        {
+            System.Reflection.MethodInfo method = GetType().GetMethod(methodName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+            method?.Invoke(this, null);
+        }
 
         // SuperJalaNut.cs, DoomTorch.cs: no frames pass here either, so the named method of the
         // script runs at once, whatever the delay; a name it does not have runs nothing.
@@ -245,6 +247,16 @@ namespace UnityEngine
         private bool active = true;
         public void SetActive(bool value) => active = value;
         public bool activeSelf => active;
+
+        // PetGargantuar.cs: active itself and under active parents.
+        public bool activeInHierarchy
+        {
+            get
+            {
+                Transform parent = transform.parent;
+                return active && (parent == null || parent.gameObject == null || parent.gameObject.activeInHierarchy);
+            }
+        }
 
         // A new component of type T on this object: a new native block of T's class.
         public T AddComponent<T>() where T : Component
