@@ -35,6 +35,19 @@ namespace UnityEngine
             source.Play();
         }
 
+        // Cryptidifier/Cryptids/SquashKelp.cs
+        public float volume { get; set; } = 1f;
+
+        public static void PlayClipAtPoint(AudioClip clip, Vector3 position, float volume)
+        {
+            GameObject oneShot = new GameObject("One shot audio");
+            oneShot.transform.position = position;
+            AudioSource source = oneShot.AddComponent<AudioSource>();
+            source.clip = clip;
+            source.volume = volume;
+            source.Play();
+        }
+
         // RhythmGame/RhythmGameManager.cs: a paused source stops playing until it is unpaused.
         public void Pause() => isPlaying = false;
 
