@@ -88,4 +88,50 @@ public class SeaCactus : Shooter
     {
         return false;
     }
+
+    // What its methods use. How long an iced zombie stays slowed after its hit.
+    public float _ICEDelayTime;
+
+    // While enabled, the plant is still eating and does not grow.
+    public Behaviour foodTimer;
+
+    // Its sprite, and the sprite it shows once grown.
+    public SpriteRenderer spriteRenderer;
+
+    public Sprite growSprite;
+
+    // The hit box in front of it, the one behind it, and the box it looks for zombies in.
+    public BoxCollider2D bodyBox;
+
+    public BoxCollider2D behindBox;
+
+    public BoxCollider2D bodyCollider;
+
+    // The kind of attack it makes, which picks the layer its enemies are on.
+    public int attackType;
+
+    // Seconds between shots, and how much faster buffs make it shoot (1: no buff).
+    public float attackInterval = 1.5f;
+
+    public float attackBuffSpeed = 1f;
+
+    // The object it shoots at: the zombie's object, as SearchZombie returns it.
+    public new GameObject targetZombie;
+
+    // The height it stands at, without the shake its animation adds.
+    public float _targetYWithoutShake => base.transform.position.y;
+
+    // Once grown it also fires behind: the first enemy in its behind box, else null.
+    public GameObject CannonAttackCheck()
+    {
+        if (this.growLevel == 0)
+        {
+            return null;
+        }
+        foreach (var enemyCollider in this.behindBox.QueryCollider2DEnumerable(Plant.GetEnemyLayer(this.attackType)))
+        {
+            return enemyCollider.gameObject;
+        }
+        return null;
+    }
 }
