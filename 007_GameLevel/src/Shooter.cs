@@ -213,6 +213,14 @@ public class Shooter : Attacker
         Shooter.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Shooter>.NativeClassPtr, 100668722);
         // SolreZo/ProtalPea.cs, SolreZo/PotatoPuff.cs
         NativeMethodInfoPtr_GetShootBullet_Public_Bullet_Int32_Vector3_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Shooter>.NativeClassPtr, false, "GetShootBullet", "Bullet", "System.Int32", "Vector3", "System.Int32");
+        // SuperSeaShroom.cs
+        NativeFieldInfoPtr_Id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Shooter>.NativeClassPtr, "Id");
+        NativeFieldInfoPtr_Bullets = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Shooter>.NativeClassPtr, "Bullets");
+        NativeFieldInfoPtr_canShoot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Shooter>.NativeClassPtr, "canShoot");
+        NativeFieldInfoPtr_bounds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Shooter>.NativeClassPtr, "bounds");
+        NativeFieldInfoPtr_Direction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Shooter>.NativeClassPtr, "Direction");
+        NativeFieldInfoPtr_canShootCounter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Shooter>.NativeClassPtr, "canShootCounter");
+        NativeFieldInfoPtr_originalCanShootTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Shooter>.NativeClassPtr, "originalCanShootTime");
     }
 
     /// <summary>
@@ -234,5 +242,78 @@ public class Shooter : Attacker
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetShootBullet_Public_Bullet_Int32_Vector3_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return Il2CppObjectPool.Get<Bullet>(result);
+    }
+
+    // SuperSeaShroom.cs
+    private static readonly IntPtr NativeFieldInfoPtr_Id;
+
+    private static readonly IntPtr NativeFieldInfoPtr_Bullets;
+
+    private static readonly IntPtr NativeFieldInfoPtr_canShoot;
+
+    private static readonly IntPtr NativeFieldInfoPtr_bounds;
+
+    private static readonly IntPtr NativeFieldInfoPtr_Direction;
+
+    private static readonly IntPtr NativeFieldInfoPtr_canShootCounter;
+
+    private static readonly IntPtr NativeFieldInfoPtr_originalCanShootTime;
+
+    public unsafe int Id
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id)) = value;
+    }
+
+    public unsafe BulletPool Bullets
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Bullets));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<BulletPool>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Bullets), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe bool canShoot
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canShoot));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canShoot)) = value;
+    }
+
+    public unsafe UnityEngine.Bounds bounds
+    {
+        get => *(UnityEngine.Bounds*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bounds));
+        set => *(UnityEngine.Bounds*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bounds)) = value;
+    }
+
+    public unsafe UnityEngine.Vector2 Direction
+    {
+        get => *(UnityEngine.Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Direction));
+        set => *(UnityEngine.Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Direction)) = value;
+    }
+
+    public unsafe TriggerTimer canShootCounter
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canShootCounter));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<TriggerTimer>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canShootCounter), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe float originalCanShootTime
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_originalCanShootTime));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_originalCanShootTime)) = value;
     }
 }

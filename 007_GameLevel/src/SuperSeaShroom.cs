@@ -89,4 +89,22 @@ public class SuperSeaShroom : Shooter
 		// One order above the target draws the hand in front of it.
 		handGroup.sortingOrder = target.sortingOrder + 1;
 	}
+
+	// What its methods use. The night settings of shrooms: entry 4 set lets it move.
+	public static class Data
+	{
+		public static bool[] spawn_shroom_night;
+	}
+
+	// The zombie its hand has grabbed; null while it holds none.
+	public Zombie target;
+
+	// The way its hand moves while it holds a target.
+	public Vector3 forward = new Vector3(1f, 0f, 0f);
+
+	// 0 at rest; 2 once it has grabbed.
+	public int state;
+
+	// What its hand carries along.
+	public GameObject itembox;
 }

@@ -8,5 +8,10 @@ namespace UnityEngine.Rendering
         public SortingGroup(IntPtr pointer) : base(pointer)
         {
         }
+
+        // SuperSeaShroom.cs
+        public string sortingLayerName { get; set; } = "Default";
+
+        public int sortingOrder { get; set; }
     }
 }
