@@ -277,10 +277,18 @@ public partial class Board : MonoBehaviour
 		// PVP.cs
 		NativeFieldInfoPtr_delayAfterRestrictions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "delayAfterRestrictions");
 		NativeFieldInfoPtr_expectedDuration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "expectedDuration");
+		// CabbageBlover.cs, CabbageFume.cs
+		Board.NativeMethodInfoPtr_GetZombieAtMarks31_Public_GameObject_Mark_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetZombieAtMarks31", "UnityEngine.GameObject", "Mark");
+		Board.NativeMethodInfoPtr_IsOcean_Public_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsOcean", "System.Boolean", "System.Int32");
+		// PVP.cs
+		NativeFieldInfoPtr_delayAfterRestrictions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "delayAfterRestrictions");
+		NativeFieldInfoPtr_expectedDuration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "expectedDuration");
 		// UpheaverOfRarity/Invest____.cs
 		NativeFieldInfoPtr_plants = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "plants");
 		// LunarCabbage.cs
 		Board.NativeFieldInfoPtr_cols = IL2CPP.GetIl2CppField(classPtr, "cols");
+		// RhythmGame/RhythmGameManager.cs
+		NativeMethodInfoPtr_InKafh_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "InKafh", "System.Void", "System.Boolean");
 	}
 
 	// CabbageBlover.cs, CabbageFume.cs
@@ -363,4 +371,15 @@ public partial class Board : MonoBehaviour
 	// The plants by column and row. Il2CppInterop wraps one-dimensional arrays only, so the wrapper
 	// keeps this two-dimensional one itself (the object pool hands back the same wrapper for the board).
 	public Plant[,] plantByColArray { get; set; }
+
+	// RhythmGame/RhythmGameManager.cs
+	private static readonly IntPtr NativeMethodInfoPtr_InKafh_Public_Void_Boolean_0;
+
+	public unsafe void InKafh(bool arg0)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InKafh_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 }

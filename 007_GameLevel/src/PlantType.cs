@@ -17,6 +17,7 @@ public enum PlantType
     Counter,
     Celery,
     None,
+    UltimateTallNut,
     // IZManager.cs
     Peashooter,
     Sunflower,
@@ -47,6 +48,11 @@ public enum PlantType
     Marigold,
     MelonPult,
     AloeVera,
+    // AutoChessCard.cs
+    Fumigelus,
+    Flytrap,
+    Pineconifer,
+    Snapcano,
     Hellcup,
     Bush,
     LeienPlant,
@@ -57,10 +63,8 @@ public enum PlantType
     Starfruit,
     SuperBrains,
     UltimateMelon,
-    UltimateTallNut,
-    // AutoChessCard.cs
-    Fumigelus,
-    Flytrap,
-    Pineconifer,
-    Snapcano,
+    // ChessManager.cs
+    将军,
+    // CustomMenuPage_shooting.cs
+    Shadow_small_puff_shroom,
 }

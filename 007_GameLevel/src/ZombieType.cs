@@ -1,5 +1,15 @@
 public enum ZombieType
 {
+    Invalid,
     Dolphin,
-    Catapult
+    Catapult,
+    // ChessManager.cs
+    Zombie,
+    // Lunar.cs
+    MachineryZombie,
+    CatapultPlant,
+    DrZomboss,
+    GatlingPlant,
+    Imp,
+    BucketheadZombie,
 }

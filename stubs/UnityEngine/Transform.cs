@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 
 namespace UnityEngine
 {
-    public class Transform : Component
+    public class Transform : Component, System.Collections.IEnumerable
     {
         private Transform parentTransform;
         private readonly List<Transform> children = new List<Transform>();

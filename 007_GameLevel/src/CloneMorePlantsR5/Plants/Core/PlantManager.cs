@@ -9,6 +9,7 @@ public class PlantManager
     {
         NuisanceFreed.Add(plantName);
     }
+
     // CloneMorePlantsR5/Plants/UltimateTallNut.cs: the plants of the scene now played.
     public static Il2CppSystem.Collections.Generic.List<Plant> SceneInstance { get; } = new();
 }
