@@ -28,6 +28,14 @@ public class MiniPet : MonoBehaviour
         // PetFootball.cs
         NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "target");
         NativeFieldInfoPtr_attackPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "attackPosition");
+        // PetGargantuar.cs
+        NativeFieldInfoPtr_unBeatableTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "unBeatableTime");
+        NativeFieldInfoPtr_isSleppy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "isSleppy");
+        // PetJackbox.cs
+        NativeFieldInfoPtr_hp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "hp");
+        NativeFieldInfoPtr_data = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "data");
+        NativeFieldInfoPtr_attributes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "attributes");
+        NativeMethodInfoPtr_DamageEvent_Public_Void_Int32_PetAttribute_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, false, "DamageEvent", "System.Void", "System.Int32", "PetAttribute");
     }
 
     public MiniPet(IntPtr pointer) : base(pointer)
@@ -101,5 +109,62 @@ public class MiniPet : MonoBehaviour
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackPosition), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
+    }
+
+    // PetGargantuar.cs (PetJackbox.cs too)
+    private static readonly IntPtr NativeFieldInfoPtr_unBeatableTime;
+    private static readonly IntPtr NativeFieldInfoPtr_isSleppy;
+
+    public unsafe float unBeatableTime
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unBeatableTime));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unBeatableTime)) = value;
+    }
+
+    public unsafe bool isSleppy
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isSleppy));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isSleppy)) = value;
+    }
+
+    // PetJackbox.cs
+    private static readonly IntPtr NativeFieldInfoPtr_hp;
+    private static readonly IntPtr NativeFieldInfoPtr_data;
+    private static readonly IntPtr NativeFieldInfoPtr_attributes;
+    private static readonly IntPtr NativeMethodInfoPtr_DamageEvent_Public_Void_Int32_PetAttribute_0;
+
+    public unsafe int hp
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hp));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hp)) = value;
+    }
+
+    public unsafe PetData data
+    {
+        get => Il2CppObjectPool.Get<PetData>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.List<PetAttribute> attributes
+    {
+        get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PetAttribute>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attributes)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attributes), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe void DamageEvent(int damage, PetAttribute attribute = default)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&damage);
+        args[1] = (IntPtr)(&attribute);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DamageEvent_Public_Void_Int32_PetAttribute_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

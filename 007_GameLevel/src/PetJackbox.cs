@@ -66,4 +66,14 @@ public class PetJackbox :MiniPet
             pet.DamageEvent(pet.attributes.Contains(PetAttribute.Fire) && flag ? 5 : pet.attributes.Contains(PetAttribute.Poison) && !flag ? 5 : 1);
         }
     }
+
+    // What its methods use. Its attacks, by the index the animation runs.
+    public List<System.Action> animAttack;
+
+    // The pets on the board, in the order they were made.
+    public IEnumerable<MiniPet> Pet => UnityEngine.Object.FindObjectsOfType<MiniPet>();
+
+    public PetJackbox(System.IntPtr pointer) : base(pointer)
+    {
+    }
 }

@@ -31,4 +31,23 @@ public static class Utils
     {
         return MaxTargetNoNull(items, (T item) => -key(item));
     }
+
+    // PetJackbox.cs: the entry first on the board by its position: least x, then least y.
+    public static T FindTarget<T>(IEnumerable<T> items, Func<T, UnityEngine.Vector2> position) where T : class
+    {
+        T best = null;
+        UnityEngine.Vector2 bestPosition = default;
+        if (items == null) return null;
+        foreach (T item in items)
+        {
+            if (item == null) continue;
+            UnityEngine.Vector2 at = position(item);
+            if (best == null || at.x < bestPosition.x || (at.x == bestPosition.x && at.y < bestPosition.y))
+            {
+                best = item;
+                bestPosition = at;
+            }
+        }
+        return best;
+    }
 }
