@@ -489,6 +489,10 @@ public partial class Plant
         NativeFieldInfoPtr_lockedZombie = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "lockedZombie");
         NativeFieldInfoPtr__board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "_board");
         NativeMethodInfoPtr_IsGoat_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "IsGoat", "System.Boolean");
+        // SeaCactus.cs
+        NativeMethodInfoPtr_GetEnemyLayer_Public_Static_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetEnemyLayer", "System.Int32", "System.Int32");
+        // PetJackbox.cs
+        NativeFieldInfoPtr_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "type");
     }
 
     public unsafe int BulletCount
@@ -2942,5 +2946,26 @@ public partial class Plant
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsGoat_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    // SeaCactus.cs
+    private static readonly IntPtr NativeMethodInfoPtr_GetEnemyLayer_Public_Static_Int32_Int32_0;
+
+    public static unsafe int GetEnemyLayer(int attackType)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&attackType);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnemyLayer_Public_Static_Int32_Int32_0, IntPtr.Zero, (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    // PetJackbox.cs
+    private static readonly IntPtr NativeFieldInfoPtr_type;
+
+    public unsafe PlantType type
+    {
+        get => *(PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
+        set => *(PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type)) = value;
     }
 }

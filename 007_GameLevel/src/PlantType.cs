@@ -17,6 +17,7 @@ public enum PlantType
     Counter,
     Celery,
     None,
+    UltimateTallNut,
     // IZManager.cs
     Peashooter,
     Sunflower,
@@ -52,11 +53,6 @@ public enum PlantType
     Flytrap,
     Pineconifer,
     Snapcano,
-    // ChessManager.cs
-    将军,
-    // CustomMenuPage_shooting.cs
-    Shadow_small_puff_shroom,
-    UltimateTallNut,
     Hellcup,
     Bush,
     LeienPlant,
@@ -67,8 +63,14 @@ public enum PlantType
     Starfruit,
     SuperBrains,
     UltimateMelon,
+    // ChessManager.cs
+    将军,
+    // CustomMenuPage_shooting.cs
+    Shadow_small_puff_shroom,
     Carrot,
     Coffee,
     Mandrake,
-    MandrakeWater
+    MandrakeWater,
+    // PetJackbox.cs
+    zombie,
 }
