@@ -83,36 +83,6 @@ public class GameAPP : MonoBehaviour
         }
     }
 
-    // Lava.cs, LunarCabbage.cs
-    private static readonly IntPtr NativeFieldInfoPtr_board;
-
-    /// <summary>
-    /// The board of the level being played. Null while the native field is unset.
-    /// </summary>
-    public unsafe static Board board
-    {
-        get
-        {
-            IntPtr intPtr;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_board, (void*)(&intPtr));
-            return intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<Board>(intPtr) : null;
-        }
-        set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_board, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
-    }
-
-    // LunarCabbage.cs
-    private static readonly IntPtr NativeFieldInfoPtr_isLava;
-
-    public unsafe static bool isLava
-    {
-        get
-        {
-            bool result = default(bool);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_isLava, &result);
-            return result;
-        }
-    }
-
     // Jackson_b.cs
     private static readonly IntPtr NativeFieldInfoPtr_particlePrefab;
     private static readonly IntPtr NativeMethodInfoPtr_Instance_Public_Static_GameAPP_0;

@@ -177,22 +177,6 @@ public class MiniPet : MonoBehaviour
         }
     }
 
-    // PetGargantuar.cs (PetJackbox.cs too)
-    private static readonly IntPtr NativeFieldInfoPtr_unBeatableTime;
-    private static readonly IntPtr NativeFieldInfoPtr_isSleppy;
-
-    public unsafe float unBeatableTime
-    {
-        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unBeatableTime));
-        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unBeatableTime)) = value;
-    }
-
-    public unsafe bool isSleppy
-    {
-        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isSleppy));
-        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isSleppy)) = value;
-    }
-
     // PetJackbox.cs
     private static readonly IntPtr NativeFieldInfoPtr_hp;
     private static readonly IntPtr NativeFieldInfoPtr_data;

@@ -110,43 +110,6 @@ public class List<T> : Object, System.Collections.Generic.IEnumerable<T>
     // UltimatePlantern.cs: a managed list of the same items, where the project keeps one.
     public static implicit operator System.Collections.Generic.List<T>(List<T> list)
         => list == null ? null : new System.Collections.Generic.List<T>(list.items);
-
-    // Garden.cs: a new list of the items match accepts, in order.
-    public List<T> FindAll(Predicate<T> match)
-    {
-        var result = new List<T>();
-        foreach (T item in items)
-            if (match.Invoke(item))
-                result.Add(item);
-        return result;
-    }
-
-    // Roof3Strategy.cs
-    public static implicit operator List<T>(System.Collections.Generic.List<T> list)
-    {
-        if (list == null)
-            return null;
-        var result = new List<T>();
-        result.items.AddRange(list);
-        return result;
-    }
-
-    // UltimatePlantern.cs: the items that do not match, kept; each item converted, as a new list.
-    public int RemoveAll(System.Predicate<T> match) => items.RemoveAll(match);
-
-    public List<TOutput> ConvertAll<TOutput>(System.Converter<T, TOutput> converter)
-    {
-        var converted = new List<TOutput>();
-        foreach (T item in items)
-        {
-            converted.Add(converter(item));
-        }
-        return converted;
-    }
-
-    // UltimatePlantern.cs: a managed list of the same items, where the project keeps one.
-    public static implicit operator System.Collections.Generic.List<T>(List<T> list)
-        => list == null ? null : new System.Collections.Generic.List<T>(list.items);
 }
 
 public class Dictionary<TKey, TValue> : Object
@@ -199,10 +162,4 @@ public class Dictionary<TKey, TValue> : Object
 
     // IcePlants.cs: foreach over a dictionary visits its key-value pairs.
     public System.Collections.Generic.Dictionary<TKey, TValue>.Enumerator GetEnumerator() => entries.GetEnumerator();
-
-    // Garden.cs: the keys, and the values in the same order.
-    public System.Collections.Generic.Dictionary<TKey, TValue>.KeyCollection Keys => entries.Keys;
-
-    // Garden.cs, MagnetNut.cs, MagnetPumpkin.cs: the values, in the order their keys were added.
-    public System.Collections.Generic.Dictionary<TKey, TValue>.ValueCollection Values => entries.Values;
 }

@@ -59,15 +59,5 @@ namespace UnityEngine
 
         public void PlayOneShot(AudioClip clip) => oneShot = clip;
 
-        // AutoChessCard.cs
-        // As Unity does: a new object at that position with a source that plays the clip.
-        public static void PlayClipAtPoint(AudioClip clip, Vector3 position)
-        {
-            GameObject oneShot = new GameObject("One shot audio");
-            oneShot.transform.position = position;
-            AudioSource source = oneShot.AddComponent<AudioSource>();
-            source.clip = clip;
-            source.Play();
-        }
     }
 }

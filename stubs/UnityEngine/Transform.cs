@@ -147,52 +147,8 @@ namespace UnityEngine
             set => rotation = Quaternion.Euler(value);
         }
 
-        // TowerPlant.cs, FrozenPear.cs, CloneMorePlantsR5/Plants/UltimateSunNut.cs
-        // The descendant at a path of child names separated by '/'; null when one step is missing.
-        public Transform Find(string n)
-        {
-            Transform found = this;
-            foreach (string step in n.Split('/'))
-            {
-                found = found.children.Find(child => child.gameObject.name == step);
-                if (found == null) return null;
-            }
-            return found;
-        }
-
-        // Bullet.2.cs, Bullet_cactus.cs, CloneMorePlantsR5/Plants/UltimateSunNut.cs: the world rotation, this transform's angles turned by each parent's.
-        public Quaternion rotation
-        {
-            get => parentTransform == null ? Quaternion.Euler(angles.x, angles.y, angles.z) : parentTransform.rotation * Quaternion.Euler(angles.x, angles.y, angles.z);
-            set
-            {
-                Quaternion p = parentTransform == null ? Quaternion.identity : parentTransform.rotation;
-                localEulerAngles = (new Quaternion(-p.x, -p.y, -p.z, p.w) * value).eulerAngles;
-            }
-        }
-
-        // Garden.cs: the world rotation as Euler angles in degrees.
-        public Vector3 eulerAngles
-        {
-            get => rotation.eulerAngles;
-            set => rotation = Quaternion.Euler(value);
-        }
-
         // AutoChessCard.cs
         public int childCount => children.Count;
-
-        // UltimateSunGatlingPuff.cs: the topmost transform above this one (itself when it has no parent).
-        public Transform root => parentTransform == null ? this : parentTransform.root;
-
-        // RhythmGameEditor/NoteObject.cs: moves this transform to that place among its parent's
-        // children (later siblings draw on top); an index past the end puts it last.
-        public void SetSiblingIndex(int index)
-        {
-            if (parentTransform == null) return;
-            List<Transform> siblings = parentTransform.children;
-            siblings.Remove(this);
-            siblings.Insert(Math.Clamp(index, 0, siblings.Count), this);
-        }
 
         // UltimateSunGatlingPuff.cs: the topmost transform above this one (itself when it has no parent).
         public Transform root => parentTransform == null ? this : parentTransform.root;
@@ -214,10 +170,6 @@ namespace UnityEngine
         // BubbleGameShooter.cs
         // The transform's up direction in the world: world up turned by its rotation.
         public Vector3 up => rotation * new Vector3(0f, 1f, 0f);
-
-        // AutoChessMenu.cs, InitBoard.cs
-        // foreach over a transform visits its children in order, as in Unity.
-        public System.Collections.IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();
 
         // PetGargantuar.cs: the place among its parent's children; 0 with no parent.
         public int GetSiblingIndex() => parentTransform == null ? 0 : parentTransform.children.IndexOf(this);

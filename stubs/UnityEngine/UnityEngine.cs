@@ -45,7 +45,7 @@ namespace UnityEngine
         // No frames pass here, so a delayed destroy marks the object at once.
         public static void Destroy(Object obj, float t) => Destroy(obj);
 
-        // CobCannon.cs, Jackson_b.cs
+        // CobCannon.cs, Jackson_b.cs, NutItem.cs
         // A copy placed at the position. The turn is not applied: the stand-in's Transform keeps Euler
         // angles only, and the callers ask for none (Quaternion.identity).
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
@@ -102,10 +102,6 @@ namespace UnityEngine
             moved?.SetParent(parent, false);
             return copy;
         }
-
-        // NutItem.cs: a copy placed at position, turned by rotation, at the top of the scene.
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
-            => Instantiate(original, position, rotation, null);
     }
 
     public class MonoBehaviour : Behaviour
