@@ -289,6 +289,11 @@ public partial class Board : MonoBehaviour
 		Board.NativeFieldInfoPtr_cols = IL2CPP.GetIl2CppField(classPtr, "cols");
 		// RhythmGame/RhythmGameManager.cs
 		NativeMethodInfoPtr_InKafh_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "InKafh", "System.Void", "System.Boolean");
+		// BloomSharp/Source/Plant/CherryTorch.cs
+		NativeMethodInfoPtr_CheckTorchwood_Public_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "CheckTorchwood", "System.Boolean", "System.Int32");
+		NativeMethodInfoPtr_SummonPlant_Public_Plant_PlantType_Pos_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "SummonPlant", "Plant", "PlantType", "BloomSharp.Framework.Pos");
+		NativeMethodInfoPtr_SummonPlant_Public_Plant_PlantType_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "SummonPlant", "Plant", "PlantType", "System.Int32", "System.Int32");
+		NativeMethodInfoPtr_CheckTangleKELP_Public_List_1_Plant_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "CheckTangleKELP", "System.Collections.Generic.List<Plant>", "System.Int32");
 	}
 
 	// CabbageBlover.cs, CabbageFume.cs
@@ -381,5 +386,50 @@ public partial class Board : MonoBehaviour
 		args[0] = (IntPtr)(&arg0);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InKafh_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	// BloomSharp/Source/Plant/CherryTorch.cs
+	private static readonly IntPtr NativeMethodInfoPtr_CheckTorchwood_Public_Boolean_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SummonPlant_Public_Plant_PlantType_Pos_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SummonPlant_Public_Plant_PlantType_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CheckTangleKELP_Public_List_1_Plant_Int32_0;
+
+	public unsafe bool CheckTorchwood(int arg0)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckTorchwood_Public_Boolean_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public unsafe Plant SummonPlant(PlantType arg0, BloomSharp.Framework.Pos arg1)
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&arg0);
+		args[1] = (IntPtr)(&arg1);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SummonPlant_Public_Plant_PlantType_Pos_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return Il2CppObjectPool.Get<Plant>(result);
+	}
+
+	public unsafe Plant SummonPlant(PlantType arg0, int arg1, int arg2)
+	{
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = (IntPtr)(&arg0);
+		args[1] = (IntPtr)(&arg1);
+		args[2] = (IntPtr)(&arg2);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SummonPlant_Public_Plant_PlantType_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return Il2CppObjectPool.Get<Plant>(result);
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.List<Plant> CheckTangleKELP(int arg0)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckTangleKELP_Public_List_1_Plant_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Plant>>(result);
 	}
 }

@@ -77,6 +77,10 @@ public class CherryLittleFly : UltimateLittleFly
         NativeMethodInfoPtr_Update_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CherryLittleFly>.NativeClassPtr, 100667152);
         NativeMethodInfoPtr_Die_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CherryLittleFly>.NativeClassPtr, 100667153);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CherryLittleFly>.NativeClassPtr, 100667154);
+        // BloomSharp/Source/Plant/CherryTorch.cs
+        NativeFieldInfoPtr_Start = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CherryLittleFly>.NativeClassPtr, "Start");
+        NativeFieldInfoPtr_End = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CherryLittleFly>.NativeClassPtr, "End");
+        NativeFieldInfoPtr_LifeTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CherryLittleFly>.NativeClassPtr, "LifeTime");
     }
     
     /// <summary>
@@ -84,5 +88,28 @@ public class CherryLittleFly : UltimateLittleFly
     /// </summary>
     public CherryLittleFly(IntPtr pointer) : base(pointer)
     {
+    }
+
+    // BloomSharp/Source/Plant/CherryTorch.cs
+    private static readonly IntPtr NativeFieldInfoPtr_Start;
+    private static readonly IntPtr NativeFieldInfoPtr_End;
+    private static readonly IntPtr NativeFieldInfoPtr_LifeTime;
+
+    public unsafe UnityEngine.Vector3 Start
+    {
+        get => *(UnityEngine.Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Start));
+        set => *(UnityEngine.Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Start)) = value;
+    }
+
+    public unsafe UnityEngine.Vector3 End
+    {
+        get => *(UnityEngine.Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_End));
+        set => *(UnityEngine.Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_End)) = value;
+    }
+
+    public unsafe float LifeTime
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LifeTime));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LifeTime)) = value;
     }
 }

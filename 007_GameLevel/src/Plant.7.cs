@@ -109,6 +109,8 @@ public partial class Plant : Entity
 		ByFreeze,
 		Hid,
 		CrashInWater,
-		Crash
+		Crash,
+		// BloomSharp/Source/Plant/CherryTorch.cs
+		Squish,
 	}
 }

@@ -67,4 +67,9 @@ public enum PlantType
     将军,
     // CustomMenuPage_shooting.cs
     Shadow_small_puff_shroom,
+    // BloomSharp/Source/Plant/CherryTorch.cs
+    Trees,
+    Torchwood,
+    RedstoneKelp,
+    RedstoneWeed,
 }

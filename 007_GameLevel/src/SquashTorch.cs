@@ -2,6 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -56,6 +57,10 @@ public class SquashTorch : TorchWood
         SquashTorch.NativeMethodInfoPtr_OnTriggerEnter2D_Protected_Virtual_Void_Collider2D_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SquashTorch>.NativeClassPtr, 100668069);
         SquashTorch.NativeMethodInfoPtr_SummonPlant_Protected_Virtual_New_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SquashTorch>.NativeClassPtr, 100668070);
         SquashTorch.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SquashTorch>.NativeClassPtr, 100668071);
+        // BloomSharp/Source/Plant/CherryTorch.cs
+        NativeFieldInfoPtr_Scene = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SquashTorch>.NativeClassPtr, "Scene");
+        NativeMethodInfoPtr_GetCurTile_Public_Tile_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SquashTorch>.NativeClassPtr, false, "GetCurTile", "Tile", "System.Boolean");
+        NativeMethodInfoPtr_HitZombie_Public_Void_Collider2D_SpecificType_Boolean_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SquashTorch>.NativeClassPtr, false, "HitZombie", "System.Void", "Collider2D", "BloomSharp.Framework.SpecificType", "System.Boolean", "Il2CppSystem.Object");
     }
 
     /// <summary>
@@ -99,5 +104,40 @@ public class SquashTorch : TorchWood
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SquashTorch.NativeMethodInfoPtr_SummonPlant_Protected_Virtual_New_Boolean_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+    }
+
+    // BloomSharp/Source/Plant/CherryTorch.cs
+    private static readonly IntPtr NativeFieldInfoPtr_Scene;
+    private static readonly IntPtr NativeMethodInfoPtr_GetCurTile_Public_Tile_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HitZombie_Public_Void_Collider2D_SpecificType_Boolean_Object_0;
+
+    public unsafe Board Scene
+    {
+        get => Il2CppObjectPool.Get<Board>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Scene)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Scene), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Tile GetCurTile(bool arg0)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurTile_Public_Tile_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return Il2CppObjectPool.Get<Tile>(result);
+    }
+
+    public unsafe void HitZombie(Collider2D collision, BloomSharp.Framework.SpecificType specificType, bool killZombie, Il2CppSystem.Object arg3)
+    {
+        IntPtr* args = stackalloc IntPtr[4];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(collision);
+        args[1] = (IntPtr)(&specificType);
+        args[2] = (IntPtr)(&killZombie);
+        args[3] = IL2CPP.Il2CppObjectBaseToPtr(arg3);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HitZombie_Public_Void_Collider2D_SpecificType_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -39,5 +39,10 @@ namespace UnityEngine
         // Lunar.cs
         // Range for ints under the name Unity's native binding has.
         public static int RandomRangeInt(int minInclusive, int maxExclusive) => Range(minInclusive, maxExclusive);
+
+        // BloomSharp/Source/Plant/CherryTorch.cs: Range under its old Unity name.
+        public static int RandomRange(int minInclusive, int maxExclusive) => Range(minInclusive, maxExclusive);
+
+        public static float RandomRange(float minInclusive, float maxInclusive) => Range(minInclusive, maxInclusive);
     }
 }

@@ -20,6 +20,8 @@ namespace UnityEngine
 
         public static Vector3 zero => new Vector3(0f, 0f, 0f);
         public static Vector3 one => new Vector3(1f, 1f, 1f);
+        // BloomSharp/Source/Plant/CherryTorch.cs
+        public static Vector3 up => new Vector3(0f, 1f, 0f);
 
         public float magnitude => (float)System.Math.Sqrt(x * x + y * y + z * z);
 

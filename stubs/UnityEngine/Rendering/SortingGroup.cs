@@ -8,5 +8,8 @@ namespace UnityEngine.Rendering
         public SortingGroup(IntPtr pointer) : base(pointer)
         {
         }
+
+        // BloomSharp/Source/Plant/CherryTorch.cs: the group's order within its sorting layer.
+        public int sortingOrder { get; set; }
     }
 }
