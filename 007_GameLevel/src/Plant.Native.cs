@@ -398,6 +398,17 @@ public partial class Plant
         NativeFieldInfoPtr_lockedZombie = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "lockedZombie");
         NativeFieldInfoPtr__board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "_board");
         NativeMethodInfoPtr_IsGoat_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "IsGoat", "System.Boolean");
+        // SolreZo/PuffJalapeno.cs
+        NativeFieldInfoPtr_forNextLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "forNextLevel");
+        NativeFieldInfoPtr_hash = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "hash");
+        NativeFieldInfoPtr_targetFilter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "targetFilter");
+        NativeMethodInfoPtr_StockParticle_Public_Void_String_Vector3_Int32_Single_Single_Single_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "StockParticle", "System.Void", "System.String", "Vector3", "System.Int32", "System.Single", "System.Single", "System.Single", "System.Single", "System.Single");
+        NativeMethodInfoPtr_LayingPosition_Public_Plant_UInt16_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "LayingPosition", "Plant", "System.UInt16", "System.Boolean");
+        NativeMethodInfoPtr_Hit_Public_Void_Int32_Vector3_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Hit", "System.Void", "System.Int32", "Vector3", "System.Boolean");
+        NativeMethodInfoPtr_WakeUpPlant_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "WakeUpPlant", "System.Void");
+        NativeMethodInfoPtr_SpawnBullet_Public_Bullet_Int32_Vector3_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "SpawnBullet", "Bullet", "System.Int32", "Vector3", "System.Single", "System.Boolean");
+        NativeMethodInfoPtr_InEndMode_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "InEndMode", "System.Boolean");
+        NativeMethodInfoPtr_GetMainArgs_Public_MainArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetMainArgs", "MainArgs");
     }
 
     public unsafe int BulletCount
@@ -1814,6 +1825,146 @@ public partial class Plant
     {
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsGoat_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    // SolreZo/PuffJalapeno.cs
+    private static readonly IntPtr NativeFieldInfoPtr_forNextLevel;
+    private static readonly IntPtr NativeFieldInfoPtr_hash;
+    private static readonly IntPtr NativeFieldInfoPtr_targetFilter;
+    private static readonly IntPtr NativeMethodInfoPtr_StockParticle_Public_Void_String_Vector3_Int32_Single_Single_Single_Single_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_LayingPosition_Public_Plant_UInt16_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Hit_Public_Void_Int32_Vector3_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WakeUpPlant_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SpawnBullet_Public_Bullet_Int32_Vector3_Single_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InEndMode_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetMainArgs_Public_MainArgs_0;
+
+    public unsafe bool forNextLevel
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_forNextLevel));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_forNextLevel)) = value;
+    }
+
+    public unsafe int hash
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hash));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hash)) = value;
+    }
+
+    public unsafe TargetFilter targetFilter
+    {
+        get => Il2CppObjectPool.Get<TargetFilter>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetFilter)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetFilter), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe void StockParticle(string arg0, Vector3 arg1, int arg2, float arg3, float arg4, float arg5, float arg6, float arg7)
+    {
+        IntPtr* args = stackalloc IntPtr[8];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        args[3] = (IntPtr)(&arg3);
+        args[4] = (IntPtr)(&arg4);
+        args[5] = (IntPtr)(&arg5);
+        args[6] = (IntPtr)(&arg6);
+        args[7] = (IntPtr)(&arg7);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StockParticle_Public_Void_String_Vector3_Int32_Single_Single_Single_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe Plant LayingPosition(ushort arg0, bool arg1)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LayingPosition_Public_Plant_UInt16_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return Il2CppObjectPool.Get<Plant>(result);
+    }
+
+    public unsafe void Hit(int arg0, Vector3 arg1, bool arg2)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hit_Public_Void_Int32_Vector3_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void WakeUpPlant()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WakeUpPlant_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe Bullet SpawnBullet(int arg0, Vector3 arg1, float arg2, bool arg3)
+    {
+        IntPtr* args = stackalloc IntPtr[4];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        args[3] = (IntPtr)(&arg3);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpawnBullet_Public_Bullet_Int32_Vector3_Single_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return Il2CppObjectPool.Get<Bullet>(result);
+    }
+
+    public unsafe bool InEndMode()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InEndMode_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public unsafe MainArgs GetMainArgs()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMainArgs_Public_MainArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return Il2CppObjectPool.Get<MainArgs>(result);
+    }
+
+    // SolreZo/PuffJalapeno.cs
+    private static readonly IntPtr NativeMethodInfoPtr_ExhibitCabinet_Public_List_1_T_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Plant"), false, "ExhibitCabinet", "System.Collections.Generic.List<T>", "System.Int32", "System.Boolean");
+    private static readonly IntPtr NativeMethodInfoPtr_IssueAndSleep_Public_Boolean_PlantIssue_Boolean_Boolean_List_1_Bullet_Func_2_Enemy_Boolean_Boolean_byref_List_1_Bullet_Boolean_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Plant"), false, "IssueAndSleep", "System.Boolean", "PlantIssue", "System.Boolean", "System.Boolean", "System.Collections.Generic.List<Bullet>", "System.Func<Enemy,System.Boolean>", "System.Boolean", "System.Collections.Generic.List<Bullet>&", "System.Boolean");
+
+    public unsafe Il2CppSystem.Collections.Generic.List<T> ExhibitCabinet<T>(int arg0, bool arg1) where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExhibitCabinet_Public_List_1_T_Int32_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<T>>(result);
+    }
+
+    // The filter is a managed delegate; the stand-in has no bridge that hands one to native code, so
+    // the native call gets none. The bullets the native side writes to its out slot come back as a list.
+    public unsafe bool IssueAndSleep(PlantIssue arg0, bool arg1, bool arg2, Il2CppSystem.Collections.Generic.List<Bullet> arg3, Func<Enemy, bool> arg4, bool arg5, out System.Collections.Generic.List<Bullet> arg6, bool arg7)
+    {
+        IntPtr issued = IntPtr.Zero;
+        IntPtr* args = stackalloc IntPtr[8];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        args[3] = IL2CPP.Il2CppObjectBaseToPtr(arg3);
+        args[4] = IntPtr.Zero;
+        args[5] = (IntPtr)(&arg5);
+        args[6] = (IntPtr)(&issued);
+        args[7] = (IntPtr)(&arg7);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IssueAndSleep_Public_Boolean_PlantIssue_Boolean_Boolean_List_1_Bullet_Func_2_Enemy_Boolean_Boolean_byref_List_1_Bullet_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        arg6 = new System.Collections.Generic.List<Bullet>();
+        Il2CppSystem.Collections.Generic.List<Bullet> native = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Bullet>>(issued);
+        if (native != null)
+        {
+            foreach (Bullet bullet in native) arg6.Add(bullet);
+        }
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 }

@@ -14,6 +14,9 @@ namespace UnityEngine
 
         public void SetBool(string name, bool value) => bools[name] = value;
 
+        // SolreZo/PuffJalapeno.cs: the bool parameter as last set; false before it is set.
+        public bool GetBool(string name) => bools.TryGetValue(name, out bool value) && value;
+
         // Integer and float parameters; one never set reads as 0, as in Unity.
         private readonly Dictionary<string, int> ints = new Dictionary<string, int>();
         private readonly Dictionary<string, float> floats = new Dictionary<string, float>();

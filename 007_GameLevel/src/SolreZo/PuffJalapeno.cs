@@ -35,7 +35,7 @@ namespace SolreZo
 				base.GetMainArgs().BulletHit(this.gridX, this.gridY, default, null, 3, 2048U, default);
 			}
 			// In state 3 the effects and damage above still apply, but Boom never starts.
-			if (base.state == 3)
+			if ((int)base.state == 3)
 			{
 				return;
 			}
@@ -60,7 +60,7 @@ namespace SolreZo
 				return;
 			}
 			// Nothing is checked while the anim flag is set or while state is 7.
-			if (base.anim.GetBool(EnemyTag.PlantTag) || base.state == 7)
+			if (base.anim.GetBool(EnemyTag.PlantTag) || (int)base.state == 7)
 			{
 				return;
 			}
@@ -79,6 +79,49 @@ namespace SolreZo
 
         public PuffJalapeno(nint pointer) : base(pointer)
         {
+        }
+    
+        // SolreZo/PuffJalapeno.cs
+        // The body the jalapeno shows, its cell on the lawn and the grid it burns, the cells (as
+        // packed indexes) of the plants it wakes.
+        public GameObject body;
+        public Grid grid;
+        public int gridX;
+        public int gridY;
+        public List<ushort> puffJalapenoBuay = new List<ushort>();
+
+        // The first live zombie of that row at or right of x, within range columns of 100 each;
+        // null when there is none.
+        public Zombie FindEnemy(int row, float x, int hash, float range, int count, bool includeHidden)
+        {
+            Zombie found = null;
+            foreach (Zombie zombie in Util.FindObjectsOfTypeAll<Zombie>())
+            {
+                if (!zombie || zombie.theZombieRow != row) continue;
+                float dx = zombie.transform.position.x - x;
+                if (dx < 0f || dx > range * 100f) continue;
+                if (found == null || zombie.transform.position.x < found.transform.position.x) found = zombie;
+            }
+            return found;
+        }
+
+        // The blast, delay seconds after it is set off: the jalapeno is spent and goes.
+        public System.Collections.IEnumerator Boom(float delay)
+        {
+            float waited = 0f;
+            while (waited < delay)
+            {
+                waited += Time.deltaTime;
+                yield return null;
+            }
+            Destroy(gameObject);
+        }
+
+        // Turns the jalapeno's collider on, so that enemies touch it.
+        public void ColliderOn(int index)
+        {
+            Collider2D collider = GetComponent<Collider2D>();
+            if (collider != null) collider.enabled = true;
         }
     }
 }
