@@ -73,4 +73,9 @@ public enum PlantType
     MandrakeWater,
     // PetJackbox.cs
     zombie,
+    // BloomSharp/Source/Plant/CherryTorch.cs
+    Trees,
+    Torchwood,
+    RedstoneKelp,
+    RedstoneWeed,
 }

@@ -13,5 +13,8 @@ namespace UnityEngine.Rendering
         public string sortingLayerName { get; set; } = "Default";
 
         public int sortingOrder { get; set; }
+
+        // BloomSharp/Source/Plant/CherryTorch.cs: the group's order within its sorting layer.
+        public int sortingOrder { get; set; }
     }
 }
