@@ -1,0 +1,5 @@
+// Which motion CardUIEffect applies to the effect it plays.
+public enum MotionChannel
+{
+    NONE
+}

@@ -1,0 +1,5 @@
+// How CardUIEffect scales the motion of the effect it plays.
+public enum MotionScaleType
+{
+    DEFAULT
+}

@@ -1,0 +1,5 @@
+// How CardUIEffect scales the effect it plays.
+public enum ScaleMode
+{
+    NONE
+}

@@ -1,0 +1,5 @@
+// When CardUIEffect updates the effect it plays.
+public enum UpdateType
+{
+    JUSTDELAY
+}
