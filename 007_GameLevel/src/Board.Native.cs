@@ -438,10 +438,6 @@ public partial class Board
         private static readonly IntPtr NativeFieldInfoPtr_zombieDropSun;
         private static readonly IntPtr NativeFieldInfoPtr_zombieRevive;
         private static readonly IntPtr NativeFieldInfoPtr_zombieSplit;
-
-        // PvZ_Color/Plant/PotatoSquashBody.cs
-        // The struct is copied out of the board whole, so its native fields are plain fields here.
-        public bool isNight;
     }
 
     public sealed partial class _TempAddLightLevel_d__174

@@ -386,18 +386,6 @@ public partial class Plant
         NativeFieldInfoPtr_xy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "xy");
         // Lunar.cs
         NativeFieldInfoPtr_Exist = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Exist");
-        // SolreZo/PotatoPuff.cs
-        NativeFieldInfoPtr_plantState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "plantState");
-        NativeMethodInfoPtr_AttributeFromLaunch_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "AttributeFromLaunch", "System.Void");
-        // PvZ_Color/Plant/PotatoSquashBody.cs
-        NativeFieldInfoPtr_lastPlant = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "lastPlant");
-        NativeFieldInfoPtr_position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "position");
-        NativeFieldInfoPtr_attackRange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "attackRange");
-        NativeFieldInfoPtr_rowRange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "rowRange");
-        NativeFieldInfoPtr_state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "state");
-        NativeFieldInfoPtr_lockedZombie = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "lockedZombie");
-        NativeFieldInfoPtr__board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "_board");
-        NativeMethodInfoPtr_IsGoat_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "IsGoat", "System.Boolean");
     }
 
     public unsafe int BulletCount
@@ -1728,104 +1716,5 @@ public partial class Plant
     {
         get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Exist));
         set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Exist)) = value;
-    }
-
-    // SolreZo/PotatoPuff.cs
-    private static readonly IntPtr NativeFieldInfoPtr_plantState;
-    private static readonly IntPtr NativeMethodInfoPtr_AttributeFromLaunch_Public_Void_0;
-
-    public unsafe PlantState plantState
-    {
-        get => *(PlantState*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantState));
-        set => *(PlantState*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantState)) = value;
-    }
-
-    public unsafe void AttributeFromLaunch()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttributeFromLaunch_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
-    // PvZ_Color/Plant/PotatoSquashBody.cs
-    private static readonly IntPtr NativeFieldInfoPtr_lastPlant;
-    private static readonly IntPtr NativeFieldInfoPtr_position;
-    private static readonly IntPtr NativeFieldInfoPtr_attackRange;
-    private static readonly IntPtr NativeFieldInfoPtr_rowRange;
-    private static readonly IntPtr NativeFieldInfoPtr_state;
-    private static readonly IntPtr NativeFieldInfoPtr_lockedZombie;
-    private static readonly IntPtr NativeFieldInfoPtr__board;
-    private static readonly IntPtr NativeMethodInfoPtr_IsGoat_Public_Boolean_0;
-
-    public unsafe Plant lastPlant
-    {
-        get
-        {
-            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastPlant));
-            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Plant>(value);
-        }
-        set
-        {
-            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastPlant), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
-
-    public unsafe Vector3 position
-    {
-        get => *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_position));
-        set => *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_position)) = value;
-    }
-
-    public unsafe Vector2 attackRange
-    {
-        get => *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackRange));
-        set => *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackRange)) = value;
-    }
-
-    public unsafe Vector2 rowRange
-    {
-        get => *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rowRange));
-        set => *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rowRange)) = value;
-    }
-
-    public unsafe PlantState state
-    {
-        get => *(PlantState*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state));
-        set => *(PlantState*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state)) = value;
-    }
-
-    public unsafe Zombie lockedZombie
-    {
-        get
-        {
-            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lockedZombie));
-            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Zombie>(value);
-        }
-        set
-        {
-            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lockedZombie), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
-
-    public unsafe Board _board
-    {
-        get
-        {
-            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__board));
-            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Board>(value);
-        }
-        set
-        {
-            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__board), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
-
-    public unsafe bool IsGoat()
-    {
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsGoat_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 }

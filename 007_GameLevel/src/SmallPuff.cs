@@ -69,38 +69,5 @@ public class SmallPuff : Shooter
         NativeMethodInfoPtr_SearchZombie_Protected_Virtual_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmallPuff>.NativeClassPtr, 100669321);
         NativeMethodInfoPtr_Shoot1_Protected_Virtual_Bullet_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmallPuff>.NativeClassPtr, 100669322);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmallPuff>.NativeClassPtr, 100669323);
-        // SolreZo/PotatoPuff.cs
-        NativeFieldInfoPtr_CardUIEffectPrefabPOOL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SmallPuff>.NativeClassPtr, "CardUIEffectPrefabPOOL");
-        NativeMethodInfoPtr_InvokeRoot_Public_Plant_Vector3_Int32_Il2CppReferenceArray_1_GameObject_Plant_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SmallPuff>.NativeClassPtr, false, "InvokeRoot", "Plant", "UnityEngine.Vector3", "System.Int32", "UnityEngine.GameObject[]", "Plant");
-    }
-
-    // SolreZo/PotatoPuff.cs
-    private static readonly IntPtr NativeFieldInfoPtr_CardUIEffectPrefabPOOL;
-    private static readonly IntPtr NativeMethodInfoPtr_InvokeRoot_Public_Plant_Vector3_Int32_Il2CppReferenceArray_1_GameObject_Plant_0;
-
-    public unsafe PrefabPool CardUIEffectPrefabPOOL
-    {
-        get
-        {
-            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CardUIEffectPrefabPOOL));
-            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<PrefabPool>(value);
-        }
-        set
-        {
-            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CardUIEffectPrefabPOOL), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
-
-    public unsafe Plant InvokeRoot(Vector3 position, int count, Il2CppReferenceArray<GameObject> ignore, Plant except)
-    {
-        IntPtr* args = stackalloc IntPtr[4];
-        args[0] = (IntPtr)(&position);
-        args[1] = (IntPtr)(&count);
-        args[2] = IL2CPP.Il2CppObjectBaseToPtr(ignore);
-        args[3] = IL2CPP.Il2CppObjectBaseToPtr(except);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeRoot_Public_Plant_Vector3_Int32_Il2CppReferenceArray_1_GameObject_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Plant>(result);
     }
 }

@@ -370,11 +370,6 @@ public partial class Zombie
         NativeMethodInfoPtr_beAttackedMax_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "beAttackedMax", "System.Void");
         NativeMethodInfoPtr_Restore_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Restore", "System.Void");
         NativeMethodInfoPtr_GetAllChildren_Public_List_1_MonoBehaviour_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "GetAllChildren", "System.Collections.Generic.List<UnityEngine.MonoBehaviour>");
-        // PvZ_Color/Plant/PotatoSquashBody.cs
-        NativeFieldInfoPtr_canBeSpikedRise = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "canBeSpikedRise");
-        NativeFieldInfoPtr_position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "position");
-        NativeFieldInfoPtr_zombieHeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "zombieHeight");
-        NativeMethodInfoPtr_IsFlyingZombie_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "IsFlyingZombie", "System.Boolean");
     }
 
     public unsafe bool isAlive
@@ -1262,36 +1257,5 @@ public partial class Zombie
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllChildren_Public_List_1_MonoBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<MonoBehaviour>>(result);
-    }
-
-    // PvZ_Color/Plant/PotatoSquashBody.cs
-    private static readonly IntPtr NativeFieldInfoPtr_canBeSpikedRise;
-    private static readonly IntPtr NativeFieldInfoPtr_position;
-    private static readonly IntPtr NativeFieldInfoPtr_zombieHeight;
-    private static readonly IntPtr NativeMethodInfoPtr_IsFlyingZombie_Public_Boolean_0;
-
-    public unsafe bool canBeSpikedRise
-    {
-        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canBeSpikedRise));
-        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canBeSpikedRise)) = value;
-    }
-
-    public unsafe Vector3 position
-    {
-        get => *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_position));
-        set => *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_position)) = value;
-    }
-
-    public unsafe int zombieHeight
-    {
-        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieHeight));
-        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieHeight)) = value;
-    }
-
-    public unsafe bool IsFlyingZombie()
-    {
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFlyingZombie_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 }

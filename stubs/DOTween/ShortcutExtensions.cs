@@ -10,8 +10,5 @@ namespace DG.Tweening
         public static Tweener DOScale(this Transform target, float endValue, float duration) => new Tweener(duration);
 
         public static Tweener DOLocalMove(this Transform target, Vector3 endValue, float duration, bool snapping = false) => new Tweener(duration);
-
-        // SolreZo/PotatoPuff.cs
-        public static Tweener DOMoveY(this Transform target, float endValue, float duration, bool snapping = false) => new Tweener(duration);
     }
 }

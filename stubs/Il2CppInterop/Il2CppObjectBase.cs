@@ -19,11 +19,6 @@ namespace Il2CppInterop.Runtime.InteropTypes
         // A native array handed back untyped: the array wrapper already made for it, which the
         // caller casts to the array type it expects; zero gives null.
         public static Il2CppObjectBase WrapNativeGenericArrayPointer(IntPtr pointer) => Runtime.Il2CppObjectPool.Get<Il2CppObjectBase>(pointer);
-
-        // PvZ_Color/Plant/PotatoSquashBody.cs: this object as T when it is one, else null. The pool
-        // keeps one wrapper per object, made as the type it was created as, so that wrapper's type
-        // tells.
-        public T TryCast<T>() where T : Il2CppObjectBase => this as T;
     }
 }
 

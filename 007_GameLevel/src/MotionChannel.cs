@@ -1,5 +1,0 @@
-// Which motion CardUIEffect applies to the effect it plays.
-public enum MotionChannel
-{
-    NONE
-}

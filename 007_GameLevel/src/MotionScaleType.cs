@@ -1,5 +1,0 @@
-// How CardUIEffect scales the motion of the effect it plays.
-public enum MotionScaleType
-{
-    DEFAULT
-}

@@ -1,5 +1,0 @@
-// How CardUIEffect scales the effect it plays.
-public enum ScaleMode
-{
-    NONE
-}

@@ -1,5 +1,0 @@
-// When CardUIEffect updates the effect it plays.
-public enum UpdateType
-{
-    JUSTDELAY
-}
