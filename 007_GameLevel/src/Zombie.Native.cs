@@ -310,27 +310,33 @@ public partial class Zombie
         // LunarCabbage.cs
         NativeFieldInfoPtr_BoardLocation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "BoardLocation");
         NativeMethodInfoPtr_SetForzen_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "SetForzen", "System.Void", "System.Single");
-        // Squalour.cs
-        NativeMethodInfoPtr_Ouch_Public_Void_Int32_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Ouch", "System.Void", "System.Int32", "UnityEngine.GameObject");
-        // DoomTorch.cs
-        NativeMethodInfoPtr_SetSlow_Public_Void_Single_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "SetSlow", "System.Void", "System.Single", "System.Single", "System.Boolean");
-        // UltimatePlantern.cs
-        NativeMethodInfoPtr_IsInField_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "IsInField", "System.Boolean");
-        NativeMethodInfoPtr_ZombiePreview_Public_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ZombiePreview", "GameObject");
-        // Jackson_a.cs
-        NativeMethodInfoPtr_CheckLose_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "CheckLose", "System.Void");
         // Solar.cs
         NativeFieldInfoPtr_zombieType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "zombieType");
         NativeMethodInfoPtr_IsZombotany_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "IsZombotany", "System.Boolean");
         NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "TakeDamage", "System.Void", "System.Int32", "System.UInt32");
         // NutBlover.cs
         NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_Plant_Boolean_GameObject_DamageType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "TakeDamage", "System.Void", "System.Int32", "System.Int32", "Plant", "System.Boolean", "UnityEngine.GameObject", "DamageType");
+        // Bullet.2.cs
+        NativeFieldInfoPtr_SlowTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "SlowTime");
+        NativeMethodInfoPtr_GetHurt_Public_Void_Single_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "GetHurt", "System.Void", "System.Single", "System.Int32");
+        // Bullet_cactus.cs
+        NativeFieldInfoPtr_curGrid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "curGrid");
+        NativeMethodInfoPtr_LeaveOldGrid_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "LeaveOldGrid", "System.Void");
+        NativeMethodInfoPtr_UpdateAgentPosition_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "UpdateAgentPosition", "System.Void");
+        NativeMethodInfoPtr_AddAttackSpeedDebuff_Public_Void_Single_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "AddAttackSpeedDebuff", "System.Void", "System.Single", "System.Single", "System.Boolean");
+        // PoisonEffect.cs, PortalEffect.cs
+        NativeFieldInfoPtr_fairAI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "fairAI");
+        NativeFieldInfoPtr_headAnim = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "headAnim");
+        NativeMethodInfoPtr_ChangeState_Public_Void_ZombieState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ChangeState", "System.Void", "ZombieState");
+        NativeMethodInfoPtr_RemoveEffect_Public_Void_ZombieEffect_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "RemoveEffect", "System.Void", "ZombieEffect");
+        // LegionSniperZombie.cs
+        NativeMethodInfoPtr_FirstArmorTakeDamage_Public_Virtual_New_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "FirstArmorTakeDamage", "System.Int32", "System.Int32", "System.Int32");
         // JumpSun.cs
         NativeFieldInfoPtr_currentRect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "currentRect");
         NativeMethodInfoPtr_Attack_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Attack", "System.Void", "System.Int32");
         // IZManager.cs
         NativeFieldInfoPtr_Hp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "Hp");
-        // FlyingDragon.cs
+        // FlyingDragon.cs (dead: also FrozenPear.cs, Squalour.cs, UltimatePlantern.cs)
         NativeFieldInfoPtr_Ice = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "Ice");
         NativeFieldInfoPtr_dead = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "dead");
         NativeFieldInfoPtr_weakness = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "weakness");
@@ -344,6 +350,27 @@ public partial class Zombie
         NativeFieldInfoPtr_shaderCtrl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "shaderCtrl");
         // BloomSharp/Source/Plant/CherrySquash.cs
         NativeMethodInfoPtr_BecomeCharred_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "BecomeCharred", "System.Void", "System.Boolean");
+        // UltimateJacksonTurn.cs
+        NativeFieldInfoPtr_direction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "direction");
+        NativeMethodInfoPtr_GenerateZombieAnimator_Public_Void_Single_Single_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "GenerateZombieAnimator", "System.Void", "System.Single", "System.Single", "System.Int32", "System.Boolean");
+        // SeaFume.cs
+        NativeFieldInfoPtr_eatable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "eatable");
+        NativeFieldInfoPtr__die = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "_die");
+        NativeFieldInfoPtr_shaderCtrl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "shaderCtrl");
+        // BloomSharp/Source/Plant/CherrySquash.cs
+        NativeMethodInfoPtr_BecomeCharred_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "BecomeCharred", "System.Void", "System.Boolean");
+        // LunarCabbage.cs
+        NativeFieldInfoPtr_BoardLocation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "BoardLocation");
+        NativeMethodInfoPtr_SetForzen_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "SetForzen", "System.Void", "System.Single");
+        // Squalour.cs
+        NativeMethodInfoPtr_Ouch_Public_Void_Int32_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Ouch", "System.Void", "System.Int32", "UnityEngine.GameObject");
+        // DoomTorch.cs
+        NativeMethodInfoPtr_SetSlow_Public_Void_Single_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "SetSlow", "System.Void", "System.Single", "System.Single", "System.Boolean");
+        // UltimatePlantern.cs
+        NativeMethodInfoPtr_IsInField_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "IsInField", "System.Boolean");
+        NativeMethodInfoPtr_ZombiePreview_Public_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ZombiePreview", "GameObject");
+        // Jackson_a.cs
+        NativeMethodInfoPtr_CheckLose_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "CheckLose", "System.Void");
         // Lunar.cs
         NativeFieldInfoPtr_Type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "Type");
         NativeFieldInfoPtr_healthRatio = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "healthRatio");
@@ -370,6 +397,35 @@ public partial class Zombie
         NativeMethodInfoPtr_beAttackedMax_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "beAttackedMax", "System.Void");
         NativeMethodInfoPtr_Restore_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Restore", "System.Void");
         NativeMethodInfoPtr_GetAllChildren_Public_List_1_MonoBehaviour_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "GetAllChildren", "System.Collections.Generic.List<UnityEngine.MonoBehaviour>");
+        // LunarCabbage.cs
+        NativeFieldInfoPtr_BoardLocation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "BoardLocation");
+        NativeMethodInfoPtr_SetForzen_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "SetForzen", "System.Void", "System.Single");
+        // Squalour.cs
+        NativeMethodInfoPtr_Ouch_Public_Void_Int32_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Ouch", "System.Void", "System.Int32", "UnityEngine.GameObject");
+        // DoomTorch.cs
+        NativeMethodInfoPtr_SetSlow_Public_Void_Single_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "SetSlow", "System.Void", "System.Single", "System.Single", "System.Boolean");
+        // UltimatePlantern.cs
+        NativeMethodInfoPtr_IsInField_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "IsInField", "System.Boolean");
+        NativeMethodInfoPtr_ZombiePreview_Public_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ZombiePreview", "GameObject");
+        // Jackson_a.cs
+        NativeMethodInfoPtr_CheckLose_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "CheckLose", "System.Void");
+        // IcePlants.cs
+        NativeMethodInfoPtr_HurtFreeze_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "HurtFreeze", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_Hurt_Public_Void_Double_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Hurt", "System.Void", "System.Double", "System.Int32");
+        // SeaCactus.cs
+        NativeMethodInfoPtr_Warm_Public_Void_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Warm", "System.Void", "System.Single", "System.Single");
+        // ConnectPortal.cs
+        NativeMethodInfoPtr_Damage_Public_Void_Int32_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Damage", "System.Void", "System.Int32", "System.Int32", "System.Int32", "System.Int32");
+        // PvZ_Color/Plant/PotatoSquashBody.cs
+        NativeFieldInfoPtr_position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "position");
+        NativeFieldInfoPtr_zombieHeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "zombieHeight");
+        NativeFieldInfoPtr_canBeSpikedRise = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "canBeSpikedRise");
+        NativeMethodInfoPtr_IsFlyingZombie_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "IsFlyingZombie", "System.Boolean");
+        // SeaCactus.cs
+        NativeMethodInfoPtr_Warm_Public_Void_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Warm", "System.Void", "System.Single", "System.Single");
+        // SuperSeaShroom.cs
+        NativeFieldInfoPtr_sortingLayerName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "sortingLayerName");
+        NativeFieldInfoPtr_sortingOrder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "sortingOrder");
     }
 
     public unsafe bool isAlive
@@ -828,6 +884,60 @@ public partial class Zombie
         return *(int*)IL2CPP.il2cpp_object_unbox(result);
     }
 
+    // JumpSun.cs
+    private static readonly IntPtr NativeFieldInfoPtr_currentRect;
+    private static readonly IntPtr NativeMethodInfoPtr_Attack_Public_Void_Int32_0;
+
+    public unsafe Rect currentRect
+    {
+        get => *(Rect*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentRect));
+        set => *(Rect*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentRect)) = value;
+    }
+
+    public unsafe void Attack(int damage)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&damage);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Attack_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // IZManager.cs
+    private static readonly IntPtr NativeFieldInfoPtr_Hp;
+
+    public unsafe float Hp
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hp));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hp)) = value;
+    }
+
+    // FlyingDragon.cs
+    private static readonly IntPtr NativeFieldInfoPtr_Ice;
+    private static readonly IntPtr NativeFieldInfoPtr_dead;
+    private static readonly IntPtr NativeFieldInfoPtr_weakness;
+    private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_String_0;
+
+    public enum ZombieWeakType
+    {
+        FireRapidly
+    }
+
+    public unsafe bool Ice
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Ice));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Ice)) = value;
+    }
+
+    public unsafe GameObject dead
+    {
+        get => Il2CppObjectPool.Get<GameObject>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dead)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dead), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
     public unsafe ZombieWeakType weakness
     {
         get => *(ZombieWeakType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weakness));
@@ -1026,56 +1136,6 @@ public partial class Zombie
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    // JumpSun.cs
-    private static readonly IntPtr NativeFieldInfoPtr_currentRect;
-    private static readonly IntPtr NativeMethodInfoPtr_Attack_Public_Void_Int32_0;
-
-    public unsafe Rect currentRect
-    {
-        get => *(Rect*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentRect));
-        set => *(Rect*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentRect)) = value;
-    }
-
-    public unsafe void Attack(int damage)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&damage);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Attack_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
-    // IZManager.cs
-    private static readonly IntPtr NativeFieldInfoPtr_Hp;
-
-    public unsafe float Hp
-    {
-        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hp));
-        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hp)) = value;
-    }
-
-    // FlyingDragon.cs
-    private static readonly IntPtr NativeFieldInfoPtr_Ice;
-    private static readonly IntPtr NativeFieldInfoPtr_dead;
-    private static readonly IntPtr NativeFieldInfoPtr_weakness;
-    private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_String_0;
-
-    public enum ZombieWeakType
-    {
-        FireRapidly
-    }
-
-    public unsafe bool Ice
-    {
-        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Ice));
-        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Ice)) = value;
-    }
-
-    public unsafe bool dead
-    {
-        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dead));
-        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dead)) = value;
-    }
-
     // Lunar.cs
     private static readonly IntPtr NativeFieldInfoPtr_Type;
     private static readonly IntPtr NativeFieldInfoPtr_healthRatio;
@@ -1257,5 +1317,103 @@ public partial class Zombie
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllChildren_Public_List_1_MonoBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<MonoBehaviour>>(result);
+    }
+
+    // IcePlants.cs
+    private static readonly IntPtr NativeMethodInfoPtr_HurtFreeze_Public_Void_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Hurt_Public_Void_Double_Int32_0;
+
+    public unsafe void HurtFreeze(int arg0)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HurtFreeze_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void Hurt(double arg0, int arg1)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hurt_Public_Void_Double_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // SeaCactus.cs
+    private static readonly IntPtr NativeMethodInfoPtr_Warm_Public_Void_Single_Single_0;
+
+    public unsafe void Warm(float arg0, float arg1)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Warm_Public_Void_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // ConnectPortal.cs
+    private static readonly IntPtr NativeMethodInfoPtr_Damage_Public_Void_Int32_Int32_Int32_Int32_0;
+
+    public unsafe void Damage(int damage, int arg1, int arg2, int arg3)
+    {
+        IntPtr* args = stackalloc IntPtr[4];
+        args[0] = (IntPtr)(&damage);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        args[3] = (IntPtr)(&arg3);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Damage_Public_Void_Int32_Int32_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // PvZ_Color/Plant/PotatoSquashBody.cs
+    private static readonly IntPtr NativeFieldInfoPtr_position;
+    private static readonly IntPtr NativeFieldInfoPtr_zombieHeight;
+    private static readonly IntPtr NativeFieldInfoPtr_canBeSpikedRise;
+    private static readonly IntPtr NativeMethodInfoPtr_IsFlyingZombie_Public_Boolean_0;
+
+    public unsafe Vector2 position
+    {
+        get => *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_position));
+        set => *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_position)) = value;
+    }
+
+    public unsafe int zombieHeight
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieHeight));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieHeight)) = value;
+    }
+
+    public unsafe bool canBeSpikedRise
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canBeSpikedRise));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canBeSpikedRise)) = value;
+    }
+
+    public unsafe bool IsFlyingZombie()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFlyingZombie_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    // SuperSeaShroom.cs
+    private static readonly IntPtr NativeFieldInfoPtr_sortingLayerName;
+    private static readonly IntPtr NativeFieldInfoPtr_sortingOrder;
+
+    public unsafe string sortingLayerName
+    {
+        get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sortingLayerName)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sortingLayerName), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public unsafe int sortingOrder
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sortingOrder));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sortingOrder)) = value;
     }
 }

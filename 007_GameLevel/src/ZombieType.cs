@@ -1,8 +1,5 @@
 public enum ZombieType
 {
-    Invalid,
-    Dolphin,
-    Catapult,
     // ChessManager.cs
     Zombie,
     // Lunar.cs
@@ -12,4 +9,7 @@ public enum ZombieType
     GatlingPlant,
     Imp,
     BucketheadZombie,
+    Invalid,
+    Dolphin,
+    Catapult,
 }

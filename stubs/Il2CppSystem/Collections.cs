@@ -44,7 +44,7 @@ public class List<T> : Object, System.Collections.Generic.IEnumerable<T>
 
     public System.Collections.Generic.List<T>.Enumerator GetEnumerator() => items.GetEnumerator();
 
-    // JumpSun.cs, Lunar.cs: LINQ over the list.
+    // JumpSun.cs: LINQ over the list.
     System.Collections.Generic.IEnumerator<T> System.Collections.Generic.IEnumerable<T>.GetEnumerator() => items.GetEnumerator();
 
     System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => items.GetEnumerator();
@@ -63,7 +63,6 @@ public class List<T> : Object, System.Collections.Generic.IEnumerable<T>
     {
         foreach (T item in items.ToArray()) action(item);
     }
-
 
     public sealed class Enumerator : ValueType
     {
@@ -160,4 +159,7 @@ public class Dictionary<TKey, TValue> : Object
 
     // Garden.cs, MagnetNut.cs, MagnetPumpkin.cs: the values, in the order their keys were added.
     public System.Collections.Generic.Dictionary<TKey, TValue>.ValueCollection Values => entries.Values;
+
+    // IcePlants.cs: foreach over a dictionary visits its key-value pairs.
+    public System.Collections.Generic.Dictionary<TKey, TValue>.Enumerator GetEnumerator() => entries.GetEnumerator();
 }

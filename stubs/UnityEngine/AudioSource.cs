@@ -21,10 +21,6 @@ namespace UnityEngine
         // Bullet.2.cs: starts playing after delay seconds; nothing sounds, so it counts as playing.
         public void PlayDelayed(float delay) => isPlaying = true;
 
-        // Bullet_melon_small.cs, BloomSharp/Source/Plant/CherrySquash.cs: plays clip once beside whatever the source plays; nothing sounds here.
-        public void PlayOneShot(AudioClip clip)
-        {
-        }
         // FlyingDragon.cs
         public bool loop { get; set; }
 
@@ -56,5 +52,12 @@ namespace UnityEngine
         public void Pause() => isPlaying = false;
 
         public void UnPause() => isPlaying = true;
+
+        // FrozenPear.cs, Bullet_melon_small.cs, BloomSharp/Source/Plant/CherrySquash.cs: a clip
+        // played over whatever plays; nothing sounds here, the last one is kept.
+        private AudioClip oneShot;
+
+        public void PlayOneShot(AudioClip clip) => oneShot = clip;
+
     }
 }

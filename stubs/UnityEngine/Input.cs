@@ -1,5 +1,5 @@
 // Stand-in for Unity's UnityEngine.Input. No keyboard, mouse or touch screen exists here: the
-// state is plain and settable, and nothing is pressed until the host says so.
+// state is what the host sets.
 using System.Collections.Generic;
 
 namespace UnityEngine

@@ -42,6 +42,9 @@ namespace UnityEngine
         public void Rotate(float xAngle, float yAngle, float zAngle)
             => localEulerAngles = new Vector3(angles.x + xAngle, angles.y + yAngle, angles.z + zAngle);
 
+        // ConnectPortal.cs
+        public void Rotate(Vector3 eulers) => Rotate(eulers.x, eulers.y, eulers.z);
+
         // Setting the parent moves this transform from its old parent's children to the new one's.
         public Transform parent
         {
@@ -163,5 +166,12 @@ namespace UnityEngine
         // AutoChessMenu.cs, InitBoard.cs
         // foreach over a transform visits its children in order, as in Unity.
         public System.Collections.IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();
+
+        // BubbleGameShooter.cs
+        // The transform's up direction in the world: world up turned by its rotation.
+        public Vector3 up => rotation * new Vector3(0f, 1f, 0f);
+
+        // PetGargantuar.cs: the place among its parent's children; 0 with no parent.
+        public int GetSiblingIndex() => parentTransform == null ? 0 : parentTransform.children.IndexOf(this);
     }
 }
