@@ -72,4 +72,55 @@ public class LegionSniperZombie : Zombie
 	public override void SetMindControl(int time = 0)
 	{
 	}
+
+	// What its methods use. What its shots are like: their size, feature, range and speed.
+	public class AttElements
+	{
+		public float BulletSize = 1f;
+
+		public int BulletFeature;
+
+		public float Range;
+
+		public float ShootVel;
+	}
+
+	public AttElements ZombieAttElements = new AttElements();
+
+	// Whether it still carries its sniper, and whether it eats plants.
+	public bool _hasSniper = true;
+
+	public bool _canEat;
+
+	// The damage of its shots; 50 once the sniper breaks.
+	public int AttackForce;
+
+	// Its aim, in degrees about z; the row it walks; the difficulty its extra attack uses.
+	public float _rotZ;
+
+	public int Row;
+
+	public int Difficulty;
+
+	// The bullet prefab it shoots, the props of the last shot, and what it shoots at when no plant
+	// stands in its row.
+	public GameObject _bullet;
+
+	public BulletProps _bulletProps;
+
+	public GameObject ShootTarget;
+
+	// Puts a new zombie of type T in its place on the same object, lets setUp (if any) prepare
+	// it, and removes this one.
+	public T ReplaceZombie<T>(Action<T> setUp) where T : Zombie
+	{
+		T replacement = base.gameObject.AddComponent<T>();
+		setUp?.Invoke(replacement);
+		UnityEngine.Object.Destroy(this);
+		return replacement;
+	}
+
+	public LegionSniperZombie(IntPtr pointer) : base(pointer)
+	{
+	}
 }

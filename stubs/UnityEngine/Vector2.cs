@@ -77,5 +77,9 @@ namespace UnityEngine
             if (distance <= maxDistanceDelta || distance == 0f) return target;
             return current + toTarget / distance * maxDistanceDelta;
         }
+    
+
+        // LegionSniperZombie.cs
+        public static Vector2 left => new Vector2(-1f, 0f);
     }
 }
