@@ -21,6 +21,8 @@ public class GameManager : Il2CppSystem.Object
         // Cryptidifier/Cryptids/SquashKelp.cs
         NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "Instance");
         NativeFieldInfoPtr_Settings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "Settings");
+        // LegionSniperZombie.cs
+        NativeFieldInfoPtr__mapManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "_mapManager");
     }
 
     public GameManager(IntPtr pointer) : base(pointer)
@@ -148,6 +150,23 @@ public class GameManager : Il2CppSystem.Object
         {
             get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AudioSourceDistance));
             set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AudioSourceDistance)) = value;
+        }
+    }
+
+    // LegionSniperZombie.cs
+    private static readonly IntPtr NativeFieldInfoPtr__mapManager;
+
+    public unsafe MapManager _mapManager
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mapManager));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<MapManager>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mapManager), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -504,6 +504,8 @@ public partial class Plant
         NativeMethodInfoPtr_SpawnBullet_Public_Bullet_Int32_Vector3_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "SpawnBullet", "Bullet", "System.Int32", "Vector3", "System.Single", "System.Boolean");
         NativeMethodInfoPtr_InEndMode_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "InEndMode", "System.Boolean");
         NativeMethodInfoPtr_GetMainArgs_Public_MainArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetMainArgs", "MainArgs");
+        // LegionSniperZombie.cs
+        NativeFieldInfoPtr_Status = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Status");
     }
 
     public unsafe int BulletCount
@@ -2082,5 +2084,22 @@ public partial class Plant
             foreach (Bullet bullet in native) arg6.Add(bullet);
         }
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    // LegionSniperZombie.cs
+    private static readonly IntPtr NativeFieldInfoPtr_Status;
+
+    public unsafe PlantStatus Status
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Status));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<PlantStatus>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Status), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
     }
 }
