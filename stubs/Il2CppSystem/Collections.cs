@@ -44,7 +44,7 @@ public class List<T> : Object, System.Collections.Generic.IEnumerable<T>
 
     public System.Collections.Generic.List<T>.Enumerator GetEnumerator() => items.GetEnumerator();
 
-    // JumpSun.cs: LINQ over the list.
+    // JumpSun.cs, Lunar.cs: LINQ over the list.
     System.Collections.Generic.IEnumerator<T> System.Collections.Generic.IEnumerable<T>.GetEnumerator() => items.GetEnumerator();
 
     System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => items.GetEnumerator();
@@ -63,6 +63,7 @@ public class List<T> : Object, System.Collections.Generic.IEnumerable<T>
     {
         foreach (T item in items.ToArray()) action(item);
     }
+
 
     public sealed class Enumerator : ValueType
     {
@@ -93,6 +94,9 @@ public class List<T> : Object, System.Collections.Generic.IEnumerable<T>
 
     // UltimatePlantern.cs: the items that do not match, kept; each item converted, as a new list.
     public int RemoveAll(System.Predicate<T> match) => items.RemoveAll(match);
+
+    // Solar.cs: the items the IL2CPP predicate matches, removed.
+    public int RemoveAll(Il2CppSystem.Predicate<T> match) => items.RemoveAll(item => match.Invoke(item));
 
     public List<TOutput> ConvertAll<TOutput>(System.Converter<T, TOutput> converter)
     {
