@@ -33,6 +33,12 @@ public class MiniPet : MonoBehaviour
         NativeFieldInfoPtr_anim = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "anim");
         NativeFieldInfoPtr_body = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "body");
         NativeFieldInfoPtr_isSleppy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "isSleppy");
+        // PetJackbox.cs
+        NativeFieldInfoPtr_hp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "hp");
+        NativeFieldInfoPtr_data = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "data");
+        NativeFieldInfoPtr_attributes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "attributes");
+        NativeMethodInfoPtr_DamageEvent_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, false, "DamageEvent", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_DamageEvent_Public_Void_Int32_PetAttribute_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, false, "DamageEvent", "System.Void", "System.Int32", "PetAttribute");
     }
 
     public MiniPet(IntPtr pointer) : base(pointer)
@@ -166,6 +172,118 @@ public class MiniPet : MonoBehaviour
         {
             get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_beAttackedPointY));
             set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_beAttackedPointY)) = value;
+        }
+    }
+
+    // PetJackbox.cs
+    private static readonly IntPtr NativeFieldInfoPtr_hp;
+    private static readonly IntPtr NativeFieldInfoPtr_data;
+    private static readonly IntPtr NativeFieldInfoPtr_attributes;
+    private static readonly IntPtr NativeMethodInfoPtr_DamageEvent_Public_Void_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DamageEvent_Public_Void_Int32_PetAttribute_0;
+
+    public unsafe float hp
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hp));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hp)) = value;
+    }
+
+    public unsafe MiniPet.PetData data
+    {
+        get => Il2CppObjectPool.Get<MiniPet.PetData>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.List<PetAttribute> attributes
+    {
+        get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PetAttribute>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attributes)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attributes), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe void DamageEvent(int damage)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&damage);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DamageEvent_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void DamageEvent(int damage, PetAttribute attribute)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&damage);
+        args[1] = (IntPtr)(&attribute);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DamageEvent_Public_Void_Int32_PetAttribute_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // A pet's data, and within it the state its effects act on; both types are reached only
+    // through the pet's data field (names ours).
+    public class PetData : Il2CppSystem.Object
+    {
+        private static readonly IntPtr NativeFieldInfoPtr_data;
+
+        static PetData()
+        {
+            Il2CppClassPointerStore<PetData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "PetData");
+            NativeFieldInfoPtr_data = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PetData>.NativeClassPtr, "data");
+        }
+
+        public PetData(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public unsafe PetState data
+        {
+            get => Il2CppObjectPool.Get<PetState>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data)));
+            set
+            {
+                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+    }
+
+    public class PetState : Il2CppSystem.Object
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_sleep_Public_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FreezeBy_Public_Void_Int32_Single_0;
+
+        static PetState()
+        {
+            Il2CppClassPointerStore<PetState>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "PetState");
+            NativeMethodInfoPtr_sleep_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PetState>.NativeClassPtr, false, "sleep", "System.Void", "System.Int32");
+            NativeMethodInfoPtr_FreezeBy_Public_Void_Int32_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PetState>.NativeClassPtr, false, "FreezeBy", "System.Void", "System.Int32", "System.Single");
+        }
+
+        public PetState(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public unsafe void sleep(int time)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&time);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_sleep_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void FreezeBy(int speed, float time)
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = (IntPtr)(&speed);
+            args[1] = (IntPtr)(&time);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FreezeBy_Public_Void_Int32_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 }

@@ -66,4 +66,14 @@ public class PetJackbox :MiniPet
             pet.DamageEvent(pet.attributes.Contains(PetAttribute.Fire) && flag ? 5 : pet.attributes.Contains(PetAttribute.Poison) && !flag ? 5 : 1);
         }
     }
+
+    // What its attacks use: the attacks in the order the animation calls them, and the pets it
+    // leads.
+    public List<System.Action> animAttack;
+
+    public List<MiniPet> Pet = new List<MiniPet>();
+
+    public PetJackbox(System.IntPtr pointer) : base(pointer)
+    {
+    }
 }

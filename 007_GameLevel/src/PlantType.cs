@@ -67,4 +67,6 @@ public enum PlantType
     将军,
     // CustomMenuPage_shooting.cs
     Shadow_small_puff_shroom,
+    // PetJackbox.cs
+    zombie,
 }

@@ -31,4 +31,23 @@ public static class Utils
     {
         return MaxTargetNoNull(items, (T item) => -key(item));
     }
+
+    // PetJackbox.cs: the entry standing farthest forward (least x, then least y).
+    public static T FindTarget<T>(IEnumerable<T> items, Func<T, UnityEngine.Vector2> position) where T : class
+    {
+        T best = null;
+        UnityEngine.Vector2 bestPosition = default;
+        if (items == null) return null;
+        foreach (T item in items)
+        {
+            if (item == null) continue;
+            UnityEngine.Vector2 p = position(item);
+            if (best == null || p.x < bestPosition.x || (p.x == bestPosition.x && p.y < bestPosition.y))
+            {
+                best = item;
+                bestPosition = p;
+            }
+        }
+        return best;
+    }
 }

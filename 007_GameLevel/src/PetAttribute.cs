@@ -1,0 +1,7 @@
+public enum PetAttribute
+{
+    // PetJackbox.cs
+    Fire,
+    Poison,
+    Freeze,
+}
