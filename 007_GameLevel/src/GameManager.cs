@@ -18,6 +18,8 @@ public class GameManager : Il2CppSystem.Object
         NativeMethodInfoPtr_CreateBullet_Public_Bullet_Int32_BulletType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "CreateBullet", "Bullet", "System.Int32", "BulletType");
         NativeMethodInfoPtr_PlayAudio_Public_Void_AudioClip_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "PlayAudio", "System.Void", "AudioClip");
         NativeMethodInfoPtr_CreateObject_Public_GameObject_String_Transform_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "CreateObject", "GameObject", "System.String", "Transform", "System.Int32", "System.Int32");
+        // LegionSniperZombie.cs
+        NativeFieldInfoPtr__mapManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "_mapManager");
     }
 
     public GameManager(IntPtr pointer) : base(pointer)
@@ -93,5 +95,18 @@ public class GameManager : Il2CppSystem.Object
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateObject_Public_GameObject_String_Transform_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(result);
+    }
+
+    // LegionSniperZombie.cs
+    private static readonly IntPtr NativeFieldInfoPtr__mapManager;
+
+    public unsafe MapManager _mapManager
+    {
+        get => Il2CppObjectPool.Get<MapManager>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mapManager)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mapManager), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
     }
 }

@@ -72,4 +72,48 @@ public class LegionSniperZombie : Zombie
 	public override void SetMindControl(int time = 0)
 	{
 	}
+
+	// What its methods use: its sniper and whether it still holds it, the turn of its aim, its
+	// row, the bullet it fires and that bullet's props, what its attacks are made of, the
+	// difficulty, the target it shoots at when no plant stands in its row, and its force.
+	public class AttElements
+	{
+		public float BulletSize = 1f;
+
+		public int BulletFeature;
+
+		public float Range;
+
+		public float ShootVel;
+	}
+
+	public bool _hasSniper = true;
+
+	public bool _canEat = true;
+
+	public float _rotZ;
+
+	public int Row => this.theZombieRow;
+
+	public GameObject _bullet;
+
+	public BulletProps _bulletProps;
+
+	public AttElements ZombieAttElements = new AttElements();
+
+	public int Difficulty;
+
+	public GameObject ShootTarget;
+
+	public int AttackForce;
+
+	// Puts a zombie of type T in its place on the same object, hands it to onReplaced, and
+	// removes this one.
+	public T ReplaceZombie<T>(System.Action<T> onReplaced) where T : Zombie
+	{
+		T replacement = base.gameObject.AddComponent<T>();
+		onReplaced?.Invoke(replacement);
+		UnityEngine.Object.Destroy(this);
+		return replacement;
+	}
 }

@@ -15,6 +15,9 @@ public sealed class Func<T, TResult> : MulticastDelegate
     public Func(IntPtr pointer) : base(pointer)
     {
     }
+
+    // LegionSniperZombie.cs: a managed delegate converts as Il2CppInterop's delegates do.
+    public static implicit operator Func<T, TResult>(System.Func<T, TResult> managed) => Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Func<T, TResult>>(managed);
 }
 
 public sealed class Func<T1, T2, TResult> : MulticastDelegate

@@ -17,6 +17,8 @@ namespace UnityEngine
         public static Vector2 up => new Vector2(0f, 1f);
         public static Vector2 down => new Vector2(0f, -1f);
         public static Vector2 right => new Vector2(1f, 0f);
+        // LegionSniperZombie.cs
+        public static Vector2 left => new Vector2(-1f, 0f);
 
         public float magnitude => (float)System.Math.Sqrt(x * x + y * y);
 
