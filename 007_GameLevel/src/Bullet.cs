@@ -179,4 +179,7 @@ public class Bullet : MonoBehaviour
     public bool toupdown { get; set; }
 
     public bool abovex { get; set; }
+
+    // PvZR_2/TwinShulk.cs: run on each zombie this bullet hurts.
+    public Action<Zombie> pea_hurt;
 }

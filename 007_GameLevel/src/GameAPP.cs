@@ -37,12 +37,14 @@ public class GameAPP : MonoBehaviour
         NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "board");
         // LunarCabbage.cs
         NativeFieldInfoPtr_isLava = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "isLava");
+        // Lava.cs
+        NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "board");
+        // LunarCabbage.cs
+        NativeFieldInfoPtr_isLava = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "isLava");
         // Jackson_b.cs
         NativeFieldInfoPtr_particlePrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "particlePrefab");
         NativeMethodInfoPtr_Instance_Public_Static_GameAPP_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, false, "Instance", "GameAPP");
         NativeFieldInfoPtr_opacityShader = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "opacityShader");
-        // Lava.cs
-        NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "board");
     }
 
     public GameAPP(IntPtr pointer) : base(pointer)
@@ -113,5 +115,4 @@ public class GameAPP : MonoBehaviour
             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_opacityShader), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
-
 }

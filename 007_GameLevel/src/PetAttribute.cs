@@ -1,7 +1,7 @@
+// What a pet's attack carries (PetJackbox.cs).
 public enum PetAttribute
 {
-    // PetJackbox.cs
+    Freeze,
     Fire,
     Poison,
-    Freeze,
 }

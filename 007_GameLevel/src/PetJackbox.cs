@@ -67,11 +67,11 @@ public class PetJackbox :MiniPet
         }
     }
 
-    // What its attacks use: the attacks in the order the animation calls them, and the pets it
-    // leads.
+    // What its methods use. Its attacks, by the index the animation runs.
     public List<System.Action> animAttack;
 
-    public List<MiniPet> Pet = new List<MiniPet>();
+    // The pets on the board, in the order they were made.
+    public IEnumerable<MiniPet> Pet => UnityEngine.Object.FindObjectsOfType<MiniPet>();
 
     public PetJackbox(System.IntPtr pointer) : base(pointer)
     {

@@ -67,6 +67,10 @@ public enum PlantType
     将军,
     // CustomMenuPage_shooting.cs
     Shadow_small_puff_shroom,
+    Carrot,
+    Coffee,
+    Mandrake,
+    MandrakeWater,
     // PetJackbox.cs
     zombie,
 }

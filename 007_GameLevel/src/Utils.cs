@@ -32,7 +32,7 @@ public static class Utils
         return MaxTargetNoNull(items, (T item) => -key(item));
     }
 
-    // PetJackbox.cs: the entry standing farthest forward (least x, then least y).
+    // PetJackbox.cs: the entry first on the board by its position: least x, then least y.
     public static T FindTarget<T>(IEnumerable<T> items, Func<T, UnityEngine.Vector2> position) where T : class
     {
         T best = null;
@@ -41,11 +41,11 @@ public static class Utils
         foreach (T item in items)
         {
             if (item == null) continue;
-            UnityEngine.Vector2 p = position(item);
-            if (best == null || p.x < bestPosition.x || (p.x == bestPosition.x && p.y < bestPosition.y))
+            UnityEngine.Vector2 at = position(item);
+            if (best == null || at.x < bestPosition.x || (at.x == bestPosition.x && at.y < bestPosition.y))
             {
                 best = item;
-                bestPosition = p;
+                bestPosition = at;
             }
         }
         return best;

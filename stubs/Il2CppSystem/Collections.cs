@@ -44,7 +44,7 @@ public class List<T> : Object, System.Collections.Generic.IEnumerable<T>
 
     public System.Collections.Generic.List<T>.Enumerator GetEnumerator() => items.GetEnumerator();
 
-    // JumpSun.cs, Lunar.cs: LINQ over the list.
+    // JumpSun.cs: LINQ over the list.
     System.Collections.Generic.IEnumerator<T> System.Collections.Generic.IEnumerable<T>.GetEnumerator() => items.GetEnumerator();
 
     System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => items.GetEnumerator();
@@ -63,7 +63,6 @@ public class List<T> : Object, System.Collections.Generic.IEnumerable<T>
     {
         foreach (T item in items.ToArray()) action(item);
     }
-
 
     public sealed class Enumerator : ValueType
     {

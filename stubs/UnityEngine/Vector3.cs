@@ -53,5 +53,9 @@ namespace UnityEngine
         public override bool Equals(object other) => other is Vector3 v && x == v.x && y == v.y && z == v.z;
 
         public override int GetHashCode() => x.GetHashCode() ^ (y.GetHashCode() << 2) ^ (z.GetHashCode() >> 2);
+
+        // NutItem.cs
+        public static Vector3 down => new Vector3(0f, -1f, 0f);
+        public static Vector3 back => new Vector3(0f, 0f, -1f);
     }
 }
