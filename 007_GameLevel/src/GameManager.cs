@@ -23,6 +23,8 @@ public class GameManager : Il2CppSystem.Object
         NativeFieldInfoPtr_Settings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "Settings");
         // LegionSniperZombie.cs
         NativeFieldInfoPtr__mapManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "_mapManager");
+        // LegionSniperZombie.cs
+        NativeFieldInfoPtr__mapManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "_mapManager");
     }
 
     public GameManager(IntPtr pointer) : base(pointer)
@@ -163,6 +165,19 @@ public class GameManager : Il2CppSystem.Object
             IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mapManager));
             return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<MapManager>(value);
         }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mapManager), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    // LegionSniperZombie.cs
+    private static readonly IntPtr NativeFieldInfoPtr__mapManager;
+
+    public unsafe MapManager _mapManager
+    {
+        get => Il2CppObjectPool.Get<MapManager>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mapManager)));
         set
         {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

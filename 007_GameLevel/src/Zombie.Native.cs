@@ -431,6 +431,11 @@ public partial class Zombie
         NativeFieldInfoPtr_controllConvas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "controllConvas");
         NativeFieldInfoPtr_NormalAttackAddition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "NormalAttackAddition");
         NativeMethodInfoPtr_GetNormalAttackAdditionPos_Public_Vector3_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "GetNormalAttackAdditionPos", "UnityEngine.Vector3", "System.Int32");
+        // LegionSniperZombie.cs
+        NativeFieldInfoPtr_myAnim = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "myAnim");
+        NativeFieldInfoPtr_controllConvas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "controllConvas");
+        NativeFieldInfoPtr_NormalAttackAddition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "NormalAttackAddition");
+        NativeMethodInfoPtr_GetNormalAttackAdditionPos_Public_Vector3_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "GetNormalAttackAdditionPos", "UnityEngine.Vector3", "System.Int32");
     }
 
     public unsafe bool isAlive
@@ -1449,6 +1454,47 @@ public partial class Zombie
             IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controllConvas));
             return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(value);
         }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controllConvas), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe bool NormalAttackAddition
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NormalAttackAddition));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NormalAttackAddition)) = value;
+    }
+
+    public unsafe Vector3 GetNormalAttackAdditionPos(int difficulty)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&difficulty);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNormalAttackAdditionPos_Public_Vector3_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    // LegionSniperZombie.cs
+    private static readonly IntPtr NativeFieldInfoPtr_myAnim;
+    private static readonly IntPtr NativeFieldInfoPtr_controllConvas;
+    private static readonly IntPtr NativeFieldInfoPtr_NormalAttackAddition;
+    private static readonly IntPtr NativeMethodInfoPtr_GetNormalAttackAdditionPos_Public_Vector3_Int32_0;
+
+    public unsafe Animator myAnim
+    {
+        get => Il2CppObjectPool.Get<Animator>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myAnim)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myAnim), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe GameObject controllConvas
+    {
+        get => Il2CppObjectPool.Get<GameObject>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controllConvas)));
         set
         {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
