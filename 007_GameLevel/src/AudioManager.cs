@@ -14,4 +14,16 @@ public class AudioManager : MonoBehaviour
     {
         Instance = this;
     }
+
+    // Solar.cs: plays the sound event at path on Sound; the path is kept as the one last played.
+    public string lastSound { get; private set; }
+
+    public void PlaySound(string path)
+    {
+        lastSound = path;
+        if (Sound != null)
+        {
+            Sound.Play();
+        }
+    }
 }

@@ -1,5 +1,6 @@
 public enum ZombieType
 {
+    Invalid,
     Dolphin,
     Catapult,
     // ChessManager.cs
@@ -10,5 +11,5 @@ public enum ZombieType
     DrZomboss,
     GatlingPlant,
     Imp,
-    BucketheadZombie
+    BucketheadZombie,
 }

@@ -21,14 +21,12 @@ namespace UnityEngine
         // Bullet.2.cs: starts playing after delay seconds; nothing sounds, so it counts as playing.
         public void PlayDelayed(float delay) => isPlaying = true;
 
+        // Bullet_melon_small.cs, BloomSharp/Source/Plant/CherrySquash.cs: plays clip once beside whatever the source plays; nothing sounds here.
+        public void PlayOneShot(AudioClip clip)
+        {
+        }
         // FlyingDragon.cs
         public bool loop { get; set; }
-
-        // FrozenPear.cs, Bullet_melon_small.cs, BloomSharp/Source/Plant/CherrySquash.cs: a clip
-        // played over whatever plays; nothing sounds here, the last one is kept.
-        private AudioClip oneShot;
-
-        public void PlayOneShot(AudioClip clip) => oneShot = clip;
 
         // AutoChessCard.cs
         // As Unity does: a new object at that position with a source that plays the clip.
@@ -40,5 +38,10 @@ namespace UnityEngine
             source.clip = clip;
             source.Play();
         }
+
+        // RhythmGame/RhythmGameManager.cs: a paused source stops playing until it is unpaused.
+        public void Pause() => isPlaying = false;
+
+        public void UnPause() => isPlaying = true;
     }
 }

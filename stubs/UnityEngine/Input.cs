@@ -1,5 +1,5 @@
 // Stand-in for Unity's UnityEngine.Input. No keyboard, mouse or touch screen exists here: the
-// state is what the host sets.
+// state is plain and settable, and nothing is pressed until the host says so.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -17,7 +17,7 @@ namespace UnityEngine
 
         // Garden.cs
         // Keys held down, and the mouse buttons (0 left, 1 right) held, pressed this frame and
-        // released this frame; the mouse's position on the screen, in pixels.
+        // released this frame.
         public static readonly HashSet<KeyCode> KeysHeld = new HashSet<KeyCode>();
         public static readonly HashSet<int> MouseButtonsHeld = new HashSet<int>();
         public static readonly HashSet<int> MouseButtonsDown = new HashSet<int>();
