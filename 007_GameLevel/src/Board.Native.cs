@@ -780,4 +780,37 @@ public partial class Board
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPlantToBoxAtPosition_Public_Void_Int32_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
+
+    // BoardHealthSlider.cs
+    private static readonly IntPtr NativeFieldInfoPtr_zombiePacket = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "zombiePacket");
+    private static readonly IntPtr NativeFieldInfoPtr_boardDeadly = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "boardDeadly");
+    private static readonly IntPtr NativeFieldInfoPtr_huaji = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "huaji");
+
+    public static unsafe float zombiePacket
+    {
+        get
+        {
+            // A whole static slot is copied out, so it is read into one that size.
+            ulong slot;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_zombiePacket, &slot);
+            return *(float*)(&slot);
+        }
+        set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_zombiePacket, &value);
+    }
+
+    public unsafe float boardDeadly
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boardDeadly));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boardDeadly)) = value;
+    }
+
+    public unsafe UnityEngine.GameObject huaji
+    {
+        get => Il2CppObjectPool.Get<UnityEngine.GameObject>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_huaji)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_huaji), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
 }

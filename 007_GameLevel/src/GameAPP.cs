@@ -41,6 +41,8 @@ public class GameAPP : MonoBehaviour
         NativeFieldInfoPtr_particlePrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "particlePrefab");
         NativeMethodInfoPtr_Instance_Public_Static_GameAPP_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, false, "Instance", "GameAPP");
         NativeFieldInfoPtr_opacityShader = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "opacityShader");
+        // BoardHealthSlider.cs
+        NativeFieldInfoPtr_frameCounter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "frameCounter");
         // Lava.cs
         NativeFieldInfoPtr_board = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAPP>.NativeClassPtr, "board");
     }
@@ -114,4 +116,20 @@ public class GameAPP : MonoBehaviour
         }
     }
 
+
+    // BoardHealthSlider.cs
+    private static readonly IntPtr NativeFieldInfoPtr_frameCounter;
+
+    // The frames counted since the game started.
+    public unsafe static int frameCounter
+    {
+        get
+        {
+            // A whole static slot is copied out, so it is read into one that size.
+            ulong slot;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_frameCounter, (void*)(&slot));
+            return *(int*)(&slot);
+        }
+        set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_frameCounter, (void*)(&value));
+    }
 }

@@ -372,6 +372,8 @@ public partial class Zombie
         NativeMethodInfoPtr_GetAllChildren_Public_List_1_MonoBehaviour_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "GetAllChildren", "System.Collections.Generic.List<UnityEngine.MonoBehaviour>");
         // ConnectPortal.cs
         NativeMethodInfoPtr_Damage_Public_Void_Int32_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Damage", "System.Void", "System.Int32", "System.Int32", "System.Int32", "System.Int32");
+        // BoardHealthSlider.cs
+        NativeMethodInfoPtr_SetGoner_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "SetGoner", "System.Void");
     }
 
     public unsafe bool isAlive
@@ -1272,6 +1274,15 @@ public partial class Zombie
         args[2] = (IntPtr)(&arg2);
         args[3] = (IntPtr)(&arg3);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Damage_Public_Void_Int32_Int32_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // BoardHealthSlider.cs
+    private static readonly IntPtr NativeMethodInfoPtr_SetGoner_Public_Void_0;
+
+    public unsafe void SetGoner()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGoner_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

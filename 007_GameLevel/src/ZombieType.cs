@@ -12,4 +12,6 @@ public enum ZombieType
     GatlingPlant,
     Imp,
     BucketheadZombie,
+    // BoardHealthSlider.cs
+    Max,
 }

@@ -1,0 +1,6 @@
+// The keys of the settings that BoardHealthSlider.Config holds.
+public enum ConfigKey
+{
+    // BoardHealthSlider.cs
+    Difficult
+}

@@ -1,0 +1,6 @@
+// The game's difficulty levels.
+public enum Difficulty
+{
+    // BoardHealthSlider.cs
+    First
+}
