@@ -16,6 +16,10 @@ public class TheButton : MonoBehaviour
         NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Void_PointerEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnPointerDown", "System.Void", "UnityEngine.EventSystems.PointerEventData");
         NativeMethodInfoPtr_OnPointerEnter_Public_Virtual_Void_PointerEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnPointerEnter", "System.Void", "UnityEngine.EventSystems.PointerEventData");
         NativeMethodInfoPtr_OnPointerExit_Public_Virtual_Void_PointerEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnPointerExit", "System.Void", "UnityEngine.EventSystems.PointerEventData");
+        // CustomButton_enterGame.cs
+        NativeFieldInfoPtr_IsLocked = IL2CPP.GetIl2CppField(classPtr, "IsLocked");
+        NativeFieldInfoPtr_LevelId = IL2CPP.GetIl2CppField(classPtr, "LevelId");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
     }
 
     private static readonly IntPtr NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Void_PointerEventData_0;
@@ -59,5 +63,30 @@ public class TheButton : MonoBehaviour
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_OnPointerClick_Public_Virtual_New_Void_PointerEventData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // CustomButton_enterGame.cs
+    private static readonly IntPtr NativeFieldInfoPtr_IsLocked;
+
+    private static readonly IntPtr NativeFieldInfoPtr_LevelId;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    public unsafe TheButton() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TheButton>.NativeClassPtr))
+    {
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe bool IsLocked
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsLocked));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsLocked)) = value;
+    }
+
+    public unsafe int LevelId
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LevelId));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LevelId)) = value;
     }
 }

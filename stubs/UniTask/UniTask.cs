@@ -16,6 +16,9 @@ public readonly struct UniTask
     // RhythmGame/RhythmGameManager.cs: completes after that many milliseconds.
     public static UniTask Delay(int millisecondsDelay) => new UniTask(Task.Delay(millisecondsDelay));
 
+    // CustomButton_enterGame.cs
+    public static UniTask Delay(TimeSpan delayTimeSpan) => new UniTask(Task.Delay(delayTimeSpan));
+
     public Awaiter GetAwaiter() => new Awaiter(task ?? Task.CompletedTask);
 
     public readonly struct Awaiter : ICriticalNotifyCompletion

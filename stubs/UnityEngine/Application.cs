@@ -18,6 +18,10 @@ namespace UnityEngine
         internal static void CallLogCallback(string condition, string stackTrace, LogType type)
             => logMessageReceived?.Invoke(condition, stackTrace, type);
 
+        // CustomButton_enterGame.cs
+        // The folder for the player's own files, as streamingAssetsPath, beside the program.
+        public static string persistentDataPath => System.IO.Path.Combine(AppContext.BaseDirectory, "PersistentData");
+
         // RhythmGame/RhythmGameManager.cs: the StreamingAssets folder beside the program; the frame
         // rate asked for (Unity's default -1: the platform's own).
         public static string streamingAssetsPath => System.IO.Path.Combine(AppContext.BaseDirectory, "StreamingAssets");
