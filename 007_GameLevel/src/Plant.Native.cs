@@ -299,6 +299,9 @@ public partial class Plant
         // CabbageBlover.cs, CabbageFume.cs
         NativeFieldInfoPtr_Mark = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Mark");
         NativeMethodInfoPtr_Shoot4_Public_Bullet_BulletType_Bullet_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Shoot4", "Bullet", "BulletType", "Bullet", "System.Boolean");
+        // CabbageBlover.cs, CabbageFume.cs
+        NativeFieldInfoPtr_Mark = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Mark");
+        NativeMethodInfoPtr_Shoot4_Public_Bullet_BulletType_Bullet_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Shoot4", "Bullet", "BulletType", "Bullet", "System.Boolean");
         // EmeraldUmbrella.cs
         NativeMethodInfoPtr_GetDamage_Public_Virtual_New_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetDamage", "System.Int32", "System.Int32", "System.Int32");
         // ThreeTorch.cs
@@ -450,6 +453,24 @@ public partial class Plant
         NativeMethodInfoPtr_GetCard_Public_Card_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetCard", "Card");
         // SuperFurnace.cs
         NativeFieldInfoPtr_plantsClamp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "plantsClamp");
+        // Solar.cs
+        NativeFieldInfoPtr_furnLoaded = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "furnLoaded");
+        // NutBlover.cs
+        NativeFieldInfoPtr_CrashCalled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "CrashCalled");
+        NativeFieldInfoPtr_Attributes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Attributes");
+        NativeFieldInfoPtr_Zombie_List = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Zombie_List");
+        NativeFieldInfoPtr_damageTypel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "damageTypel");
+        NativeFieldInfoPtr_attack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "attack");
+        NativeFieldInfoPtr_bulletType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "bulletType");
+        NativeMethodInfoPtr_GetRow_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetRow", "System.Int32");
+        NativeMethodInfoPtr_GetColumn_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetColumn", "System.Int32");
+        // UpheaverOfRarity/Invest____.cs
+        NativeFieldInfoPtr_health = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "health");
+        NativeMethodInfoPtr_IsDie_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "IsDie", "System.Boolean");
+        NativeMethodInfoPtr_UpPlantHealth_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "UpPlantHealth", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_AddEffect_Public_Void_PlantEffectId_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "AddEffect", "System.Void", "Basalt.MyEnum.PlantEffectId", "System.Int32");
+        // PetGargantuar.cs
+        NativeFieldInfoPtr_xy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "xy");
         // Lunar.cs
         NativeFieldInfoPtr_Exist = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Exist");
         // LunarCabbage.cs
@@ -1125,7 +1146,7 @@ public partial class Plant
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    // FlyingDragon.cs, CobCannon.cs
+    // FlyingDragon.cs
     private static readonly IntPtr NativeFieldInfoPtr_column;
     private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_String_0;
 
@@ -1145,7 +1166,7 @@ public partial class Plant
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    // NutTorch.cs, NutPumpkin.cs, NuclearDoomCherry.cs (Row: also CloneMorePlantsR5/Plants/UltimateSunNut.cs)
+    // NutTorch.cs, NutPumpkin.cs, NuclearDoomCherry.cs
     static nint NativeFieldInfoPtr_Row;
 
     static nint NativeFieldInfoPtr_Plant_Group;
@@ -1798,6 +1819,37 @@ public partial class Plant
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantsClamp), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
+    }
+
+    // Solar.cs
+    static nint NativeFieldInfoPtr_furnLoaded;
+
+    public unsafe bool furnLoaded
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_furnLoaded));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_furnLoaded)) = value;
+    }
+
+    // NutBlover.cs
+    private static readonly IntPtr NativeFieldInfoPtr_Zombie_List;
+
+    public unsafe Il2CppSystem.Collections.Generic.List<Zombie> Zombie_List
+    {
+        get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Zombie>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Zombie_List)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Zombie_List), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    // PetGargantuar.cs
+    private static readonly IntPtr NativeFieldInfoPtr_xy;
+
+    public unsafe Vector2 xy
+    {
+        get => *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xy));
+        set => *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xy)) = value;
     }
 
     // Solar.cs

@@ -17,7 +17,6 @@ public enum PlantType
     Counter,
     Celery,
     None,
-    UltimateTallNut,
     // IZManager.cs
     Peashooter,
     Sunflower,
@@ -48,11 +47,6 @@ public enum PlantType
     Marigold,
     MelonPult,
     AloeVera,
-    // AutoChessCard.cs
-    Fumigelus,
-    Flytrap,
-    Pineconifer,
-    Snapcano,
     Hellcup,
     Bush,
     LeienPlant,
@@ -63,6 +57,12 @@ public enum PlantType
     Starfruit,
     SuperBrains,
     UltimateMelon,
+    UltimateTallNut,
+    // AutoChessCard.cs
+    Fumigelus,
+    Flytrap,
+    Pineconifer,
+    Snapcano,
     // ChessManager.cs
     将军,
     // CustomMenuPage_shooting.cs

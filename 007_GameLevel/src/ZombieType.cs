@@ -1,5 +1,7 @@
 public enum ZombieType
 {
+    Dolphin,
+    Catapult,
     // ChessManager.cs
     Zombie,
     // Lunar.cs
@@ -10,6 +12,6 @@ public enum ZombieType
     Imp,
     BucketheadZombie,
     Invalid,
-    Dolphin,
-    Catapult,
+    // BoardHealthSlider.cs
+    Max,
 }
