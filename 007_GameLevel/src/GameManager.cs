@@ -18,6 +18,9 @@ public class GameManager : Il2CppSystem.Object
         NativeMethodInfoPtr_CreateBullet_Public_Bullet_Int32_BulletType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "CreateBullet", "Bullet", "System.Int32", "BulletType");
         NativeMethodInfoPtr_PlayAudio_Public_Void_AudioClip_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "PlayAudio", "System.Void", "AudioClip");
         NativeMethodInfoPtr_CreateObject_Public_GameObject_String_Transform_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "CreateObject", "GameObject", "System.String", "Transform", "System.Int32", "System.Int32");
+        // ScaryPot.cs
+        NativeFieldInfoPtr_inst = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "inst");
+        NativeFieldInfoPtr_fightingData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "fightingData");
     }
 
     public GameManager(IntPtr pointer) : base(pointer)
@@ -93,5 +96,37 @@ public class GameManager : Il2CppSystem.Object
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateObject_Public_GameObject_String_Transform_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(result);
+    }
+
+    // ScaryPot.cs
+    private static readonly IntPtr NativeFieldInfoPtr_inst;
+    private static readonly IntPtr NativeFieldInfoPtr_fightingData;
+
+    public static unsafe GameManager inst
+    {
+        get
+        {
+            IntPtr value;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_inst, &value);
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameManager>(value);
+        }
+        set
+        {
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_inst, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe FightingData fightingData
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fightingData));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<FightingData>(value);
+        }
+        set
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)(nint)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fightingData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
     }
 }

@@ -341,6 +341,8 @@ public partial class Plant
         NativeMethodInfoPtr_IsDie_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "IsDie", "System.Boolean");
         NativeMethodInfoPtr_UpPlantHealth_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "UpPlantHealth", "System.Void", "System.Int32");
         NativeMethodInfoPtr_AddEffect_Public_Void_PlantEffectId_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "AddEffect", "System.Void", "Basalt.MyEnum.PlantEffectId", "System.Int32");
+        // ScaryPot.cs
+        NativeMethodInfoPtr_PlantCheck_Public_Void_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "PlantCheck", "System.Void", "System.Int32", "System.Int32", "System.Boolean");
     }
 
     public unsafe int BulletCount
@@ -1311,6 +1313,19 @@ public partial class Plant
         args[0] = (IntPtr)(&arg0);
         args[1] = (IntPtr)(&arg1);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddEffect_Public_Void_PlantEffectId_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // ScaryPot.cs
+    private static readonly IntPtr NativeMethodInfoPtr_PlantCheck_Public_Void_Int32_Int32_Boolean_0;
+
+    public unsafe void PlantCheck(int column, int row, bool check)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&column);
+        args[1] = (IntPtr)(&row);
+        args[2] = (IntPtr)(&check);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlantCheck_Public_Void_Int32_Int32_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

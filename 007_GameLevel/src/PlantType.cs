@@ -60,5 +60,7 @@ public enum PlantType
     Carrot,
     Coffee,
     Mandrake,
-    MandrakeWater
+    MandrakeWater,
+    BowlingHybrid,
+    Repeater
 }

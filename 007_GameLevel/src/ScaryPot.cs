@@ -113,4 +113,29 @@ public partial class ScaryPot : GridItem
 	 public SpriteRenderer iconSprite;
 
 	 public SpriteRenderer back;
+
+	// ScaryPot.cs: the members its Awake, Update and Hitted call
+	public GamePanel theGamePanel;
+
+	// The plant the pot's icon shows.
+	public PlantType shownPlantType;
+
+	public void SetTheSprite(PlantType plantType)
+	{
+		shownPlantType = plantType;
+	}
+
+	// A zombie worn down in front of the pot hits it.
+	public void Hit()
+	{
+		OnHitted();
+	}
+
+	// Waits that many seconds, then runs done with the plant in play whose icon the pot shows
+	// (null where none is).
+	public IEnumerator TimeOut(float seconds, System.Action<Plant> done)
+	{
+		yield return new WaitForSeconds(seconds);
+		done(theGamePanel?.plants.Find((Plant p) => p.thePlantType == shownPlantType));
+	}
 }

@@ -302,6 +302,9 @@ public partial class Zombie
         NativeFieldInfoPtr_shaderCtrl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "shaderCtrl");
         // BloomSharp/Source/Plant/CherrySquash.cs
         NativeMethodInfoPtr_BecomeCharred_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "BecomeCharred", "System.Void", "System.Boolean");
+        // ScaryPot.cs
+        NativeFieldInfoPtr_thePlantType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "thePlantType");
+        NativeFieldInfoPtr_endurance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "endurance");
     }
 
     public unsafe bool isAlive
@@ -890,5 +893,37 @@ public partial class Zombie
         args[0] = (IntPtr)(&arg0);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BecomeCharred_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // ScaryPot.cs
+    private static readonly IntPtr NativeFieldInfoPtr_thePlantType;
+    private static readonly IntPtr NativeFieldInfoPtr_endurance;
+
+    public unsafe PlantType thePlantType
+    {
+        get
+        {
+            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thePlantType);
+            return *(PlantType*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)__offset);
+        }
+        set
+        {
+            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thePlantType);
+            *(PlantType*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)__offset) = value;
+        }
+    }
+
+    public unsafe float endurance
+    {
+        get
+        {
+            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endurance);
+            return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)__offset);
+        }
+        set
+        {
+            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endurance);
+            *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)__offset) = value;
+        }
     }
 }

@@ -208,6 +208,12 @@ namespace UnityEngine
                 if (component is Transform t && ownTransform == null) ownTransform = t;
             }
         }
+
+        // ScaryPot.cs: the first live, active object with that tag; null when there is none.
+        public static GameObject FindWithTag(string tag)
+        {
+            lock (live) return live.Find(o => !o.destroyed && o.active && o.tag == tag);
+        }
     }
 
     public sealed class Sprite : Object
