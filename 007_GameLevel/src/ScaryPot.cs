@@ -138,4 +138,7 @@ public partial class ScaryPot : GridItem
 		yield return new WaitForSeconds(seconds);
 		done(theGamePanel?.plants.Find((Plant p) => p.thePlantType == shownPlantType));
 	}
+
+	// MinesweeperCell.cs: the cell the pot stands on.
+	public MinesweeperCell cell;
 }

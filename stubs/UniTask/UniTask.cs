@@ -35,4 +35,10 @@ public readonly struct UniTask
 
         public void UnsafeOnCompleted(Action continuation) => awaiter.UnsafeOnCompleted(continuation);
     }
+
+    // MinesweeperCell.cs: resumes at the next step of the loop. No player loop runs here, so it
+    // resumes as soon as the scheduler picks the rest up.
+    public static UniTask Yield(PlayerLoopTiming timing) => new UniTask(YieldOnce());
+
+    private static async Task YieldOnce() => await Task.Yield();
 }
