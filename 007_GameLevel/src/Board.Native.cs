@@ -289,9 +289,9 @@ public partial class Board
         }
     }
 
-    public unsafe Il2CppSystem.Collections.Generic.List<Plant> plantArray
+    public unsafe PlantArray plantArray
     {
-        get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Plant>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantArray)));
+        get => Il2CppObjectPool.Get<PlantArray>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantArray)));
         set
         {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -462,8 +462,6 @@ public partial class Board
 
     // Lava.cs, JumpSun.cs
     private static readonly IntPtr NativeFieldInfoPtr_spots = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "spots");
-    private static readonly IntPtr NativeFieldInfoPtr_zombies = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "zombies");
-
     public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.GameObject> spots
     {
         get => Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.GameObject>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spots)));
@@ -471,16 +469,6 @@ public partial class Board
         {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spots), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
-
-    public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Zombie> zombies
-    {
-        get => Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Zombie>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombies)));
-        set
-        {
-            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombies), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -567,5 +555,229 @@ public partial class Board
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bulletArray), IL2CPP.Il2CppObjectBaseToPtr(native));
         }
+    }
+
+    // FrozenPear.cs
+    private static readonly IntPtr NativeMethodInfoPtr_CreateBullet_Public_Bullet_Int32_Boolean_Vector3_Single_Int32_Int32_Int32_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "CreateBullet", "Bullet", "System.Int32", "System.Boolean", "UnityEngine.Vector3", "System.Single", "System.Int32", "System.Int32", "System.Int32", "System.Boolean", "System.Boolean");
+    private static readonly IntPtr NativeMethodInfoPtr_CreateFlyingDragon_Public_Void_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "CreateFlyingDragon", "System.Void", "System.Int32", "System.Int32", "System.Int32");
+    private static readonly IntPtr NativeFieldInfoPtr_alsRandom = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "alsRandom");
+    private static readonly IntPtr NativeFieldInfoPtr_colorChangMaterial = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "colorChangMaterial");
+
+    public unsafe Bullet CreateBullet(int arg0, bool arg1, UnityEngine.Vector3 vector2, float arg3, int arg4, int arg5, int arg6, bool arg7, bool arg8)
+    {
+        IntPtr* args = stackalloc IntPtr[9];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&vector2);
+        args[3] = (IntPtr)(&arg3);
+        args[4] = (IntPtr)(&arg4);
+        args[5] = (IntPtr)(&arg5);
+        args[6] = (IntPtr)(&arg6);
+        args[7] = (IntPtr)(&arg7);
+        args[8] = (IntPtr)(&arg8);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateBullet_Public_Bullet_Int32_Boolean_Vector3_Single_Int32_Int32_Int32_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return Il2CppObjectPool.Get<Bullet>(result);
+    }
+
+    public unsafe void CreateFlyingDragon(int arg0, int arg1, int arg2)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFlyingDragon_Public_Void_Int32_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.AudioClip> alsRandom
+    {
+        get => Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UnityEngine.AudioClip>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_alsRandom)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_alsRandom), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe UnityEngine.Material colorChangMaterial
+    {
+        get => Il2CppObjectPool.Get<UnityEngine.Material>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_colorChangMaterial)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_colorChangMaterial), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    // UltimatePlantern.cs (zombies: also Lava.cs, JumpSun.cs)
+    private static readonly IntPtr NativeFieldInfoPtr_zombies = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "zombies");
+
+    private static readonly IntPtr NativeMethodInfoPtr_SpawnLaser_Public_Void_GameObject_Int32_LaserType_Plant_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "SpawnLaser", "System.Void", "GameObject", "System.Int32", "LaserType", "Plant");
+
+    public unsafe Il2CppSystem.Collections.Generic.List<Zombie> zombies
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombies));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Zombie>>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombies), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe void SpawnLaser(UnityEngine.GameObject prefab, int row, LaserType type, Plant source)
+    {
+        IntPtr* args = stackalloc IntPtr[4];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(prefab);
+        args[1] = (IntPtr)(&row);
+        args[2] = (IntPtr)(&type);
+        args[3] = IL2CPP.Il2CppObjectBaseToPtr(source);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpawnLaser_Public_Void_GameObject_Int32_LaserType_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // Solar.cs
+    private static readonly IntPtr NativeMethodInfoPtr_GetPlants_Public_List_1_Plant_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "GetPlants", "System.Collections.Generic.List<Plant>");
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetZombies_Public_List_1_Zombie_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "GetZombies", "System.Collections.Generic.List<Zombie>");
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetHighestYShift_Public_Int32_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "GetHighestYShift", "System.Int32");
+
+    public unsafe Il2CppSystem.Collections.Generic.List<Plant> GetPlants()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlants_Public_List_1_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Plant>>(result);
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.List<Zombie> GetZombies()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetZombies_Public_List_1_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Zombie>>(result);
+    }
+
+    public unsafe int GetHighestYShift()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHighestYShift_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    // Lunar.cs
+    private static readonly IntPtr NativeFieldInfoPtr_width = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "width");
+    private static readonly IntPtr NativeFieldInfoPtr_height = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "height");
+    private static readonly IntPtr NativeFieldInfoPtr_BreedingMode = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "BreedingMode");
+    private static readonly IntPtr NativeFieldInfoPtr_MaxWaveHp = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "MaxWaveHp");
+    private static readonly IntPtr NativeFieldInfoPtr_WaveHp = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "WaveHp");
+    private static readonly IntPtr NativeFieldInfoPtr_WaveMaxHp = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "WaveMaxHp");
+    private static readonly IntPtr NativeFieldInfoPtr_LawnMowers = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "LawnMowers");
+    private static readonly IntPtr NativeMethodInfoPtr_GenericPlant_Public_Plant_Int32_Int32_Plants_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "GenericPlant", "Plant", "System.Int32", "System.Int32", "Plants");
+    private static readonly IntPtr NativeMethodInfoPtr_GenericZombie_Public_Zombie_Int32_Int32_ZombieType_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "GenericZombie", "Zombie", "System.Int32", "System.Int32", "ZombieType");
+    private static readonly IntPtr NativeMethodInfoPtr_GetAllZombies_Public_List_1_Zombie_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "GetAllZombies", "System.Collections.Generic.List<Zombie>");
+    private static readonly IntPtr NativeMethodInfoPtr_GetAllZombiesByLine_Public_List_1_Zombie_Int32_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "GetAllZombiesByLine", "System.Collections.Generic.List<Zombie>", "System.Int32");
+    private static readonly IntPtr NativeMethodInfoPtr_AddPlantToBoxAtPosition_Public_Void_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), false, "AddPlantToBoxAtPosition", "System.Void", "System.Int32", "System.Int32", "System.Int32");
+
+    public unsafe int width
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_width));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_width)) = value;
+    }
+
+    public unsafe int height
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_height));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_height)) = value;
+    }
+
+    public unsafe bool BreedingMode
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BreedingMode));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BreedingMode)) = value;
+    }
+
+    public unsafe float MaxWaveHp
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxWaveHp));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxWaveHp)) = value;
+    }
+
+    public unsafe float WaveHp
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WaveHp));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WaveHp)) = value;
+    }
+
+    public unsafe float WaveMaxHp
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WaveMaxHp));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WaveMaxHp)) = value;
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.List<Mower> LawnMowers
+    {
+        get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Mower>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LawnMowers)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LawnMowers), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    // The boxes of the board by column and row. A two-dimensional array, which the interop layer
+    // does not wrap, so it is kept on this wrapper; the object pool hands back this wrapper for
+    // the same native board.
+    public Box[,] Boxes { get; set; }
+
+    public unsafe Plant GenericPlant(int column, int row, Plants plant)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&column);
+        args[1] = (IntPtr)(&row);
+        args[2] = (IntPtr)(&plant);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenericPlant_Public_Plant_Int32_Int32_Plants_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Plant>(result);
+    }
+
+    public unsafe Zombie GenericZombie(int column, int row, ZombieType zombieType)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&column);
+        args[1] = (IntPtr)(&row);
+        args[2] = (IntPtr)(&zombieType);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenericZombie_Public_Zombie_Int32_Int32_ZombieType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Zombie>(result);
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.List<Zombie> GetAllZombies()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllZombies_Public_List_1_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Zombie>>(result);
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.List<Zombie> GetAllZombiesByLine(int line)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&line);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllZombiesByLine_Public_List_1_Zombie_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Zombie>>(result);
+    }
+
+    public unsafe void AddPlantToBoxAtPosition(int plantId, int column, int row)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&plantId);
+        args[1] = (IntPtr)(&column);
+        args[2] = (IntPtr)(&row);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPlantToBoxAtPosition_Public_Void_Int32_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

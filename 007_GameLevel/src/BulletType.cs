@@ -12,4 +12,6 @@ public enum BulletType
     Bullet,
     Type_sun,
     Bullet_star,
+    Caterpillar,
+    RedLunarCabbage,
 }

@@ -1,11 +1,14 @@
-// The mod's plugin, as PlantMixTreeManager calls it: its log and how it names mix types. Internal,
-// so that it does not hide the plug-in's own BarleyNuts.Plugin from the projects that reference
-// both assemblies.
 using System;
+using System.Collections.Generic;
 using BepInEx.Logging;
 
+// The mod's plugin: the assets of its plants, by plant name; its log and how it names mix types
+// (PlantMixTreeManager). Internal, so that it does not hide the plug-in's own BarleyNuts.Plugin
+// from the projects that reference both assemblies.
 internal static class Plugin
 {
+    public static Dictionary<string, PlantAsset> Plants = new Dictionary<string, PlantAsset>();
+
     // PlantMixTreeManager.cs
     public static ManualLogSource Log { get; } = new ManualLogSource("PlantMixTree");
 

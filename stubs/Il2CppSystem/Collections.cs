@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem.Collections.Generic;
 
-public class List<T> : Object
+public class List<T> : Object, System.Collections.Generic.IEnumerable<T>
 {
     private readonly System.Collections.Generic.List<T> items = new();
 
@@ -44,6 +44,27 @@ public class List<T> : Object
 
     public System.Collections.Generic.List<T>.Enumerator GetEnumerator() => items.GetEnumerator();
 
+    // JumpSun.cs, Lunar.cs: LINQ over the list.
+    System.Collections.Generic.IEnumerator<T> System.Collections.Generic.IEnumerable<T>.GetEnumerator() => items.GetEnumerator();
+
+    System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => items.GetEnumerator();
+
+    // CloneMorePlantsR5/Plants/UltimateTallNut.cs: a new list of the items that match, in order;
+    // the action run on each item in order.
+    public List<T> FindAll(System.Predicate<T> match)
+    {
+        List<T> found = new List<T>();
+        foreach (T item in items)
+            if (match(item)) found.Add(item);
+        return found;
+    }
+
+    public void ForEach(System.Action<T> action)
+    {
+        foreach (T item in items.ToArray()) action(item);
+    }
+
+
     public sealed class Enumerator : ValueType
     {
         public Enumerator(IntPtr pointer) : base(pointer)
@@ -70,6 +91,26 @@ public class List<T> : Object
         result.items.AddRange(list);
         return result;
     }
+
+    // UltimatePlantern.cs: the items that do not match, kept; each item converted, as a new list.
+    public int RemoveAll(System.Predicate<T> match) => items.RemoveAll(match);
+
+    // Solar.cs: the items the IL2CPP predicate matches, removed.
+    public int RemoveAll(Il2CppSystem.Predicate<T> match) => items.RemoveAll(item => match.Invoke(item));
+
+    public List<TOutput> ConvertAll<TOutput>(System.Converter<T, TOutput> converter)
+    {
+        var converted = new List<TOutput>();
+        foreach (T item in items)
+        {
+            converted.Add(converter(item));
+        }
+        return converted;
+    }
+
+    // UltimatePlantern.cs: a managed list of the same items, where the project keeps one.
+    public static implicit operator System.Collections.Generic.List<T>(List<T> list)
+        => list == null ? null : new System.Collections.Generic.List<T>(list.items);
 }
 
 public class Dictionary<TKey, TValue> : Object

@@ -13,6 +13,9 @@ public readonly struct UniTask
 
     public UniTask(Task task) => this.task = task;
 
+    // RhythmGame/RhythmGameManager.cs: completes after that many milliseconds.
+    public static UniTask Delay(int millisecondsDelay) => new UniTask(Task.Delay(millisecondsDelay));
+
     public Awaiter GetAwaiter() => new Awaiter(task ?? Task.CompletedTask);
 
     public readonly struct Awaiter : ICriticalNotifyCompletion
@@ -41,4 +44,10 @@ public readonly struct UniTask
     public static UniTask Yield(PlayerLoopTiming timing) => new UniTask(YieldOnce());
 
     private static async Task YieldOnce() => await Task.Yield();
+
+    // UltimatePlantern.cs (CysharpTokenHelper): no frame loop runs here, so no frames are waited
+    // for and the task is already complete.
+    public static UniTask CompletedTask => new UniTask(Task.CompletedTask);
+
+    public static UniTask DelayFrame(int delayFrameCount) => new UniTask(Task.CompletedTask);
 }

@@ -14,4 +14,11 @@ public class Graphic : UIBehaviour
     public virtual void OnPopulateMesh(VertexHelper vh)
     {
     }
+
+    // FrozenPear.cs: the material it is drawn with; kept, as nothing renders here.
+    public Material material { get; set; }
+
+    // RhythmGameEditor/NoteObject.cs, AutoChessCard.cs, UltimatePlantern.cs: the tint the graphic is
+    // drawn with; Unity's default is white.
+    public virtual Color color { get; set; } = Color.white;
 }

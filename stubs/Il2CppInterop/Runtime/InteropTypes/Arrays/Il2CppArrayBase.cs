@@ -24,7 +24,7 @@ public class Il2CppArrayBase<T> : Il2CppObjectBase, System.Collections.Generic.I
 
     public System.Collections.Generic.IEnumerator<T> GetEnumerator() => ((System.Collections.Generic.IEnumerable<T>)items).GetEnumerator();
 
-    // JumpSun.cs: LINQ over an array, as Il2CppInterop's arrays allow.
+    // JumpSun.cs, PetFootball.cs: LINQ over an array, as Il2CppInterop's arrays allow.
     System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
     public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
