@@ -25,6 +25,9 @@ public class GameManager : Il2CppSystem.Object
         NativeFieldInfoPtr__mapManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "_mapManager");
         // LegionSniperZombie.cs
         NativeFieldInfoPtr__mapManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "_mapManager");
+        // ScaryPot.cs
+        NativeFieldInfoPtr_inst = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "inst");
+        NativeFieldInfoPtr_fightingData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "fightingData");
     }
 
     public GameManager(IntPtr pointer) : base(pointer)
@@ -182,6 +185,38 @@ public class GameManager : Il2CppSystem.Object
         {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mapManager), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    // ScaryPot.cs
+    private static readonly IntPtr NativeFieldInfoPtr_inst;
+    private static readonly IntPtr NativeFieldInfoPtr_fightingData;
+
+    public static unsafe GameManager inst
+    {
+        get
+        {
+            IntPtr value;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_inst, &value);
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameManager>(value);
+        }
+        set
+        {
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_inst, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe FightingData fightingData
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fightingData));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<FightingData>(value);
+        }
+        set
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)(nint)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fightingData)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -17,6 +17,10 @@ public enum PlantType
     Counter,
     Celery,
     None,
+    Hellcup,
+    Bush,
+    LeienPlant,
+    Bomb_Plant,
     // IZManager.cs
     Peashooter,
     Sunflower,
@@ -47,16 +51,16 @@ public enum PlantType
     Marigold,
     MelonPult,
     AloeVera,
-    Hellcup,
-    Bush,
-    LeienPlant,
-    Bomb_Plant,
     PeaShooter,
     SunFlower,
     Napalm,
     Starfruit,
     SuperBrains,
     UltimateMelon,
+    Carrot,
+    Coffee,
+    Mandrake,
+    MandrakeWater,
     UltimateTallNut,
     // AutoChessCard.cs
     Fumigelus,
@@ -67,10 +71,6 @@ public enum PlantType
     将军,
     // CustomMenuPage_shooting.cs
     Shadow_small_puff_shroom,
-    Carrot,
-    Coffee,
-    Mandrake,
-    MandrakeWater,
     // PetJackbox.cs
     zombie,
     // BloomSharp/Source/Plant/CherryTorch.cs
@@ -78,4 +78,6 @@ public enum PlantType
     Torchwood,
     RedstoneKelp,
     RedstoneWeed,
+    BowlingHybrid,
+    Repeater,
 }

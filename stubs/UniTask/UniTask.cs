@@ -42,6 +42,12 @@ public readonly struct UniTask
         public void UnsafeOnCompleted(Action continuation) => awaiter.UnsafeOnCompleted(continuation);
     }
 
+    // MinesweeperCell.cs: resumes at the next step of the loop. No player loop runs here, so it
+    // resumes as soon as the scheduler picks the rest up.
+    public static UniTask Yield(PlayerLoopTiming timing) => new UniTask(YieldOnce());
+
+    private static async Task YieldOnce() => await Task.Yield();
+
     // UltimatePlantern.cs (CysharpTokenHelper): no frame loop runs here, so no frames are waited
     // for and the task is already complete.
     public static UniTask CompletedTask => new UniTask(Task.CompletedTask);
