@@ -472,27 +472,4 @@ public partial class Board : MonoBehaviour
 		return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Plant>>(result);
 	}
 
-	// LunarCabbage.cs
-	private static readonly IntPtr NativeFieldInfoPtr_cols;
-
-	public unsafe int cols
-	{
-		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cols));
-		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cols)) = value;
-	}
-
-	// The plants by column and row. Il2CppInterop wraps one-dimensional arrays only, so the wrapper
-	// keeps this two-dimensional one itself (the object pool hands back the same wrapper for the board).
-	public Plant[,] plantByColArray { get; set; }
-
-	// RhythmGame/RhythmGameManager.cs
-	private static readonly IntPtr NativeMethodInfoPtr_InKafh_Public_Void_Boolean_0;
-
-	public unsafe void InKafh(bool arg0)
-	{
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = (IntPtr)(&arg0);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InKafh_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
 }

@@ -175,19 +175,6 @@ public class GameManager : Il2CppSystem.Object
         }
     }
 
-    // LegionSniperZombie.cs
-    private static readonly IntPtr NativeFieldInfoPtr__mapManager;
-
-    public unsafe MapManager _mapManager
-    {
-        get => Il2CppObjectPool.Get<MapManager>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mapManager)));
-        set
-        {
-            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mapManager), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
-
     // ScaryPot.cs
     private static readonly IntPtr NativeFieldInfoPtr_inst;
     private static readonly IntPtr NativeFieldInfoPtr_fightingData;

@@ -1867,37 +1867,6 @@ public partial class Plant
         set => *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xy)) = value;
     }
 
-    // Solar.cs
-    static nint NativeFieldInfoPtr_furnLoaded;
-
-    public unsafe bool furnLoaded
-    {
-        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_furnLoaded));
-        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_furnLoaded)) = value;
-    }
-
-    // NutBlover.cs
-    private static readonly IntPtr NativeFieldInfoPtr_Zombie_List;
-
-    public unsafe Il2CppSystem.Collections.Generic.List<Zombie> Zombie_List
-    {
-        get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Zombie>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Zombie_List)));
-        set
-        {
-            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Zombie_List), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
-
-    // PetGargantuar.cs
-    private static readonly IntPtr NativeFieldInfoPtr_xy;
-
-    public unsafe Vector2 xy
-    {
-        get => *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xy));
-        set => *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xy)) = value;
-    }
-
     // Lunar.cs
     private static readonly IntPtr NativeFieldInfoPtr_Exist;
 
@@ -2172,16 +2141,4 @@ public partial class Plant
         }
     }
 
-    // LegionSniperZombie.cs
-    private static readonly IntPtr NativeFieldInfoPtr_Status;
-
-    public unsafe PlantStatus Status
-    {
-        get => Il2CppObjectPool.Get<PlantStatus>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Status)));
-        set
-        {
-            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Status), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
 }

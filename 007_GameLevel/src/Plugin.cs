@@ -11,8 +11,6 @@ internal static class Plugin
     // AutoChessCard.cs
     public static Dictionary<string, PlantAsset> Plants = new Dictionary<string, PlantAsset>();
 
-    public static Dictionary<string, PlantAsset> Plants = new Dictionary<string, PlantAsset>();
-
     // PlantMixTreeManager.cs
     public static ManualLogSource Log { get; } = new ManualLogSource("PlantMixTree");
 

@@ -1159,51 +1159,6 @@ public partial class Zombie
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    // Solar.cs
-    static nint NativeFieldInfoPtr_zombieType;
-
-    static nint NativeMethodInfoPtr_IsZombotany_Public_Boolean_0;
-
-    static nint NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_UInt32_0;
-
-    public unsafe ZombieType zombieType
-    {
-        get => *(ZombieType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieType));
-        set => *(ZombieType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieType)) = value;
-    }
-
-    public unsafe bool IsZombotany()
-    {
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsZombotany_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public unsafe void TakeDamage(int damage, uint damageType)
-    {
-        IntPtr* args = stackalloc IntPtr[2];
-        args[0] = (IntPtr)(&damage);
-        args[1] = (IntPtr)(&damageType);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
-    // NutBlover.cs
-    private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_Plant_Boolean_GameObject_DamageType_0;
-
-    public unsafe void TakeDamage(int damage, int arg1, Plant eatingPlant, bool force, GameObject PlantKiller, global::DamageType damageType)
-    {
-        IntPtr* args = stackalloc IntPtr[6];
-        args[0] = (IntPtr)(&damage);
-        args[1] = (IntPtr)(&arg1);
-        args[2] = IL2CPP.Il2CppObjectBaseToPtr(eatingPlant);
-        args[3] = (IntPtr)(&force);
-        args[4] = IL2CPP.Il2CppObjectBaseToPtr(PlantKiller);
-        args[5] = IL2CPP.Il2CppObjectBaseToPtr(damageType);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_Plant_Boolean_GameObject_DamageType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
     // JumpSun.cs
     private static readonly IntPtr NativeFieldInfoPtr_currentRect;
     private static readonly IntPtr NativeMethodInfoPtr_Attack_Public_Void_Int32_0;
@@ -1562,47 +1517,6 @@ public partial class Zombie
             IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controllConvas));
             return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(value);
         }
-        set
-        {
-            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controllConvas), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
-
-    public unsafe bool NormalAttackAddition
-    {
-        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NormalAttackAddition));
-        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NormalAttackAddition)) = value;
-    }
-
-    public unsafe Vector3 GetNormalAttackAdditionPos(int difficulty)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&difficulty);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNormalAttackAdditionPos_Public_Vector3_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    // LegionSniperZombie.cs
-    private static readonly IntPtr NativeFieldInfoPtr_myAnim;
-    private static readonly IntPtr NativeFieldInfoPtr_controllConvas;
-    private static readonly IntPtr NativeFieldInfoPtr_NormalAttackAddition;
-    private static readonly IntPtr NativeMethodInfoPtr_GetNormalAttackAdditionPos_Public_Vector3_Int32_0;
-
-    public unsafe Animator myAnim
-    {
-        get => Il2CppObjectPool.Get<Animator>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myAnim)));
-        set
-        {
-            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myAnim), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
-
-    public unsafe GameObject controllConvas
-    {
-        get => Il2CppObjectPool.Get<GameObject>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controllConvas)));
         set
         {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

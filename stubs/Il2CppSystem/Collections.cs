@@ -98,9 +98,6 @@ public class List<T> : Object, System.Collections.Generic.IEnumerable<T>
     // Solar.cs: the items the IL2CPP predicate matches, removed.
     public int RemoveAll(Il2CppSystem.Predicate<T> match) => items.RemoveAll(item => match.Invoke(item));
 
-    // Solar.cs: the items the IL2CPP predicate matches, removed.
-    public int RemoveAll(Il2CppSystem.Predicate<T> match) => items.RemoveAll(item => match.Invoke(item));
-
     public List<TOutput> ConvertAll<TOutput>(System.Converter<T, TOutput> converter)
     {
         var converted = new List<TOutput>();

@@ -80,8 +80,5 @@ namespace UnityEngine
             return current + toTarget / distance * maxDistanceDelta;
         }
     
-
-        // LegionSniperZombie.cs
-        public static Vector2 left => new Vector2(-1f, 0f);
     }
 }

@@ -13,8 +13,5 @@ namespace UnityEngine.Rendering
         public string sortingLayerName { get; set; } = "Default";
 
         public int sortingOrder { get; set; }
-
-        // BloomSharp/Source/Plant/CherryTorch.cs: the group's order within its sorting layer.
-        public int sortingOrder { get; set; }
     }
 }
