@@ -174,4 +174,12 @@ public class Bullet : MonoBehaviour
             this.col.enabled = true;
         }
     }
+
+    // IcePlants.cs: whether it turns up or down as it flies, and whether it flies above x.
+    public bool toupdown { get; set; }
+
+    public bool abovex { get; set; }
+
+    // PvZR_2/TwinShulk.cs: run on each zombie this bullet hurts.
+    public Action<Zombie> pea_hurt;
 }

@@ -1,8 +1,5 @@
 public enum ZombieType
 {
-    Invalid,
-    Dolphin,
-    Catapult,
     // ChessManager.cs
     Zombie,
     // Lunar.cs
@@ -12,6 +9,9 @@ public enum ZombieType
     GatlingPlant,
     Imp,
     BucketheadZombie,
+    Invalid,
+    Dolphin,
+    Catapult,
     // BoardHealthSlider.cs
     Max,
 }

@@ -170,5 +170,8 @@ namespace UnityEngine
         // BubbleGameShooter.cs
         // The transform's up direction in the world: world up turned by its rotation.
         public Vector3 up => rotation * new Vector3(0f, 1f, 0f);
+
+        // PetGargantuar.cs: the place among its parent's children; 0 with no parent.
+        public int GetSiblingIndex() => parentTransform == null ? 0 : parentTransform.children.IndexOf(this);
     }
 }

@@ -45,7 +45,7 @@ namespace UnityEngine
         // No frames pass here, so a delayed destroy marks the object at once.
         public static void Destroy(Object obj, float t) => Destroy(obj);
 
-        // CobCannon.cs, Jackson_b.cs
+        // CobCannon.cs, Jackson_b.cs, NutItem.cs
         // A copy placed at the position. The turn is not applied: the stand-in's Transform keeps Euler
         // angles only, and the callers ask for none (Quaternion.identity).
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
@@ -162,7 +162,7 @@ namespace UnityEngine
             method?.Invoke(this, null);
         }
 
-        // SuperJalaNut.cs, DoomTorch.cs: no frames pass here either, so the named method of the
+        // SuperJalaNut.cs, DoomTorch.cs, SolreZo/PotatoPuff.cs: no frames pass here either, so the named method of the
         // script runs at once, whatever the delay; a name it does not have runs nothing.
         public void Invoke(string methodName, float time)
         {
@@ -253,8 +253,9 @@ namespace UnityEngine
 
         public T[] GetComponentsInChildren<T>() => transform.GetComponentsInChildren<T>();
 
-        // Only the flag: nothing is shown or hidden here.
-        private bool active = true;
+        // Only the flag: nothing is shown or hidden here. UltimateSunflower.cs reads it by Unity's
+        // older public name, active.
+        public bool active { get; set; } = true;
         public void SetActive(bool value) => active = value;
         public bool activeSelf => active;
 
