@@ -1,5 +1,6 @@
 public enum ZombieType
 {
+    Invalid,
     Dolphin,
     Catapult,
     // ChessManager.cs
@@ -11,7 +12,6 @@ public enum ZombieType
     GatlingPlant,
     Imp,
     BucketheadZombie,
-    Invalid,
     // BoardHealthSlider.cs
     Max,
 }
