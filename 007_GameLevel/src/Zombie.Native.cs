@@ -1485,39 +1485,6 @@ public partial class Zombie
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    // IcePlants.cs
-    private static readonly IntPtr NativeMethodInfoPtr_HurtFreeze_Public_Void_Int32_0;
-    private static readonly IntPtr NativeMethodInfoPtr_Hurt_Public_Void_Double_Int32_0;
-
-    public unsafe void HurtFreeze(int arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HurtFreeze_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
-    public unsafe void Hurt(double arg0, int arg1)
-    {
-        IntPtr* args = stackalloc IntPtr[2];
-        args[0] = (IntPtr)(&arg0);
-        args[1] = (IntPtr)(&arg1);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hurt_Public_Void_Double_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
-    // SeaCactus.cs
-    private static readonly IntPtr NativeMethodInfoPtr_Warm_Public_Void_Single_Single_0;
-
-    public unsafe void Warm(float arg0, float arg1)
-    {
-        IntPtr* args = stackalloc IntPtr[2];
-        args[0] = (IntPtr)(&arg0);
-        args[1] = (IntPtr)(&arg1);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Warm_Public_Void_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
     // ConnectPortal.cs
     private static readonly IntPtr NativeMethodInfoPtr_Damage_Public_Void_Int32_Int32_Int32_Int32_0;
 
@@ -1630,57 +1597,6 @@ public partial class Zombie
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNormalAttackAdditionPos_Public_Vector3_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    // PvZ_Color/Plant/PotatoSquashBody.cs
-    private static readonly IntPtr NativeFieldInfoPtr_position;
-    private static readonly IntPtr NativeFieldInfoPtr_zombieHeight;
-    private static readonly IntPtr NativeFieldInfoPtr_canBeSpikedRise;
-    private static readonly IntPtr NativeMethodInfoPtr_IsFlyingZombie_Public_Boolean_0;
-
-    public unsafe Vector2 position
-    {
-        get => *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_position));
-        set => *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_position)) = value;
-    }
-
-    public unsafe int zombieHeight
-    {
-        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieHeight));
-        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombieHeight)) = value;
-    }
-
-    public unsafe bool canBeSpikedRise
-    {
-        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canBeSpikedRise));
-        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canBeSpikedRise)) = value;
-    }
-
-    public unsafe bool IsFlyingZombie()
-    {
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFlyingZombie_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    // SuperSeaShroom.cs
-    private static readonly IntPtr NativeFieldInfoPtr_sortingLayerName;
-    private static readonly IntPtr NativeFieldInfoPtr_sortingOrder;
-
-    public unsafe string sortingLayerName
-    {
-        get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sortingLayerName)));
-        set
-        {
-            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sortingLayerName), IL2CPP.ManagedStringToIl2Cpp(value));
-        }
-    }
-
-    public unsafe int sortingOrder
-    {
-        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sortingOrder));
-        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sortingOrder)) = value;
     }
 
     // BoardHealthSlider.cs

@@ -162,7 +162,4 @@ public class Dictionary<TKey, TValue> : Object
 
     // IcePlants.cs: foreach over a dictionary visits its key-value pairs.
     public System.Collections.Generic.Dictionary<TKey, TValue>.Enumerator GetEnumerator() => entries.GetEnumerator();
-
-    // IcePlants.cs: foreach over a dictionary visits its key-value pairs.
-    public System.Collections.Generic.Dictionary<TKey, TValue>.Enumerator GetEnumerator() => entries.GetEnumerator();
 }
