@@ -182,4 +182,14 @@ public class Bullet : MonoBehaviour
 
     // PvZR_2/TwinShulk.cs: run on each zombie this bullet hurts.
     public Action<Zombie> pea_hurt;
+
+    // EmeraldUmbrella.cs: the band of heights it may fly in, whether it may still be turned, and
+    // the way it flies.
+    public float MaxY { get; set; }
+
+    public float MinY { get; set; }
+
+    public bool canAdjust { get; set; } = true;
+
+    public Vector2 normalVec { get; set; }
 }

@@ -173,4 +173,41 @@ public class EmeraldUmbrella : SuperUmbrella
     public EmeraldUmbrella(IntPtr pointer) : base(pointer)
     {
     }
+
+    // What its methods use: the umbrella that is shared, the bullet it copies, whether it may act
+    // this tick, its floor sprites and how far it reaches.
+    public static EmeraldUmbrella _instance;
+
+    public GameObject bulletObj;
+
+    public bool canAction;
+
+    public Sprite[] hammerSprite = new Sprite[1];
+
+    public int splashRange = 1;
+
+    // A shake: the umbrella tilts a little one way and back.
+    private void ShakeEmerald()
+    {
+        base.transform.Rotate(0f, 0f, 5f);
+        base.transform.Rotate(0f, 0f, -5f);
+    }
+
+    // Back to the plain (White) umbrella.
+    private void ConvertLimeUmbrella()
+    {
+        this.quality = QualityType.White;
+    }
+
+    // The zombies of the level that walk in that row.
+    protected List<Zombie> GetZombieList(int row)
+    {
+        List<Zombie> zombies = new List<Zombie>();
+        if (LevelManager._instance == null) return zombies;
+        foreach (Zombie zombie in LevelManager._instance.zombieList)
+        {
+            if (zombie != null && zombie.theZombieRow == row) zombies.Add(zombie);
+        }
+        return zombies;
+    }
 }

@@ -11,6 +11,16 @@ public class LevelManager : MonoBehaviour
 
     public bool hasLose;
 
+    // EmeraldUmbrella.cs: the same manager by its other name, the ticks of the level so far, its
+    // number of rows and the zombies in it.
+    public static LevelManager _instance => Instance;
+
+    public long time;
+
+    public int row = 5;
+
+    public System.Collections.Generic.List<Zombie> zombieList = new System.Collections.Generic.List<Zombie>();
+
     public void Awake()
     {
         Instance = this;

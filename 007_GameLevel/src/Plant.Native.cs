@@ -495,6 +495,11 @@ public partial class Plant
         NativeFieldInfoPtr_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "type");
         // LegionSniperZombie.cs
         NativeFieldInfoPtr_Status = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Status");
+        // EmeraldUmbrella.cs
+        NativeFieldInfoPtr_plantData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "plantData");
+        NativeFieldInfoPtr_quality = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "quality");
+        NativeFieldInfoPtr_rightPlantInDict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "rightPlantInDict");
+        NativeFieldInfoPtr_theX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "theX");
     }
 
     public unsafe int BulletCount
@@ -1946,5 +1951,39 @@ public partial class Plant
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Status), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
+    }
+
+    // EmeraldUmbrella.cs
+    private static readonly IntPtr NativeFieldInfoPtr_plantData;
+    private static readonly IntPtr NativeFieldInfoPtr_quality;
+    private static readonly IntPtr NativeFieldInfoPtr_rightPlantInDict;
+    private static readonly IntPtr NativeFieldInfoPtr_theX;
+
+    public unsafe PlantDataManager.PlantData plantData
+    {
+        get => Il2CppObjectPool.Get<PlantDataManager.PlantData>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantData)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantData), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe QualityType quality
+    {
+        get => *(QualityType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_quality));
+        set => *(QualityType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_quality)) = value;
+    }
+
+    public unsafe bool rightPlantInDict
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rightPlantInDict));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rightPlantInDict)) = value;
+    }
+
+    public unsafe float theX
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theX));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theX)) = value;
     }
 }

@@ -230,6 +230,8 @@ public class PlantDataManager : Il2CppSystem.Object
 			PlantDataManager.PlantData.NativeFieldInfoPtr_cost = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantDataManager.PlantData>.NativeClassPtr, "cost");
 			PlantDataManager.PlantData.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlantDataManager.PlantData>.NativeClassPtr, 100672151);
 			PlantDataManager.PlantData.NativeMethodInfoPtr__ctor_Public_Void_PlantData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlantDataManager.PlantData>.NativeClassPtr, 100672152);
+			// EmeraldUmbrella.cs
+			NativeFieldInfoPtr_PlantName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantDataManager.PlantData>.NativeClassPtr, "PlantName");
 		}
 
 		public PlantData(IntPtr pointer) : base(pointer)
@@ -329,6 +331,15 @@ public class PlantDataManager : Il2CppSystem.Object
 			{
 				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlantDataManager.PlantData.NativeFieldInfoPtr_cost)) = value;
 			}
+		}
+
+		// EmeraldUmbrella.cs
+		private static readonly IntPtr NativeFieldInfoPtr_PlantName;
+
+		public unsafe PlantType PlantName
+		{
+			get => *(PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlantName));
+			set => *(PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlantName)) = value;
 		}
 	}
 

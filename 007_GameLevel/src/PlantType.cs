@@ -73,4 +73,6 @@ public enum PlantType
     MandrakeWater,
     // PetJackbox.cs
     zombie,
+    // EmeraldUmbrella.cs
+    EmeraldUmbrella,
 }

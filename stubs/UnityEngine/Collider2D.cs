@@ -11,5 +11,8 @@ namespace UnityEngine
 
         // SeaFume.cs
         public Vector2 offset { get; set; }
+
+        // EmeraldUmbrella.cs: the box it covers in the world, centred at its object plus its offset.
+        public Bounds bounds => new Bounds { center = transform.position + new Vector3(offset.x, offset.y, 0f) };
     }
 }

@@ -1,0 +1,6 @@
+public enum QualityType
+{
+    // EmeraldUmbrella.cs
+    White,
+    Gold,
+}
