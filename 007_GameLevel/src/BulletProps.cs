@@ -1,11 +1,11 @@
-using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using System;
 using UnityEngine;
 
 /// <summary>
-/// Wraps the game's native BulletProps; calls are forwarded into the game through IL2CPP.
+/// The component of a shot bullet (LegionSniperZombie.cs): what it carries, where it aims, and
+/// the call that sends it off.
 /// </summary>
 public class BulletProps : MonoBehaviour
 {
@@ -36,10 +36,10 @@ public class BulletProps : MonoBehaviour
     {
     }
 
-    public unsafe Vector3 targetPos
+    public unsafe UnityEngine.Vector2 targetPos
     {
-        get => *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetPos));
-        set => *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetPos)) = value;
+        get => *(UnityEngine.Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetPos));
+        set => *(UnityEngine.Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetPos)) = value;
     }
 
     public unsafe int damage
@@ -54,10 +54,10 @@ public class BulletProps : MonoBehaviour
         set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bulletFeature)) = value;
     }
 
-    public unsafe Vector3 Angle
+    public unsafe UnityEngine.Vector3 Angle
     {
-        get => *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Angle));
-        set => *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Angle)) = value;
+        get => *(UnityEngine.Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Angle));
+        set => *(UnityEngine.Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Angle)) = value;
     }
 
     public unsafe float range
@@ -78,6 +78,7 @@ public class BulletProps : MonoBehaviour
         set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_knockBack)) = value;
     }
 
+    // Sends the bullet off with what was set on it.
     public unsafe void ShootFly()
     {
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShootFly_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);

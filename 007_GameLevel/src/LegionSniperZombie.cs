@@ -73,9 +73,7 @@ public class LegionSniperZombie : Zombie
 	{
 	}
 
-	// What its methods use: its sniper and whether it still holds it, the turn of its aim, its
-	// row, the bullet it fires and that bullet's props, what its attacks are made of, the
-	// difficulty, the target it shoots at when no plant stands in its row, and its force.
+	// What its methods use. What its shots are like: their size, feature, range and speed.
 	public class AttElements
 	{
 		public float BulletSize = 1f;
@@ -87,33 +85,42 @@ public class LegionSniperZombie : Zombie
 		public float ShootVel;
 	}
 
+	public AttElements ZombieAttElements = new AttElements();
+
+	// Whether it still carries its sniper, and whether it eats plants.
 	public bool _hasSniper = true;
 
-	public bool _canEat = true;
+	public bool _canEat;
 
+	// The damage of its shots; 50 once the sniper breaks.
+	public int AttackForce;
+
+	// Its aim, in degrees about z; the row it walks; the difficulty its extra attack uses.
 	public float _rotZ;
 
-	public int Row => this.theZombieRow;
+	public int Row;
 
+	public int Difficulty;
+
+	// The bullet prefab it shoots, the props of the last shot, and what it shoots at when no plant
+	// stands in its row.
 	public GameObject _bullet;
 
 	public BulletProps _bulletProps;
 
-	public AttElements ZombieAttElements = new AttElements();
-
-	public int Difficulty;
-
 	public GameObject ShootTarget;
 
-	public int AttackForce;
-
-	// Puts a zombie of type T in its place on the same object, hands it to onReplaced, and
-	// removes this one.
-	public T ReplaceZombie<T>(System.Action<T> onReplaced) where T : Zombie
+	// Puts a new zombie of type T in its place on the same object, lets setUp (if any) prepare
+	// it, and removes this one.
+	public T ReplaceZombie<T>(Action<T> setUp) where T : Zombie
 	{
 		T replacement = base.gameObject.AddComponent<T>();
-		onReplaced?.Invoke(replacement);
+		setUp?.Invoke(replacement);
 		UnityEngine.Object.Destroy(this);
 		return replacement;
+	}
+
+	public LegionSniperZombie(IntPtr pointer) : base(pointer)
+	{
 	}
 }

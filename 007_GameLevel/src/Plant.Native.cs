@@ -299,6 +299,9 @@ public partial class Plant
         // CabbageBlover.cs, CabbageFume.cs
         NativeFieldInfoPtr_Mark = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Mark");
         NativeMethodInfoPtr_Shoot4_Public_Bullet_BulletType_Bullet_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Shoot4", "Bullet", "BulletType", "Bullet", "System.Boolean");
+        // CabbageBlover.cs, CabbageFume.cs
+        NativeFieldInfoPtr_Mark = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Mark");
+        NativeMethodInfoPtr_Shoot4_Public_Bullet_BulletType_Bullet_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Shoot4", "Bullet", "BulletType", "Bullet", "System.Boolean");
         // EmeraldUmbrella.cs
         NativeMethodInfoPtr_GetDamage_Public_Virtual_New_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetDamage", "System.Int32", "System.Int32", "System.Int32");
         // ThreeTorch.cs
@@ -354,6 +357,8 @@ public partial class Plant
         NativeMethodInfoPtr_IsDie_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "IsDie", "System.Boolean");
         NativeMethodInfoPtr_UpPlantHealth_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "UpPlantHealth", "System.Void", "System.Int32");
         NativeMethodInfoPtr_AddEffect_Public_Void_PlantEffectId_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "AddEffect", "System.Void", "Basalt.MyEnum.PlantEffectId", "System.Int32");
+        // ScaryPot.cs
+        NativeMethodInfoPtr_PlantCheck_Public_Void_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "PlantCheck", "System.Void", "System.Int32", "System.Int32", "System.Boolean");
         // LunarCabbage.cs
         NativeFieldInfoPtr_boardLocation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "boardLocation");
         NativeMethodInfoPtr_MakePlantBecomeLunar_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "MakePlantBecomeLunar", "System.Void");
@@ -450,6 +455,24 @@ public partial class Plant
         NativeMethodInfoPtr_GetCard_Public_Card_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetCard", "Card");
         // SuperFurnace.cs
         NativeFieldInfoPtr_plantsClamp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "plantsClamp");
+        // Solar.cs
+        NativeFieldInfoPtr_furnLoaded = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "furnLoaded");
+        // NutBlover.cs
+        NativeFieldInfoPtr_CrashCalled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "CrashCalled");
+        NativeFieldInfoPtr_Attributes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Attributes");
+        NativeFieldInfoPtr_Zombie_List = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Zombie_List");
+        NativeFieldInfoPtr_damageTypel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "damageTypel");
+        NativeFieldInfoPtr_attack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "attack");
+        NativeFieldInfoPtr_bulletType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "bulletType");
+        NativeMethodInfoPtr_GetRow_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetRow", "System.Int32");
+        NativeMethodInfoPtr_GetColumn_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetColumn", "System.Int32");
+        // UpheaverOfRarity/Invest____.cs
+        NativeFieldInfoPtr_health = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "health");
+        NativeMethodInfoPtr_IsDie_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "IsDie", "System.Boolean");
+        NativeMethodInfoPtr_UpPlantHealth_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "UpPlantHealth", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_AddEffect_Public_Void_PlantEffectId_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "AddEffect", "System.Void", "Basalt.MyEnum.PlantEffectId", "System.Int32");
+        // PetGargantuar.cs
+        NativeFieldInfoPtr_xy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "xy");
         // Lunar.cs
         NativeFieldInfoPtr_Exist = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Exist");
         // LunarCabbage.cs
@@ -493,6 +516,19 @@ public partial class Plant
         NativeMethodInfoPtr_GetEnemyLayer_Public_Static_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetEnemyLayer", "System.Int32", "System.Int32");
         // PetJackbox.cs
         NativeFieldInfoPtr_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "type");
+        // SolreZo/PuffJalapeno.cs
+        NativeFieldInfoPtr_forNextLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "forNextLevel");
+        NativeFieldInfoPtr_hash = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "hash");
+        NativeFieldInfoPtr_targetFilter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "targetFilter");
+        NativeMethodInfoPtr_StockParticle_Public_Void_String_Vector3_Int32_Single_Single_Single_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "StockParticle", "System.Void", "System.String", "Vector3", "System.Int32", "System.Single", "System.Single", "System.Single", "System.Single", "System.Single");
+        NativeMethodInfoPtr_LayingPosition_Public_Plant_UInt16_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "LayingPosition", "Plant", "System.UInt16", "System.Boolean");
+        NativeMethodInfoPtr_Hit_Public_Void_Int32_Vector3_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Hit", "System.Void", "System.Int32", "Vector3", "System.Boolean");
+        NativeMethodInfoPtr_WakeUpPlant_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "WakeUpPlant", "System.Void");
+        NativeMethodInfoPtr_SpawnBullet_Public_Bullet_Int32_Vector3_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "SpawnBullet", "Bullet", "System.Int32", "Vector3", "System.Single", "System.Boolean");
+        NativeMethodInfoPtr_InEndMode_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "InEndMode", "System.Boolean");
+        NativeMethodInfoPtr_GetMainArgs_Public_MainArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetMainArgs", "MainArgs");
+        // LegionSniperZombie.cs
+        NativeFieldInfoPtr_Status = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Status");
         // LegionSniperZombie.cs
         NativeFieldInfoPtr_Status = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "Status");
         // EmeraldUmbrella.cs
@@ -1117,7 +1153,7 @@ public partial class Plant
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    // FlyingDragon.cs, CobCannon.cs
+    // FlyingDragon.cs
     private static readonly IntPtr NativeFieldInfoPtr_column;
     private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_String_0;
 
@@ -1137,7 +1173,7 @@ public partial class Plant
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    // NutTorch.cs, NutPumpkin.cs, NuclearDoomCherry.cs (Row: also CloneMorePlantsR5/Plants/UltimateSunNut.cs)
+    // NutTorch.cs, NutPumpkin.cs, NuclearDoomCherry.cs
     static nint NativeFieldInfoPtr_Row;
 
     static nint NativeFieldInfoPtr_Plant_Group;
@@ -1474,6 +1510,19 @@ public partial class Plant
         args[0] = (IntPtr)(&arg0);
         args[1] = (IntPtr)(&arg1);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddEffect_Public_Void_PlantEffectId_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // ScaryPot.cs
+    private static readonly IntPtr NativeMethodInfoPtr_PlantCheck_Public_Void_Int32_Int32_Boolean_0;
+
+    public unsafe void PlantCheck(int column, int row, bool check)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&column);
+        args[1] = (IntPtr)(&row);
+        args[2] = (IntPtr)(&check);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlantCheck_Public_Void_Int32_Int32_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -1940,12 +1989,156 @@ public partial class Plant
         set => *(PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type)) = value;
     }
 
+    // SolreZo/PuffJalapeno.cs
+    private static readonly IntPtr NativeFieldInfoPtr_forNextLevel;
+    private static readonly IntPtr NativeFieldInfoPtr_hash;
+    private static readonly IntPtr NativeFieldInfoPtr_targetFilter;
+    private static readonly IntPtr NativeMethodInfoPtr_StockParticle_Public_Void_String_Vector3_Int32_Single_Single_Single_Single_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_LayingPosition_Public_Plant_UInt16_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Hit_Public_Void_Int32_Vector3_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WakeUpPlant_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SpawnBullet_Public_Bullet_Int32_Vector3_Single_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InEndMode_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetMainArgs_Public_MainArgs_0;
+
+    public unsafe bool forNextLevel
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_forNextLevel));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_forNextLevel)) = value;
+    }
+
+    public unsafe int hash
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hash));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hash)) = value;
+    }
+
+    public unsafe TargetFilter targetFilter
+    {
+        get => Il2CppObjectPool.Get<TargetFilter>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetFilter)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetFilter), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe void StockParticle(string arg0, Vector3 arg1, int arg2, float arg3, float arg4, float arg5, float arg6, float arg7)
+    {
+        IntPtr* args = stackalloc IntPtr[8];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        args[3] = (IntPtr)(&arg3);
+        args[4] = (IntPtr)(&arg4);
+        args[5] = (IntPtr)(&arg5);
+        args[6] = (IntPtr)(&arg6);
+        args[7] = (IntPtr)(&arg7);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StockParticle_Public_Void_String_Vector3_Int32_Single_Single_Single_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe Plant LayingPosition(ushort arg0, bool arg1)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LayingPosition_Public_Plant_UInt16_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return Il2CppObjectPool.Get<Plant>(result);
+    }
+
+    public unsafe void Hit(int arg0, Vector3 arg1, bool arg2)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hit_Public_Void_Int32_Vector3_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void WakeUpPlant()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WakeUpPlant_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe Bullet SpawnBullet(int arg0, Vector3 arg1, float arg2, bool arg3)
+    {
+        IntPtr* args = stackalloc IntPtr[4];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        args[3] = (IntPtr)(&arg3);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpawnBullet_Public_Bullet_Int32_Vector3_Single_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return Il2CppObjectPool.Get<Bullet>(result);
+    }
+
+    public unsafe bool InEndMode()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InEndMode_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public unsafe MainArgs GetMainArgs()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMainArgs_Public_MainArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return Il2CppObjectPool.Get<MainArgs>(result);
+    }
+
+    // SolreZo/PuffJalapeno.cs
+    private static readonly IntPtr NativeMethodInfoPtr_ExhibitCabinet_Public_List_1_T_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Plant"), false, "ExhibitCabinet", "System.Collections.Generic.List<T>", "System.Int32", "System.Boolean");
+    private static readonly IntPtr NativeMethodInfoPtr_IssueAndSleep_Public_Boolean_PlantIssue_Boolean_Boolean_List_1_Bullet_Func_2_Enemy_Boolean_Boolean_byref_List_1_Bullet_Boolean_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Plant"), false, "IssueAndSleep", "System.Boolean", "PlantIssue", "System.Boolean", "System.Boolean", "System.Collections.Generic.List<Bullet>", "System.Func<Enemy,System.Boolean>", "System.Boolean", "System.Collections.Generic.List<Bullet>&", "System.Boolean");
+
+    public unsafe Il2CppSystem.Collections.Generic.List<T> ExhibitCabinet<T>(int arg0, bool arg1) where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExhibitCabinet_Public_List_1_T_Int32_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<T>>(result);
+    }
+
+    // The filter is a managed delegate; the stand-in has no bridge that hands one to native code, so
+    // the native call gets none. The bullets the native side writes to its out slot come back as a list.
+    public unsafe bool IssueAndSleep(PlantIssue arg0, bool arg1, bool arg2, Il2CppSystem.Collections.Generic.List<Bullet> arg3, Func<Enemy, bool> arg4, bool arg5, out System.Collections.Generic.List<Bullet> arg6, bool arg7)
+    {
+        IntPtr issued = IntPtr.Zero;
+        IntPtr* args = stackalloc IntPtr[8];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        args[3] = IL2CPP.Il2CppObjectBaseToPtr(arg3);
+        args[4] = IntPtr.Zero;
+        args[5] = (IntPtr)(&arg5);
+        args[6] = (IntPtr)(&issued);
+        args[7] = (IntPtr)(&arg7);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IssueAndSleep_Public_Boolean_PlantIssue_Boolean_Boolean_List_1_Bullet_Func_2_Enemy_Boolean_Boolean_byref_List_1_Bullet_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        arg6 = new System.Collections.Generic.List<Bullet>();
+        Il2CppSystem.Collections.Generic.List<Bullet> native = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Bullet>>(issued);
+        if (native != null)
+        {
+            foreach (Bullet bullet in native) arg6.Add(bullet);
+        }
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
     // LegionSniperZombie.cs
     private static readonly IntPtr NativeFieldInfoPtr_Status;
 
     public unsafe PlantStatus Status
     {
-        get => Il2CppObjectPool.Get<PlantStatus>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Status)));
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Status));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<PlantStatus>(value);
+        }
         set
         {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -1986,4 +2179,5 @@ public partial class Plant
         get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theX));
         set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theX)) = value;
     }
+
 }

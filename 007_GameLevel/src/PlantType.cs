@@ -17,7 +17,10 @@ public enum PlantType
     Counter,
     Celery,
     None,
-    UltimateTallNut,
+    Hellcup,
+    Bush,
+    LeienPlant,
+    Bomb_Plant,
     // IZManager.cs
     Peashooter,
     Sunflower,
@@ -48,31 +51,35 @@ public enum PlantType
     Marigold,
     MelonPult,
     AloeVera,
-    // AutoChessCard.cs
-    Fumigelus,
-    Flytrap,
-    Pineconifer,
-    Snapcano,
-    Hellcup,
-    Bush,
-    LeienPlant,
-    Bomb_Plant,
     PeaShooter,
     SunFlower,
     Napalm,
     Starfruit,
     SuperBrains,
     UltimateMelon,
-    // ChessManager.cs
-    将军,
-    // CustomMenuPage_shooting.cs
-    Shadow_small_puff_shroom,
     Carrot,
     Coffee,
     Mandrake,
     MandrakeWater,
+    UltimateTallNut,
+    // AutoChessCard.cs
+    Fumigelus,
+    Flytrap,
+    Pineconifer,
+    Snapcano,
+    // ChessManager.cs
+    将军,
+    // CustomMenuPage_shooting.cs
+    Shadow_small_puff_shroom,
     // PetJackbox.cs
     zombie,
+    // BloomSharp/Source/Plant/CherryTorch.cs
+    Trees,
+    Torchwood,
+    RedstoneKelp,
+    RedstoneWeed,
+    BowlingHybrid,
+    Repeater,
     // EmeraldUmbrella.cs
     EmeraldUmbrella,
 }

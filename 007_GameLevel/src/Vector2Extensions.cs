@@ -1,11 +1,11 @@
 using UnityEngine;
 
 /// <summary>
-/// Arithmetic on Vector2 that Unity does not give.
+/// Vector arithmetic that LegionSniperZombie.cs uses.
 /// </summary>
 public static class Vector2Extensions
 {
-    // LegionSniperZombie.cs: the vector turned by degrees about the z axis (counter-clockwise).
+    // The vector turned by degrees about the z axis, counter-clockwise.
     public static Vector2 RotateZ(this Vector2 v, float degrees)
     {
         double a = degrees * System.Math.PI / 180.0;

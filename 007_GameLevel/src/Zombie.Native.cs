@@ -294,6 +294,19 @@ public partial class Zombie
         NativeFieldInfoPtr_headAnim = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "headAnim");
         NativeMethodInfoPtr_ChangeState_Public_Void_ZombieState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ChangeState", "System.Void", "ZombieState");
         NativeMethodInfoPtr_RemoveEffect_Public_Void_ZombieEffect_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "RemoveEffect", "System.Void", "ZombieEffect");
+        // Bullet.2.cs
+        NativeFieldInfoPtr_SlowTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "SlowTime");
+        NativeMethodInfoPtr_GetHurt_Public_Void_Single_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "GetHurt", "System.Void", "System.Single", "System.Int32");
+        // Bullet_cactus.cs
+        NativeFieldInfoPtr_curGrid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "curGrid");
+        NativeMethodInfoPtr_LeaveOldGrid_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "LeaveOldGrid", "System.Void");
+        NativeMethodInfoPtr_UpdateAgentPosition_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "UpdateAgentPosition", "System.Void");
+        NativeMethodInfoPtr_AddAttackSpeedDebuff_Public_Void_Single_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "AddAttackSpeedDebuff", "System.Void", "System.Single", "System.Single", "System.Boolean");
+        // PoisonEffect.cs, PortalEffect.cs
+        NativeFieldInfoPtr_fairAI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "fairAI");
+        NativeFieldInfoPtr_headAnim = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "headAnim");
+        NativeMethodInfoPtr_ChangeState_Public_Void_ZombieState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ChangeState", "System.Void", "ZombieState");
+        NativeMethodInfoPtr_RemoveEffect_Public_Void_ZombieEffect_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "RemoveEffect", "System.Void", "ZombieEffect");
         // LegionSniperZombie.cs
         NativeMethodInfoPtr_FirstArmorTakeDamage_Public_Virtual_New_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "FirstArmorTakeDamage", "System.Int32", "System.Int32", "System.Int32");
         NativeFieldInfoPtr_weakness = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "weakness");
@@ -331,14 +344,6 @@ public partial class Zombie
         NativeMethodInfoPtr_RemoveEffect_Public_Void_ZombieEffect_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "RemoveEffect", "System.Void", "ZombieEffect");
         // LegionSniperZombie.cs
         NativeMethodInfoPtr_FirstArmorTakeDamage_Public_Virtual_New_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "FirstArmorTakeDamage", "System.Int32", "System.Int32", "System.Int32");
-        // JumpSun.cs
-        NativeFieldInfoPtr_currentRect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "currentRect");
-        NativeMethodInfoPtr_Attack_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Attack", "System.Void", "System.Int32");
-        // IZManager.cs
-        NativeFieldInfoPtr_Hp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "Hp");
-        // FlyingDragon.cs (dead: also FrozenPear.cs, Squalour.cs, UltimatePlantern.cs)
-        NativeFieldInfoPtr_Ice = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "Ice");
-        NativeFieldInfoPtr_dead = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "dead");
         NativeFieldInfoPtr_weakness = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "weakness");
         NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "TakeDamage", "System.Void", "System.Int32", "System.Int32", "System.String");
         // UltimateJacksonTurn.cs
@@ -371,6 +376,34 @@ public partial class Zombie
         NativeMethodInfoPtr_ZombiePreview_Public_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "ZombiePreview", "GameObject");
         // Jackson_a.cs
         NativeMethodInfoPtr_CheckLose_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "CheckLose", "System.Void");
+        // Solar.cs
+        NativeFieldInfoPtr_zombieType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "zombieType");
+        NativeMethodInfoPtr_IsZombotany_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "IsZombotany", "System.Boolean");
+        NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "TakeDamage", "System.Void", "System.Int32", "System.UInt32");
+        // NutBlover.cs
+        NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_Plant_Boolean_GameObject_DamageType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "TakeDamage", "System.Void", "System.Int32", "System.Int32", "Plant", "System.Boolean", "UnityEngine.GameObject", "DamageType");
+        // JumpSun.cs
+        NativeFieldInfoPtr_currentRect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "currentRect");
+        NativeMethodInfoPtr_Attack_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "Attack", "System.Void", "System.Int32");
+        // IZManager.cs
+        NativeFieldInfoPtr_Hp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "Hp");
+        // FlyingDragon.cs
+        NativeFieldInfoPtr_Ice = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "Ice");
+        NativeFieldInfoPtr_dead = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "dead");
+        NativeFieldInfoPtr_weakness = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "weakness");
+        NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "TakeDamage", "System.Void", "System.Int32", "System.Int32", "System.String");
+        // UltimateJacksonTurn.cs
+        NativeFieldInfoPtr_direction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "direction");
+        NativeMethodInfoPtr_GenerateZombieAnimator_Public_Void_Single_Single_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "GenerateZombieAnimator", "System.Void", "System.Single", "System.Single", "System.Int32", "System.Boolean");
+        // SeaFume.cs
+        NativeFieldInfoPtr_eatable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "eatable");
+        NativeFieldInfoPtr__die = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "_die");
+        NativeFieldInfoPtr_shaderCtrl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "shaderCtrl");
+        // BloomSharp/Source/Plant/CherrySquash.cs
+        NativeMethodInfoPtr_BecomeCharred_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "BecomeCharred", "System.Void", "System.Boolean");
+        // ScaryPot.cs
+        NativeFieldInfoPtr_thePlantType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "thePlantType");
+        NativeFieldInfoPtr_endurance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "endurance");
         // Lunar.cs
         NativeFieldInfoPtr_Type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "Type");
         NativeFieldInfoPtr_healthRatio = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "healthRatio");
@@ -431,6 +464,13 @@ public partial class Zombie
         NativeFieldInfoPtr_controllConvas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "controllConvas");
         NativeFieldInfoPtr_NormalAttackAddition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "NormalAttackAddition");
         NativeMethodInfoPtr_GetNormalAttackAdditionPos_Public_Vector3_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "GetNormalAttackAdditionPos", "UnityEngine.Vector3", "System.Int32");
+        // LegionSniperZombie.cs
+        NativeFieldInfoPtr_myAnim = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "myAnim");
+        NativeFieldInfoPtr_controllConvas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "controllConvas");
+        NativeFieldInfoPtr_NormalAttackAddition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "NormalAttackAddition");
+        NativeMethodInfoPtr_GetNormalAttackAdditionPos_Public_Vector3_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "GetNormalAttackAdditionPos", "UnityEngine.Vector3", "System.Int32");
+        // BoardHealthSlider.cs
+        NativeMethodInfoPtr_SetGoner_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "SetGoner", "System.Void");
         // EmeraldUmbrella.cs
         NativeFieldInfoPtr_boxCollider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "boxCollider");
         NativeFieldInfoPtr_hp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "hp");
@@ -896,60 +936,6 @@ public partial class Zombie
         return *(int*)IL2CPP.il2cpp_object_unbox(result);
     }
 
-    // JumpSun.cs
-    private static readonly IntPtr NativeFieldInfoPtr_currentRect;
-    private static readonly IntPtr NativeMethodInfoPtr_Attack_Public_Void_Int32_0;
-
-    public unsafe Rect currentRect
-    {
-        get => *(Rect*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentRect));
-        set => *(Rect*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentRect)) = value;
-    }
-
-    public unsafe void Attack(int damage)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&damage);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Attack_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
-    // IZManager.cs
-    private static readonly IntPtr NativeFieldInfoPtr_Hp;
-
-    public unsafe float Hp
-    {
-        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hp));
-        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hp)) = value;
-    }
-
-    // FlyingDragon.cs
-    private static readonly IntPtr NativeFieldInfoPtr_Ice;
-    private static readonly IntPtr NativeFieldInfoPtr_dead;
-    private static readonly IntPtr NativeFieldInfoPtr_weakness;
-    private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_String_0;
-
-    public enum ZombieWeakType
-    {
-        FireRapidly
-    }
-
-    public unsafe bool Ice
-    {
-        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Ice));
-        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Ice)) = value;
-    }
-
-    public unsafe GameObject dead
-    {
-        get => Il2CppObjectPool.Get<GameObject>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dead)));
-        set
-        {
-            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dead), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
-
     public unsafe ZombieWeakType weakness
     {
         get => *(ZombieWeakType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weakness));
@@ -1030,6 +1016,38 @@ public partial class Zombie
         args[0] = (IntPtr)(&arg0);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BecomeCharred_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // ScaryPot.cs
+    private static readonly IntPtr NativeFieldInfoPtr_thePlantType;
+    private static readonly IntPtr NativeFieldInfoPtr_endurance;
+
+    public unsafe PlantType thePlantType
+    {
+        get
+        {
+            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thePlantType);
+            return *(PlantType*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)__offset);
+        }
+        set
+        {
+            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thePlantType);
+            *(PlantType*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)__offset) = value;
+        }
+    }
+
+    public unsafe float endurance
+    {
+        get
+        {
+            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endurance);
+            return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)__offset);
+        }
+        set
+        {
+            var __offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endurance);
+            *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)__offset) = value;
+        }
     }
 
     // LunarCabbage.cs
@@ -1146,6 +1164,56 @@ public partial class Zombie
         args[5] = IL2CPP.Il2CppObjectBaseToPtr(damageType);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_Plant_Boolean_GameObject_DamageType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // JumpSun.cs
+    private static readonly IntPtr NativeFieldInfoPtr_currentRect;
+    private static readonly IntPtr NativeMethodInfoPtr_Attack_Public_Void_Int32_0;
+
+    public unsafe Rect currentRect
+    {
+        get => *(Rect*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentRect));
+        set => *(Rect*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentRect)) = value;
+    }
+
+    public unsafe void Attack(int damage)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&damage);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Attack_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // IZManager.cs
+    private static readonly IntPtr NativeFieldInfoPtr_Hp;
+
+    public unsafe float Hp
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hp));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hp)) = value;
+    }
+
+    // FlyingDragon.cs
+    private static readonly IntPtr NativeFieldInfoPtr_Ice;
+    private static readonly IntPtr NativeFieldInfoPtr_dead;
+    private static readonly IntPtr NativeFieldInfoPtr_weakness;
+    private static readonly IntPtr NativeMethodInfoPtr_TakeDamage_Public_Void_Int32_Int32_String_0;
+
+    public enum ZombieWeakType
+    {
+        FireRapidly
+    }
+
+    public unsafe bool Ice
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Ice));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Ice)) = value;
+    }
+
+    public unsafe bool dead
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dead));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dead)) = value;
     }
 
     // Lunar.cs
@@ -1437,7 +1505,11 @@ public partial class Zombie
 
     public unsafe Animator myAnim
     {
-        get => Il2CppObjectPool.Get<Animator>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myAnim)));
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myAnim));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Animator>(value);
+        }
         set
         {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -1447,7 +1519,11 @@ public partial class Zombie
 
     public unsafe GameObject controllConvas
     {
-        get => Il2CppObjectPool.Get<GameObject>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controllConvas)));
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controllConvas));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(value);
+        }
         set
         {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -1468,6 +1544,15 @@ public partial class Zombie
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNormalAttackAdditionPos_Public_Vector3_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    // BoardHealthSlider.cs
+    private static readonly IntPtr NativeMethodInfoPtr_SetGoner_Public_Void_0;
+
+    public unsafe void SetGoner()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGoner_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     // EmeraldUmbrella.cs

@@ -16,6 +16,9 @@ public readonly struct UniTask
     // RhythmGame/RhythmGameManager.cs: completes after that many milliseconds.
     public static UniTask Delay(int millisecondsDelay) => new UniTask(Task.Delay(millisecondsDelay));
 
+    // CustomButton_enterGame.cs
+    public static UniTask Delay(TimeSpan delayTimeSpan) => new UniTask(Task.Delay(delayTimeSpan));
+
     public Awaiter GetAwaiter() => new Awaiter(task ?? Task.CompletedTask);
 
     public readonly struct Awaiter : ICriticalNotifyCompletion
@@ -38,6 +41,12 @@ public readonly struct UniTask
 
         public void UnsafeOnCompleted(Action continuation) => awaiter.UnsafeOnCompleted(continuation);
     }
+
+    // MinesweeperCell.cs: resumes at the next step of the loop. No player loop runs here, so it
+    // resumes as soon as the scheduler picks the rest up.
+    public static UniTask Yield(PlayerLoopTiming timing) => new UniTask(YieldOnce());
+
+    private static async Task YieldOnce() => await Task.Yield();
 
     // UltimatePlantern.cs (CysharpTokenHelper): no frame loop runs here, so no frames are waited
     // for and the task is already complete.

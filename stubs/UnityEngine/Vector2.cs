@@ -79,5 +79,6 @@ namespace UnityEngine
             if (distance <= maxDistanceDelta || distance == 0f) return target;
             return current + toTarget / distance * maxDistanceDelta;
         }
+    
     }
 }
