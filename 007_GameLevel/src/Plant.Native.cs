@@ -638,6 +638,11 @@ public partial class Plant
         NativeMethodInfoPtr_GetEnemyLayer_Public_Static_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetEnemyLayer", "System.Int32", "System.Int32");
         // PetJackbox.cs
         NativeFieldInfoPtr_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "type");
+        // EmeraldUmbrella.cs
+        NativeFieldInfoPtr_plantData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "plantData");
+        NativeFieldInfoPtr_quality = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "quality");
+        NativeFieldInfoPtr_rightPlantInDict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "rightPlantInDict");
+        NativeFieldInfoPtr_theX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "theX");
     }
 
     public unsafe int BulletCount
@@ -2248,5 +2253,39 @@ public partial class Plant
         }
     }
 
+
+    // EmeraldUmbrella.cs
+    private static readonly IntPtr NativeFieldInfoPtr_plantData;
+    private static readonly IntPtr NativeFieldInfoPtr_quality;
+    private static readonly IntPtr NativeFieldInfoPtr_rightPlantInDict;
+    private static readonly IntPtr NativeFieldInfoPtr_theX;
+
+    public unsafe PlantDataManager.PlantData plantData
+    {
+        get => Il2CppObjectPool.Get<PlantDataManager.PlantData>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantData)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantData), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe QualityType quality
+    {
+        get => *(QualityType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_quality));
+        set => *(QualityType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_quality)) = value;
+    }
+
+    public unsafe bool rightPlantInDict
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rightPlantInDict));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rightPlantInDict)) = value;
+    }
+
+    public unsafe float theX
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theX));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theX)) = value;
+    }
 
 }

@@ -80,4 +80,6 @@ public enum PlantType
     RedstoneWeed,
     BowlingHybrid,
     Repeater,
+    // EmeraldUmbrella.cs
+    EmeraldUmbrella,
 }
