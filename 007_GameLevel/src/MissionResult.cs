@@ -1,8 +1,6 @@
-// The result of a mission check, as the native side returns it boxed: its score, the text that
-// describes it, and its status.
-public struct MissionResult
+public enum MissionResult
 {
-    public int Score;
-    public string Description;
-    public MissionStatus Status;
+    Nothing,
+    First,
+    Second
 }
