@@ -283,11 +283,26 @@ public partial class Board : MonoBehaviour
 		// PVP.cs
 		NativeFieldInfoPtr_delayAfterRestrictions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "delayAfterRestrictions");
 		NativeFieldInfoPtr_expectedDuration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "expectedDuration");
+		// CabbageBlover.cs, CabbageFume.cs
+		Board.NativeMethodInfoPtr_GetZombieAtMarks31_Public_GameObject_Mark_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetZombieAtMarks31", "UnityEngine.GameObject", "Mark");
+		Board.NativeMethodInfoPtr_IsOcean_Public_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsOcean", "System.Boolean", "System.Int32");
+		// PVP.cs
+		NativeFieldInfoPtr_delayAfterRestrictions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "delayAfterRestrictions");
+		NativeFieldInfoPtr_expectedDuration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "expectedDuration");
 		// UpheaverOfRarity/Invest____.cs
 		NativeFieldInfoPtr_plants = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "plants");
+		// LunarCabbage.cs
+		Board.NativeFieldInfoPtr_cols = IL2CPP.GetIl2CppField(classPtr, "cols");
+		// RhythmGame/RhythmGameManager.cs
+		NativeMethodInfoPtr_InKafh_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "InKafh", "System.Void", "System.Boolean");
 		// NutItem.cs
 		NativeFieldInfoPtr_hItWin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "hItWin");
 		NativeMethodInfoPtr_HItWinEvent_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "HItWinEvent", "System.Void", "System.Int32");
+		// BloomSharp/Source/Plant/CherryTorch.cs
+		NativeMethodInfoPtr_CheckTorchwood_Public_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "CheckTorchwood", "System.Boolean", "System.Int32");
+		NativeMethodInfoPtr_SummonPlant_Public_Plant_PlantType_Pos_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "SummonPlant", "Plant", "PlantType", "BloomSharp.Framework.Pos");
+		NativeMethodInfoPtr_SummonPlant_Public_Plant_PlantType_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "SummonPlant", "Plant", "PlantType", "System.Int32", "System.Int32");
+		NativeMethodInfoPtr_CheckTangleKELP_Public_List_1_Plant_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "CheckTangleKELP", "System.Collections.Generic.List<Plant>", "System.Int32");
 		// LunarCabbage.cs
 		Board.NativeFieldInfoPtr_cols = IL2CPP.GetIl2CppField(classPtr, "cols");
 		// RhythmGame/RhythmGameManager.cs
@@ -362,6 +377,30 @@ public partial class Board : MonoBehaviour
 		}
 	}
 
+	// LunarCabbage.cs
+	private static readonly IntPtr NativeFieldInfoPtr_cols;
+
+	public unsafe int cols
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cols));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cols)) = value;
+	}
+
+	// The plants by column and row. Il2CppInterop wraps one-dimensional arrays only, so the wrapper
+	// keeps this two-dimensional one itself (the object pool hands back the same wrapper for the board).
+	public Plant[,] plantByColArray { get; set; }
+
+	// RhythmGame/RhythmGameManager.cs
+	private static readonly IntPtr NativeMethodInfoPtr_InKafh_Public_Void_Boolean_0;
+
+	public unsafe void InKafh(bool arg0)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InKafh_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	// NutItem.cs
 	private static readonly IntPtr NativeFieldInfoPtr_hItWin;
 	private static readonly IntPtr NativeMethodInfoPtr_HItWinEvent_Public_Void_Int32_0;
@@ -388,27 +427,49 @@ public partial class Board : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	// LunarCabbage.cs
-	private static readonly IntPtr NativeFieldInfoPtr_cols;
+	// BloomSharp/Source/Plant/CherryTorch.cs
+	private static readonly IntPtr NativeMethodInfoPtr_CheckTorchwood_Public_Boolean_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SummonPlant_Public_Plant_PlantType_Pos_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SummonPlant_Public_Plant_PlantType_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CheckTangleKELP_Public_List_1_Plant_Int32_0;
 
-	public unsafe int cols
-	{
-		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cols));
-		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cols)) = value;
-	}
-
-	// The plants by column and row. Il2CppInterop wraps one-dimensional arrays only, so the wrapper
-	// keeps this two-dimensional one itself (the object pool hands back the same wrapper for the board).
-	public Plant[,] plantByColArray { get; set; }
-
-	// RhythmGame/RhythmGameManager.cs
-	private static readonly IntPtr NativeMethodInfoPtr_InKafh_Public_Void_Boolean_0;
-
-	public unsafe void InKafh(bool arg0)
+	public unsafe bool CheckTorchwood(int arg0)
 	{
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = (IntPtr)(&arg0);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InKafh_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckTorchwood_Public_Boolean_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
+
+	public unsafe Plant SummonPlant(PlantType arg0, BloomSharp.Framework.Pos arg1)
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&arg0);
+		args[1] = (IntPtr)(&arg1);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SummonPlant_Public_Plant_PlantType_Pos_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return Il2CppObjectPool.Get<Plant>(result);
+	}
+
+	public unsafe Plant SummonPlant(PlantType arg0, int arg1, int arg2)
+	{
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = (IntPtr)(&arg0);
+		args[1] = (IntPtr)(&arg1);
+		args[2] = (IntPtr)(&arg2);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SummonPlant_Public_Plant_PlantType_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return Il2CppObjectPool.Get<Plant>(result);
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.List<Plant> CheckTangleKELP(int arg0)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckTangleKELP_Public_List_1_Plant_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Plant>>(result);
+	}
+
 }

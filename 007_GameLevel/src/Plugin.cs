@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Generic;
 using BepInEx.Logging;
 
 // The mod's plugin: the assets of its plants, by plant name; its log and how it names mix types
@@ -7,6 +8,7 @@ using BepInEx.Logging;
 // from the projects that reference both assemblies.
 internal static class Plugin
 {
+    // AutoChessCard.cs
     public static Dictionary<string, PlantAsset> Plants = new Dictionary<string, PlantAsset>();
 
     // PlantMixTreeManager.cs

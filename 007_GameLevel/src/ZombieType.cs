@@ -1,6 +1,5 @@
 public enum ZombieType
 {
-    Invalid,
     Dolphin,
     Catapult,
     // ChessManager.cs
@@ -12,4 +11,7 @@ public enum ZombieType
     GatlingPlant,
     Imp,
     BucketheadZombie,
+    Invalid,
+    // BoardHealthSlider.cs
+    Max,
 }

@@ -16,6 +16,9 @@ public readonly struct UniTask
     // RhythmGame/RhythmGameManager.cs: completes after that many milliseconds.
     public static UniTask Delay(int millisecondsDelay) => new UniTask(Task.Delay(millisecondsDelay));
 
+    // CustomButton_enterGame.cs
+    public static UniTask Delay(TimeSpan delayTimeSpan) => new UniTask(Task.Delay(delayTimeSpan));
+
     public Awaiter GetAwaiter() => new Awaiter(task ?? Task.CompletedTask);
 
     public readonly struct Awaiter : ICriticalNotifyCompletion
@@ -50,4 +53,14 @@ public readonly struct UniTask
     public static UniTask CompletedTask => new UniTask(Task.CompletedTask);
 
     public static UniTask DelayFrame(int delayFrameCount) => new UniTask(Task.CompletedTask);
+
+    // ConnectPortal.cs: waits for the next turn of the thread pool, which stands in for the next
+    // frame; a token already cancelled cancels at once.
+    public static YieldAwaitable Yield() => default;
+
+    public static YieldAwaitable Yield(System.Threading.CancellationToken cancellationToken)
+    {
+        cancellationToken.ThrowIfCancellationRequested();
+        return default;
+    }
 }

@@ -21,10 +21,6 @@ namespace UnityEngine
         // Bullet.2.cs: starts playing after delay seconds; nothing sounds, so it counts as playing.
         public void PlayDelayed(float delay) => isPlaying = true;
 
-        // Bullet_melon_small.cs, BloomSharp/Source/Plant/CherrySquash.cs: plays clip once beside whatever the source plays; nothing sounds here.
-        public void PlayOneShot(AudioClip clip)
-        {
-        }
         // FlyingDragon.cs
         public bool loop { get; set; }
 
@@ -39,9 +35,29 @@ namespace UnityEngine
             source.Play();
         }
 
+        // Cryptidifier/Cryptids/SquashKelp.cs
+        public float volume { get; set; } = 1f;
+
+        public static void PlayClipAtPoint(AudioClip clip, Vector3 position, float volume)
+        {
+            GameObject oneShot = new GameObject("One shot audio");
+            oneShot.transform.position = position;
+            AudioSource source = oneShot.AddComponent<AudioSource>();
+            source.clip = clip;
+            source.volume = volume;
+            source.Play();
+        }
+
         // RhythmGame/RhythmGameManager.cs: a paused source stops playing until it is unpaused.
         public void Pause() => isPlaying = false;
 
         public void UnPause() => isPlaying = true;
+
+        // FrozenPear.cs, Bullet_melon_small.cs, BloomSharp/Source/Plant/CherrySquash.cs: a clip
+        // played over whatever plays; nothing sounds here, the last one is kept.
+        private AudioClip oneShot;
+
+        public void PlayOneShot(AudioClip clip) => oneShot = clip;
+
     }
 }

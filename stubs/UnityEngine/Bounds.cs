@@ -3,6 +3,7 @@ namespace UnityEngine
 {
     public struct Bounds
     {
+        // SuperSeaShroom.cs, MinesweeperCell.cs
         public Vector3 center;
         public Vector3 size;
 

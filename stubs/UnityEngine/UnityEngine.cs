@@ -23,6 +23,8 @@ namespace UnityEngine
         public static void Destroy(Object obj)
         {
             if (obj != null) obj.destroyed = true;
+            // ConnectPortal.cs: a destroyed behaviour cancels its destroy token.
+            (obj as MonoBehaviour)?.CancelOnDestroy();
         }
 
         public string name { get; set; }
@@ -43,7 +45,7 @@ namespace UnityEngine
         // No frames pass here, so a delayed destroy marks the object at once.
         public static void Destroy(Object obj, float t) => Destroy(obj);
 
-        // CobCannon.cs, Jackson_b.cs
+        // CobCannon.cs, Jackson_b.cs, NutItem.cs
         // A copy placed at the position. The turn is not applied: the stand-in's Transform keeps Euler
         // angles only, and the callers ask for none (Quaternion.identity).
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
@@ -136,6 +138,14 @@ namespace UnityEngine
             return new Coroutine(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Coroutine>.NativeClassPtr));
         }
 
+        // ConnectPortal.cs: cancelled when this behaviour is destroyed, as Unity's is.
+        private System.Threading.CancellationTokenSource onDestroy;
+
+        public System.Threading.CancellationToken destroyCancellationToken
+            => (onDestroy ??= new System.Threading.CancellationTokenSource()).Token;
+
+        internal void CancelOnDestroy() => onDestroy?.Cancel();
+
         private static void Run(System.Collections.IEnumerator routine)
         {
             while (routine.MoveNext())
@@ -152,7 +162,7 @@ namespace UnityEngine
             method?.Invoke(this, null);
         }
 
-        // SuperJalaNut.cs, DoomTorch.cs: no frames pass here either, so the named method of the
+        // SuperJalaNut.cs, DoomTorch.cs, SolreZo/PotatoPuff.cs: no frames pass here either, so the named method of the
         // script runs at once, whatever the delay; a name it does not have runs nothing.
         public void Invoke(string methodName, float time)
         {
@@ -243,8 +253,9 @@ namespace UnityEngine
 
         public T[] GetComponentsInChildren<T>() => transform.GetComponentsInChildren<T>();
 
-        // Only the flag: nothing is shown or hidden here.
-        private bool active = true;
+        // Only the flag: nothing is shown or hidden here. UltimateSunflower.cs reads it by Unity's
+        // older public name, active.
+        public bool active { get; set; } = true;
         public void SetActive(bool value) => active = value;
         public bool activeSelf => active;
 

@@ -20,6 +20,8 @@ namespace UnityEngine
 
         public static Vector3 zero => new Vector3(0f, 0f, 0f);
         public static Vector3 one => new Vector3(1f, 1f, 1f);
+        // BloomSharp/Source/Plant/CherryTorch.cs
+        public static Vector3 up => new Vector3(0f, 1f, 0f);
 
         public float magnitude => (float)System.Math.Sqrt(x * x + y * y + z * z);
 
@@ -41,10 +43,6 @@ namespace UnityEngine
         // MagnetNut.cs
         public static Vector3 forward => new Vector3(0f, 0f, 1f);
 
-        // NutItem.cs
-        public static Vector3 down => new Vector3(0f, -1f, 0f);
-        public static Vector3 back => new Vector3(0f, 0f, -1f);
-
         // UltimatePlantern.cs: as in Unity, two vectors are equal when they differ by less than 1e-5.
         public static bool operator ==(Vector3 a, Vector3 b)
         {
@@ -57,5 +55,10 @@ namespace UnityEngine
         public override bool Equals(object other) => other is Vector3 v && x == v.x && y == v.y && z == v.z;
 
         public override int GetHashCode() => x.GetHashCode() ^ (y.GetHashCode() << 2) ^ (z.GetHashCode() >> 2);
+
+        // NutItem.cs
+        public static Vector3 down => new Vector3(0f, -1f, 0f);
+        public static Vector3 back => new Vector3(0f, 0f, -1f);
+
     }
 }

@@ -1,0 +1,6 @@
+public enum PlantState
+{
+    Sleeping,
+    Awake,
+    Normal,
+}
