@@ -43,6 +43,8 @@ public class BaseLevelStrategy : Il2CppSystem.Object
         NativeMethodInfoPtr_OnBoardStart_Public_Virtual_New_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseLevelStrategy>.NativeClassPtr, false, "OnBoardStart", "System.Void", "Board");
         // Roof3Strategy.cs
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseLevelStrategy>.NativeClassPtr, false, ".ctor", "System.Void");
+        // PoolSub3Strategy.cs, RandomChallengeStrategy.cs, UltimateChomperStrategy.cs, UltimateFumeStrategy.cs
+        NativeMethodInfoPtr_InitCard_Public_Virtual_New_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseLevelStrategy>.NativeClassPtr, false, "InitCard", "System.Void", "InitBoard");
     }
 
     public BaseLevelStrategy(IntPtr pointer) : base(pointer)
@@ -158,6 +160,19 @@ public class BaseLevelStrategy : Il2CppSystem.Object
     {
         IntPtr exc;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // PoolSub3Strategy.cs, RandomChallengeStrategy.cs, UltimateChomperStrategy.cs, UltimateFumeStrategy.cs
+    private static readonly IntPtr NativeMethodInfoPtr_InitCard_Public_Virtual_New_0;
+
+    public unsafe virtual void InitCard(InitBoard board)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(board);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitCard_Public_Virtual_New_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }
