@@ -17,6 +17,11 @@ public partial class TMP_InputField : Selectable
         // CustomMenuPage_shooting.cs (part 007)
         NativeMethodInfoPtr_get_text_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_text", "System.String");
         NativeMethodInfoPtr_set_text_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "set_text", "System.Void", "System.String");
+        // GameLevel/EventNodes/RuntimeNodeUI.cs (part 007)
+        NativeMethodInfoPtr_get_characterValidation_Public_get_CharacterValidation_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_characterValidation", "TMPro.TMP_InputField+CharacterValidation");
+        NativeMethodInfoPtr_set_characterValidation_Public_set_Void_CharacterValidation_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "set_characterValidation", "System.Void", "TMPro.TMP_InputField+CharacterValidation");
+        NativeMethodInfoPtr_get_textComponent_Public_get_TMP_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_textComponent", "TMPro.TMP_Text");
+        NativeMethodInfoPtr_get_onValueChanged_Public_get_OnChangeEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_onValueChanged", "TMPro.TMP_InputField+OnChangeEvent");
     }
 
     public TMP_InputField(IntPtr pointer) : base(pointer)
@@ -57,6 +62,71 @@ public partial class TMP_InputField : Selectable
             IntPtr exc = default;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_text_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+    }
+
+    // GameLevel/EventNodes/RuntimeNodeUI.cs (part 007)
+    private static readonly IntPtr NativeMethodInfoPtr_get_characterValidation_Public_get_CharacterValidation_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_characterValidation_Public_set_Void_CharacterValidation_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_textComponent_Public_get_TMP_Text_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_onValueChanged_Public_get_OnChangeEvent_0;
+
+    public unsafe CharacterValidation characterValidation
+    {
+        get
+        {
+            IntPtr exc = default;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_characterValidation_Public_get_CharacterValidation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(CharacterValidation*)IL2CPP.il2cpp_object_unbox(result);
+        }
+        set
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&value);
+            IntPtr exc = default;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_characterValidation_Public_set_Void_CharacterValidation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+    }
+
+    public unsafe TMP_Text textComponent
+    {
+        get
+        {
+            IntPtr exc = default;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_textComponent_Public_get_TMP_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result != IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<TMP_Text>(result) : null;
+        }
+    }
+
+    public unsafe OnChangeEvent onValueChanged
+    {
+        get
+        {
+            IntPtr exc = default;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_onValueChanged_Public_get_OnChangeEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result != IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<OnChangeEvent>(result) : null;
+        }
+    }
+
+    public enum CharacterValidation : int
+    {
+        Integer,
+        Decimal
+    }
+
+    public class OnChangeEvent : UnityEngine.Events.UnityEvent<string>
+    {
+        static OnChangeEvent()
+        {
+            Il2CppClassPointerStore<OnChangeEvent>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, "OnChangeEvent");
+        }
+
+        public OnChangeEvent(IntPtr pointer) : base(pointer)
+        {
         }
     }
 }

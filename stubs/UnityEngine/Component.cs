@@ -61,5 +61,13 @@ namespace UnityEngine
             }
             return null;
         }
+
+        // GameLevel/EventNodes/RuntimeNodeUI.cs: the first component of type T on this object or
+        // below it, depth first; default when there is none.
+        public T GetComponentInChildren<T>()
+        {
+            T[] found = GetComponentsInChildren<T>();
+            return found.Length > 0 ? found[0] : default;
+        }
     }
 }

@@ -30,5 +30,11 @@ namespace UnityEngine
         public static bool GetMouseButtonDown(int button) => MouseButtonsDown.Contains(button);
 
         public static bool GetMouseButtonUp(int button) => MouseButtonsUp.Contains(button);
+
+        // GameLevel/EventNodes/RuntimeNodeUI.cs: whether any key went down this frame, and the text
+        // typed this frame.
+        public static bool anyKeyDown => keysDown.Count > 0;
+
+        public static string inputString { get; set; } = "";
     }
 }

@@ -163,5 +163,8 @@ namespace UnityEngine
         // AutoChessMenu.cs, InitBoard.cs
         // foreach over a transform visits its children in order, as in Unity.
         public System.Collections.IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();
+
+        // GameLevel/EventNodes/RuntimeNodeUI.cs: its place among its parent's children (0 without a parent).
+        public int GetSiblingIndex() => parentTransform == null ? 0 : parentTransform.children.IndexOf(this);
     }
 }

@@ -159,6 +159,9 @@ namespace UnityEngine
             System.Reflection.MethodInfo method = GetType().GetMethod(methodName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null);
             method?.Invoke(this, null);
         }
+
+        // GameLevel/EventNodes/RuntimeNodeUI.cs: stops the coroutines started on this behaviour.
+        public void StopAllCoroutines() => coroutines.Clear();
     }
 
     public sealed class GameObject : Object
@@ -291,6 +294,9 @@ namespace UnityEngine
                 if (component is Transform t && ownTransform == null) ownTransform = t;
             }
         }
+
+        // GameLevel/EventNodes/RuntimeNodeUI.cs: the first component of type T on this object or below it.
+        public T GetComponentInChildren<T>() => transform.GetComponentInChildren<T>();
     }
 
     public sealed class Sprite : Object

@@ -8,5 +8,24 @@ namespace UnityEngine.Events
         public UnityEvent(IntPtr pointer) : base(pointer)
         {
         }
+
+        // GameLevel/EventNodes/RuntimeNodeUI.cs: listeners added at run time, called in order by Invoke.
+        public UnityEvent() : base()
+        {
+        }
+
+        private readonly System.Collections.Generic.List<Action<T0>> listeners = new();
+
+        public void AddListener(Action<T0> call) => listeners.Add(call);
+
+        public void RemoveListener(Action<T0> call) => listeners.Remove(call);
+
+        public override void RemoveAllListeners() => listeners.Clear();
+
+        public void Invoke(T0 arg0)
+        {
+            foreach (Action<T0> call in listeners.ToArray())
+                call(arg0);
+        }
     }
 }

@@ -20,4 +20,7 @@ public class TMP_Text : MaskableGraphic
     public TextAlignmentOptions alignment { get; set; }
 
     public float fontSize { get; set; } = 36f;
+
+    // GameLevel/EventNodes/RuntimeNodeUI.cs: whether the font size follows the box (TMP's default: no).
+    public bool enableAutoSizing { get; set; }
 }

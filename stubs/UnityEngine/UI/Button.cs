@@ -8,5 +8,8 @@ namespace UnityEngine.UI
         public Button(IntPtr pointer) : base(pointer)
         {
         }
+
+        // GameLevel/EventNodes/RuntimeNodeUI.cs: the event raised when it is clicked.
+        public UnityEngine.Events.UnityEvent onClick { get; set; } = new UnityEngine.Events.UnityEvent();
     }
 }

@@ -21,4 +21,7 @@ public class Graphic : UIBehaviour
     // RhythmGameEditor/NoteObject.cs, AutoChessCard.cs, UltimatePlantern.cs: the tint the graphic is
     // drawn with; Unity's default is white.
     public virtual Color color { get; set; } = Color.white;
+
+    // GameLevel/EventNodes/RuntimeNodeUI.cs: whether it takes pointer raycasts (Unity's default: yes).
+    public bool raycastTarget { get; set; } = true;
 }

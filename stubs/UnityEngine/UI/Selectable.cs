@@ -9,4 +9,7 @@ public class Selectable : UIBehaviour
     public Selectable(IntPtr pointer) : base(pointer)
     {
     }
+
+    // GameLevel/EventNodes/RuntimeNodeUI.cs: the graphic that shows its state.
+    public Graphic targetGraphic { get; set; }
 }

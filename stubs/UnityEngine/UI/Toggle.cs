@@ -8,5 +8,23 @@ namespace UnityEngine.UI
         public Toggle(IntPtr pointer) : base(pointer)
         {
         }
+
+        // GameLevel/EventNodes/RuntimeNodeUI.cs: whether it is on (setting a new state raises
+        // onValueChanged), and the event raised.
+        public UnityEngine.Events.UnityEvent<bool> onValueChanged { get; set; } = new UnityEngine.Events.UnityEvent<bool>();
+
+        private bool on;
+
+        public bool isOn
+        {
+            get => on;
+            set
+            {
+                if (on == value)
+                    return;
+                on = value;
+                onValueChanged?.Invoke(value);
+            }
+        }
     }
 }

@@ -23,6 +23,9 @@ public class EventNodeBase : Il2CppSystem.Object
         NativeMethodInfoPtr_InitializeConnections_Public_Virtual_New_Void_EventNodeGraph_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InitializeConnections", "System.Void", "GameLevel.EventNodes.EventNodeGraph");
         // GameLevel/EventNodes/EventNodes_ValueNodes.cs
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventNodeBase>.NativeClassPtr, false, ".ctor", "System.Void");
+        // GameLevel/EventNodes/RuntimeNodeUI.cs
+        NativeFieldInfoPtr_Id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventNodeBase>.NativeClassPtr, "Id");
+        NativeFieldInfoPtr_Version = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventNodeBase>.NativeClassPtr, "Version");
     }
 
     public EventNodeBase(IntPtr pointer) : base(pointer)
@@ -69,4 +72,40 @@ public class EventNodeBase : Il2CppSystem.Object
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
+
+    // GameLevel/EventNodes/RuntimeNodeUI.cs: the node's id and the version of its content (a new
+    // version is announced through OnVersionChanged), its type name, its input ports, and the
+    // element that shows it in the editor.
+    private static readonly IntPtr NativeFieldInfoPtr_Id;
+    private static readonly IntPtr NativeFieldInfoPtr_Version;
+
+    public unsafe string Id
+    {
+        get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id)));
+        set
+        {
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public unsafe int Version
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version));
+        set
+        {
+            *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version)) = value;
+            OnVersionChanged?.Invoke(value);
+        }
+    }
+
+    public event Action<int> OnVersionChanged;
+
+    public string TypeString => GetType().Name;
+
+    public Il2CppReferenceArray<PortDefinition> InputPorts => GetInputPorts();
+
+    public int InputPortsCount => InputPorts?.Length ?? 0;
+
+    public NodeVisualElement VisualElement { get; set; }
 }

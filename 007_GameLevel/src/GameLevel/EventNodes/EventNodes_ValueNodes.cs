@@ -39,6 +39,30 @@ namespace GameLevel.EventNodes
                 canInput = false
             }};
         }
+
+        // GameLevel/EventNodes/RuntimeNodeUI.cs: the value shown in the editor's field (the node's value),
+        // the parser of the field's text (text that does not parse keeps the current value), the callback
+        // the editor sets to show changes, and the two calls of an edit: a new value while typing, and
+        // the end of the edit (which shows the value through the callback).
+        public int InspectedValue
+        {
+            get => value;
+            set => this.value = value;
+        }
+
+        public System.Func<string, int> GetValueFromStringMethod => text => int.TryParse(text, out int parsed) ? parsed : InspectedValue;
+
+        public System.Action<IntValueNode> OnInspectedValueChanged;
+
+        public void SetValueWhenInputfieldValueChanged(Il2CppSystem.Object newValue)
+        {
+            InspectedValue = newValue.Unbox<int>();
+        }
+
+        public void EndInspectValue()
+        {
+            OnInspectedValueChanged?.Invoke(this);
+        }
     }
 
     /// <summary>

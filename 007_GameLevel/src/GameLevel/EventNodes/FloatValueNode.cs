@@ -165,6 +165,30 @@ namespace GameLevel.EventNodes
 
 			internal static IntPtr Pointer;
 		}
+
+		// GameLevel/EventNodes/RuntimeNodeUI.cs: the value shown in the editor's field (the node's value),
+		// the parser of the field's text (text that does not parse keeps the current value), the callback
+		// the editor sets to show changes, and the two calls of an edit: a new value while typing, and
+		// the end of the edit (which shows the value through the callback).
+		public float InspectedValue
+		{
+			get => value;
+			set => this.value = value;
+		}
+
+		public System.Func<string, float> GetValueFromStringMethod => text => float.TryParse(text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out float parsed) ? parsed : InspectedValue;
+
+		public System.Action<FloatValueNode> OnInspectedValueChanged;
+
+		public void SetValueWhenInputfieldValueChanged(Il2CppSystem.Object newValue)
+		{
+			InspectedValue = newValue.Unbox<float>();
+		}
+
+		public void EndInspectValue()
+		{
+			OnInspectedValueChanged?.Invoke(this);
+		}
 	}
 
 	/// <summary>
@@ -299,6 +323,30 @@ namespace GameLevel.EventNodes
 			}
 
 			internal static IntPtr Pointer;
+		}
+
+		// GameLevel/EventNodes/RuntimeNodeUI.cs: the value shown in the editor's field (the node's value),
+		// the parser of the field's text (text that does not parse keeps the current value), the callback
+		// the editor sets to show changes, and the two calls of an edit: a new value while typing, and
+		// the end of the edit (which shows the value through the callback).
+		public bool InspectedValue
+		{
+			get => value;
+			set => this.value = value;
+		}
+
+		public System.Func<string, bool> GetValueFromStringMethod => text => bool.TryParse(text, out bool parsed) ? parsed : InspectedValue;
+
+		public System.Action<BoolValueNode> OnInspectedValueChanged;
+
+		public void SetValueWhenInputfieldValueChanged(Il2CppSystem.Object newValue)
+		{
+			InspectedValue = newValue.Unbox<bool>();
+		}
+
+		public void EndInspectValue()
+		{
+			OnInspectedValueChanged?.Invoke(this);
 		}
 	}
 }

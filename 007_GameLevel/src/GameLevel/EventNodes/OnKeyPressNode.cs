@@ -131,5 +131,12 @@ namespace GameLevel.EventNodes
             : base(pointer)
         {
         }
+
+        // GameLevel/EventNodes/RuntimeNodeUI.cs: the key the node waits for (its targetKey field).
+        public KeyCode TargteKey
+        {
+            get => targetKey;
+            set => targetKey = value;
+        }
     }
 }

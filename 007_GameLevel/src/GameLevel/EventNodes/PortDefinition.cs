@@ -33,6 +33,8 @@ public class PortDefinition : Il2CppSystem.Object
     	NativeFieldInfoPtr_dataType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PortDefinition>.NativeClassPtr, "dataType");
     	NativeFieldInfoPtr_canExport = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PortDefinition>.NativeClassPtr, "canExport");
     	NativeFieldInfoPtr_canInput = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PortDefinition>.NativeClassPtr, "canInput");
+        // GameLevel/EventNodes/RuntimeNodeUI.cs
+        NativeFieldInfoPtr_HasConnection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PortDefinition>.NativeClassPtr, "HasConnection");
     	// GameLevel/EventNodes/EventNodes_ValueNodes.cs
     	NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortDefinition>.NativeClassPtr, false, ".ctor", "System.Void");
     }
@@ -123,5 +125,14 @@ public class PortDefinition : Il2CppSystem.Object
 	{
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	// GameLevel/EventNodes/RuntimeNodeUI.cs: whether a connection ends at this port.
+	private static readonly IntPtr NativeFieldInfoPtr_HasConnection;
+
+	public unsafe bool HasConnection
+	{
+		get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HasConnection));
+		set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HasConnection)) = value;
 	}
 }

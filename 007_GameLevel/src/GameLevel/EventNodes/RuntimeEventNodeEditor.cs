@@ -1234,6 +1234,8 @@ public class RuntimeEventNodeEditor : MonoBehaviour
 		// GameLevel/CustomMenuPage_event.cs
 		NativeFieldInfoPtr_nodeContainerRect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, "nodeContainerRect");
 		NativeMethodInfoPtr_GetHomeNodes_Public_List_1_EventNodeBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, false, "GetHomeNodes", "System.Collections.Generic.List<EventNodeBase>");
+		// GameLevel/EventNodes/RuntimeNodeUI.cs
+		NativeMethodInfoPtr_GetNodeData_Public_NodeData_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, false, "GetNodeData", "GameLevel.EventNodes.RuntimeEventNodeEditor+NodeData", "System.String");
 	}
 
 	// GameLevel/CustomMenuPage_event.cs
@@ -1255,5 +1257,43 @@ public class RuntimeEventNodeEditor : MonoBehaviour
 		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHomeNodes_Public_List_1_EventNodeBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<EventNodeBase>>(result);
+	}
+
+	// GameLevel/EventNodes/RuntimeNodeUI.cs: the editor's data on a node (null when it has none),
+	// and the context it makes node cards in.
+	private static readonly nint NativeMethodInfoPtr_GetNodeData_Public_NodeData_String_0;
+
+	public unsafe NodeData GetNodeData(string nodeId)
+	{
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(nodeId);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNodeData_Public_NodeData_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return result != 0 ? Il2CppObjectPool.Get<NodeData>(result) : null;
+	}
+
+	public NodeCreationContext DefaultContext { get; set; } = new NodeCreationContext();
+
+	public class NodeData : Il2CppSystem.Object
+	{
+		private static readonly nint NativeFieldInfoPtr_IsCollapsed;
+
+		static NodeData()
+		{
+			Il2CppClassPointerStore<NodeData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<RuntimeEventNodeEditor>.NativeClassPtr, "NodeData");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NodeData>.NativeClassPtr);
+			NativeFieldInfoPtr_IsCollapsed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NodeData>.NativeClassPtr, "IsCollapsed");
+		}
+
+		public NodeData(nint pointer)
+			: base(pointer)
+		{
+		}
+
+		public unsafe bool IsCollapsed
+		{
+			get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsCollapsed));
+			set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsCollapsed)) = value;
+		}
 	}
 }

@@ -251,4 +251,17 @@ public partial class RuntimeNodeUI : MonoBehaviour {
     public RuntimeNodeUI(IntPtr pointer)
         : base(pointer) {
     }
+
+    // RuntimeNodeUI.cs: the callbacks told when a connection starts or ends at one of this card's
+    // ports (with the card and the port), and the redraw of the card for a version of its node.
+    public Action<RuntimeNodeUI, PortUI>? OnPortConnectStart;
+
+    public Action<RuntimeNodeUI, PortUI>? OnPortConnectEnd;
+
+    private unsafe void UpdateDisplay(int version) {
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = (IntPtr)(&version);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateDisplay_Private_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
 }

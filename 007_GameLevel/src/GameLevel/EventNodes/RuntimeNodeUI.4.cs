@@ -38,9 +38,6 @@ public partial class RuntimeNodeUI : MonoBehaviour
     // Dragging state
     public bool isDragging = false;
 
-    // Connection port UI for this node
-    public Il2CppSystem.Collections.Generic.List<RuntimePortUI> ports;
-
     // Track selection for visual highlight
     public bool isSelected = false;
     /// <summary>

@@ -15,40 +15,7 @@ namespace GameLevel.EventNodes;
 [Il2CppInterop.Runtime.Attributes.Il2CppImplements(new Type[] { typeof(IBeginDragHandler), typeof(IDragHandler), typeof(IPointerClickHandler), typeof(IEndDragHandler) })]
 public partial class RuntimeNodeUI : MonoBehaviour
 {
-    [SerializeField]
-    private GameObject inputFieldPrefab;
-
-    [SerializeField]
-    private GameObject togglePrefab;
-
-    [SerializeField]
-    private GameObject dropdownPrefab;
-
-    [SerializeField]
-    private GameObject buttonPrefab;
-
-    private EventNodeBase _node;
-
-    private RectTransform rectTransform;
-
-    private TMP_InputField valueInputField;
-
-    private bool isDragging;
-
     private List<PortUI> ports = new List<PortUI>();
-
-    private bool isSelected;
-
-    [SerializeField]
-    private Outline outline;
-
-    private Vector2 thisNodeInitialPosition;
-
-    public EventNodeBase Node { get; private set; }
-
-    public RuntimeEventNodeEditor Editor { get; private set; }
-
-    public RectTransform RectTransform => rectTransform;
 
     public bool IsSelected
     {

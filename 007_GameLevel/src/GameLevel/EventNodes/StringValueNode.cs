@@ -142,4 +142,28 @@ public class StringValueNode : EventNodeBase
 			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(genericDefinition.MakeGenericMethod(typeArguments)));
 		}
 	}
+
+	// GameLevel/EventNodes/RuntimeNodeUI.cs: the value shown in the editor's field (the node's value),
+	// the parser of the field's text (text that does not parse keeps the current value), the callback
+	// the editor sets to show changes, and the two calls of an edit: a new value while typing, and
+	// the end of the edit (which shows the value through the callback).
+	public string InspectedValue
+	{
+		get => value;
+		set => this.value = value;
+	}
+
+	public System.Func<string, string> GetValueFromStringMethod => text => text;
+
+	public System.Action<StringValueNode> OnInspectedValueChanged;
+
+	public void SetValueWhenInputfieldValueChanged(Il2CppSystem.Object newValue)
+	{
+		InspectedValue = newValue.UnboxString();
+	}
+
+	public void EndInspectValue()
+	{
+		OnInspectedValueChanged?.Invoke(this);
+	}
 }
