@@ -169,6 +169,9 @@ namespace UnityEngine
             System.Reflection.MethodInfo method = GetType().GetMethod(methodName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null);
             method?.Invoke(this, null);
         }
+
+        // GameLevel/EventNodes/RuntimeNodeUI.cs: stops the coroutines started on this behaviour.
+        public void StopAllCoroutines() => coroutines.Clear();
     }
 
     public sealed class GameObject : Object
@@ -308,6 +311,9 @@ namespace UnityEngine
         {
             lock (live) return live.Find(o => !o.destroyed && o.active && o.tag == tag);
         }
+
+        // GameLevel/EventNodes/RuntimeNodeUI.cs: the first component of type T on this object or below it.
+        public T GetComponentInChildren<T>() => transform.GetComponentInChildren<T>();
     }
 
     public sealed class Sprite : Object

@@ -9,7 +9,7 @@ namespace UnityEngine.UI
         {
         }
 
-        // Roof3Strategy.cs
-        public string text { get; set; } = "";
+        // GameLevel/EventNodes/RuntimeNodeUI.cs, Roof3Strategy.cs: the text it shows.
+        public virtual string text { get; set; } = "";
     }
 }
