@@ -22,10 +22,6 @@ namespace Il2CppInterop.Runtime.InteropTypes
 
         // PvZ_Color/Plant/PotatoSquashBody.cs: this object as a T when it is one, else null.
         public T TryCast<T>() where T : Il2CppObjectBase => this as T;
-
-        // GameLevel/EventNodes/RuntimeNodeUI.cs: this object as T; a wrapper of another type gets a
-        // T wrapper over the same native object.
-        public T Cast<T>() where T : Il2CppObjectBase => this as T ?? (T)Activator.CreateInstance(typeof(T), Pointer);
     }
 }
 

@@ -173,8 +173,5 @@ namespace UnityEngine
 
         // PetGargantuar.cs: the place among its parent's children; 0 with no parent.
         public int GetSiblingIndex() => parentTransform == null ? 0 : parentTransform.children.IndexOf(this);
-
-        // GameLevel/EventNodes/RuntimeNodeUI.cs: its place among its parent's children (0 without a parent).
-        public int GetSiblingIndex() => parentTransform == null ? 0 : parentTransform.children.IndexOf(this);
     }
 }

@@ -9,18 +9,8 @@ namespace UnityEngine.Events
         {
         }
 
-        // Zuma.cs: the listeners, run in the order they were added. The project adds managed
-        // delegates (lambdas), so that is the form taken.
-        private readonly System.Collections.Generic.List<Action<T0>> listeners = new System.Collections.Generic.List<Action<T0>>();
-
-        public void AddListener(Action<T0> call) => listeners.Add(call);
-
-        public void Invoke(T0 arg)
-        {
-            foreach (Action<T0> call in listeners.ToArray()) call(arg);
-        }
-
-        // GameLevel/EventNodes/RuntimeNodeUI.cs: listeners added at run time, called in order by Invoke.
+        // Zuma.cs, GameLevel/EventNodes/RuntimeNodeUI.cs: the listeners, run in the order they were
+        // added. The project adds managed delegates (lambdas), so that is the form taken.
         public UnityEvent() : base()
         {
         }

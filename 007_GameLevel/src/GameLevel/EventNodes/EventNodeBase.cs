@@ -108,4 +108,9 @@ public class EventNodeBase : Il2CppSystem.Object
     public int InputPortsCount => InputPorts?.Length ?? 0;
 
     public NodeVisualElement VisualElement { get; set; }
+
+    // GameLevel/EventNodes/RuntimeNodeUI.cs: this node as T; a wrapper of another type gets a T
+    // wrapper over the same native object. (On the node, not on every wrapper: on a Transform,
+    // PetGargantuar's Cast<Transform>() is LINQ's.)
+    public T Cast<T>() where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase => this as T ?? (T)Activator.CreateInstance(typeof(T), Pointer);
 }
