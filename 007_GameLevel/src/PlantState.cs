@@ -3,4 +3,6 @@ public enum PlantState
     Sleeping,
     Awake,
     Normal,
+    Mix,
+    Summoning,
 }

@@ -118,4 +118,7 @@ public partial class Type
     private static readonly IntPtr NativeMethodInfoPtr_get_IsSealed_Public_Virtual_Final_New_get_Boolean_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_get_IsSpecialName_Public_Virtual_Final_New_get_Boolean_0;
+
+    // LilyPad.cs
+    public bool IsAssignableFrom(Type c) => c != null && c.handle == handle;
 }

@@ -19,5 +19,10 @@ namespace UnityEngine
         }
 
         public Shader shader { get; set; }
+
+        // LilyPad.cs: the colours set by property name.
+        private readonly System.Collections.Generic.Dictionary<string, Color> colors = new();
+
+        public void SetColor(string name, Color value) => colors[name] = value;
     }
 }

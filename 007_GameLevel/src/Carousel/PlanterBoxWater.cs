@@ -10,9 +10,29 @@ public class PlanterBoxWater : MonoBehaviour
     {
         Il2CppClassPointerStore<PlanterBoxWater>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Carousel", "PlanterBoxWater");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlanterBoxWater>.NativeClassPtr);
+        // LilyPad.cs
+        PlanterBoxWater.NativeFieldInfoPtr_buffController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlanterBoxWater>.NativeClassPtr, "buffController");
     }
 
     public PlanterBoxWater(IntPtr pointer) : base(pointer)
     {
     }
+
+    // LilyPad.cs
+    public unsafe BuffController buffController
+    {
+        get
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlanterBoxWater.NativeFieldInfoPtr_buffController);
+            IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr.ToPointer());
+            return intPtr2 == (IntPtr)0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BuffController>(intPtr2);
+        }
+        set
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlanterBoxWater.NativeFieldInfoPtr_buffController), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    private static readonly IntPtr NativeFieldInfoPtr_buffController;
 }

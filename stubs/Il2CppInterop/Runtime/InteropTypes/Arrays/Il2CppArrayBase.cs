@@ -29,4 +29,7 @@ public class Il2CppArrayBase<T> : Il2CppObjectBase, System.Collections.Generic.I
 
     public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
         => (Il2CppArrayBase<T>)Il2CppObjectPool.Get(typeof(Il2CppArrayBase<T>), pointer);
+
+    // LilyPad.cs
+    public int Count => items.Length;
 }
