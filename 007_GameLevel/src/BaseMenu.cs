@@ -431,6 +431,11 @@ public class BaseMenu : MonoBehaviour
 		NativeMethodInfoPtr_totalDebut_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMenu>.NativeClassPtr, false, "totalDebut", "System.Void", "System.String");
 		// TravelCurseMenu.cs
 		NativeMethodInfoPtr_CloseMenu_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMenu>.NativeClassPtr, false, "CloseMenu", "System.Void");
+		// CustomOnlineMenu.cs
+		NativeMethodInfoPtr_SpawnInPootonAnimation_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMenu>.NativeClassPtr, false, "SpawnInPootonAnimation", "System.Void");
+		NativeMethodInfoPtr_GetVectors_Public_String_Int32_Int32_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMenu>.NativeClassPtr, false, "GetVectors", "System.String", "System.Int32", "System.Int32", "System.Int32", "System.Int32", "System.Int32");
+		NativeMethodInfoPtr_GetTranslationTerm_Public_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMenu>.NativeClassPtr, false, "GetTranslationTerm", "System.String", "System.String");
+		NativeMethodInfoPtr_FetchDownloadedSerializedLevels_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMenu>.NativeClassPtr, false, "FetchDownloadedSerializedLevels", "System.Void");
 	}
 
 	/// <summary>
@@ -473,5 +478,62 @@ public class BaseMenu : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloseMenu_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	// CustomOnlineMenu.cs
+	private static readonly IntPtr NativeMethodInfoPtr_SpawnInPootonAnimation_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetVectors_Public_String_Int32_Int32_Int32_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetTranslationTerm_Public_String_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FetchDownloadedSerializedLevels_Public_Void_0;
+
+	public unsafe void SpawnInPootonAnimation()
+	{
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpawnInPootonAnimation_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe string GetVectors(int a, int r, int g, int b, int size)
+	{
+		IntPtr* args = stackalloc IntPtr[5];
+		*args = (nint)(&a);
+		args[1] = (nint)(&r);
+		args[2] = (nint)(&g);
+		args[3] = (nint)(&b);
+		args[4] = (nint)(&size);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVectors_Public_String_Int32_Int32_Int32_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return IL2CPP.Il2CppStringToManaged(result);
+	}
+
+	// The native lookup answers at once; the result is handed back as an already finished task.
+	public unsafe Cysharp.Threading.Tasks.UniTask<string> GetTranslationTerm(string term)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(term);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTranslationTerm_Public_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return new Cysharp.Threading.Tasks.UniTask<string>(System.Threading.Tasks.Task.FromResult(IL2CPP.Il2CppStringToManaged(result)));
+	}
+
+	// Reloads the list of downloaded levels; the native call finishes before the task is returned.
+	public unsafe Cysharp.Threading.Tasks.UniTask FetchDownloadedSerializedLevels()
+	{
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FetchDownloadedSerializedLevels_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return Cysharp.Threading.Tasks.UniTask.CompletedTask;
+	}
+
+	// Runs action once, after the given number of seconds.
+	public async void setTimeOut(Action action, float seconds)
+	{
+		await Cysharp.Threading.Tasks.UniTask.Delay(TimeSpan.FromSeconds(seconds));
+		action?.Invoke();
 	}
 }

@@ -2,4 +2,9 @@
 public static class Main
 {
     public static bool HasBeenSaved;
+
+    // CustomOnlineMenu.cs
+    public static bool DEBUG_MODE;
+
+    public static readonly BepInEx.Logging.ManualLogSource Logger = new BepInEx.Logging.ManualLogSource("Main");
 }

@@ -31,6 +31,11 @@ namespace BepInEx.Logging
 
         // PlantMixTreeManager.cs
         public void LogWarning(object data) => Console.WriteLine($"[Warning:{sourceName}] {data}");
+
+        // CustomOnlineMenu.cs
+        public void LogMessage(object data) => Console.WriteLine($"[Message:{sourceName}] {data}");
+
+        public void LogError(object data) => Console.WriteLine($"[Error  :{sourceName}] {data}");
     }
 }
 

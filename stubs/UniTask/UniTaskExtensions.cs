@@ -27,4 +27,27 @@ public static class UniTaskExtensions
         }
         resultHandler?.Invoke(result);
     }
+
+    // CustomOnlineMenu.cs: runs the task on without waiting for it; its result is dropped and an
+    // error is written out, as UniTask's unobserved-exception handling does by default.
+    public static void Forget<T>(this UniTask<T> task)
+    {
+        UniTask<T>.Awaiter awaiter = task.GetAwaiter();
+        if (awaiter.IsCompleted)
+            ForgetResult(awaiter);
+        else
+            awaiter.OnCompleted(() => ForgetResult(awaiter));
+    }
+
+    private static void ForgetResult<T>(UniTask<T>.Awaiter awaiter)
+    {
+        try
+        {
+            awaiter.GetResult();
+        }
+        catch (Exception ex)
+        {
+            Console.Error.WriteLine(ex);
+        }
+    }
 }

@@ -424,6 +424,9 @@ public class CustomLevelData : LevelData
 		NativeMethodInfoPtr_SetupEditorUI_Private_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100676532);
 		NativeMethodInfoPtr_SetupLevelEndSave_Private_Void_Board_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100676533);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100676534);
+		// CustomOnlineMenu.cs
+		NativeFieldInfoPtr_levelName = IL2CPP.GetIl2CppField(classPtr, "levelName");
+		NativeFieldInfoPtr_authorName = IL2CPP.GetIl2CppField(classPtr, "authorName");
 	}
 
 	/// <summary>
@@ -647,6 +650,39 @@ public class CustomLevelData : LevelData
 				nint fieldAddress = (nint)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_board));
 				IL2CPP.il2cpp_gc_wbarrier_set_field(self, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
+		}
+	}
+
+	// CustomOnlineMenu.cs
+	private static readonly IntPtr NativeFieldInfoPtr_levelName;
+
+	private static readonly IntPtr NativeFieldInfoPtr_authorName;
+
+	public unsafe string levelName
+	{
+		get
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levelName);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+		}
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levelName)), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
+	public unsafe string authorName
+	{
+		get
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_authorName);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+		}
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_authorName)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 }

@@ -1035,6 +1035,9 @@ namespace GameLevel
 			LevelData.NativeMethodInfoPtr_GameOver_Public_Virtual_New_Boolean_Board_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LevelData>.NativeClassPtr, 100676160);
 			// Handle for the protected native constructor used by the parameterless constructor.
 			LevelData.NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LevelData>.NativeClassPtr, 100676161);
+			// CustomOnlineMenu.cs
+			NativeFieldInfoPtr_LEVEL_DATA_FOR_CUSTOM_LEVELS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LevelData>.NativeClassPtr, "LEVEL_DATA_FOR_CUSTOM_LEVELS");
+			NativeMethodInfoPtr_Save_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LevelData>.NativeClassPtr, false, "Save", "System.Void");
 		}
 
 		/// <summary>
@@ -1150,5 +1153,31 @@ namespace GameLevel
 		private static readonly IntPtr NativeMethodInfoPtr_GameOver_Public_Virtual_New_Boolean_Board_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
+		// CustomOnlineMenu.cs
+		private static readonly IntPtr NativeFieldInfoPtr_LEVEL_DATA_FOR_CUSTOM_LEVELS;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Save_Public_Void_0;
+
+		public static unsafe LevelData LEVEL_DATA_FOR_CUSTOM_LEVELS
+		{
+			get
+			{
+				IntPtr intPtr;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LEVEL_DATA_FOR_CUSTOM_LEVELS, &intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LevelData>(intPtr);
+			}
+			set
+			{
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_LEVEL_DATA_FOR_CUSTOM_LEVELS, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe void Save()
+		{
+			IntPtr exc = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Save_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
 	}
 }
