@@ -40,5 +40,8 @@ namespace UnityEngine
         public const float Deg2Rad = (float)(System.Math.PI / 180.0);
 
         public static float Exp(float power) => (float)System.Math.Exp(power);
+
+        // IFVIronPuff.cs
+        public const float Infinity = float.PositiveInfinity;
     }
 }

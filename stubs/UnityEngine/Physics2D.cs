@@ -34,6 +34,34 @@ namespace UnityEngine
         public static Collider2D[] OverlapCircleAll(Vector2 point, float radius)
             => LiveColliders(p => (p - point).magnitude <= radius);
 
+        // IFVIronPuff.cs
+        // No physics runs here: the hit is the nearest live collider on a layer of the mask whose
+        // position lies ahead of origin along direction, within distance, and no more than half a
+        // unit off the ray; no hit gives a RaycastHit2D whose collider is null.
+        public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction, float distance, int layerMask)
+        {
+            RaycastHit2D hit = new RaycastHit2D();
+            float length = direction.magnitude;
+            if (length == 0f)
+                return hit;
+            Vector2 unit = direction / length;
+            float nearest = float.PositiveInfinity;
+            foreach (Collider2D collider in LiveColliders(p => true))
+            {
+                if ((layerMask & (1 << collider.gameObject.layer)) == 0)
+                    continue;
+                Vector2 d = (Vector2)collider.transform.position - origin;
+                float along = d.x * unit.x + d.y * unit.y;
+                float off = System.Math.Abs(d.x * unit.y - d.y * unit.x);
+                if (along >= 0f && along <= distance && off <= 0.5f && along < nearest)
+                {
+                    nearest = along;
+                    hit.collider = collider;
+                }
+            }
+            return hit;
+        }
+
         internal static Collider2D[] LiveColliders(Func<Vector2, bool> contains)
         {
             System.Collections.Generic.List<Collider2D> found = new System.Collections.Generic.List<Collider2D>();

@@ -173,5 +173,8 @@ namespace UnityEngine
 
         // PetGargantuar.cs: the place among its parent's children; 0 with no parent.
         public int GetSiblingIndex() => parentTransform == null ? 0 : parentTransform.children.IndexOf(this);
+
+        // IFVIronPuff.cs: the object's own x axis in the world.
+        public Vector3 right => rotation * new Vector3(1f, 0f, 0f);
     }
 }

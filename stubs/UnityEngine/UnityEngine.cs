@@ -314,6 +314,15 @@ namespace UnityEngine
 
         // GameLevel/EventNodes/RuntimeNodeUI.cs: the first component of type T on this object or below it.
         public T GetComponentInChildren<T>() => transform.GetComponentInChildren<T>();
+
+        // IFVIronPuff.cs: calls the method of that name with no parameters on every MonoBehaviour
+        // of the object that has one.
+        public void SendMessage(string methodName)
+        {
+            foreach (Component component in components.ToArray())
+                if (component is MonoBehaviour)
+                    component.GetType().GetMethod(methodName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null)?.Invoke(component, null);
+        }
     }
 
     public sealed class Sprite : Object

@@ -60,5 +60,19 @@ namespace UnityEngine
         public static Vector3 down => new Vector3(0f, -1f, 0f);
         public static Vector3 back => new Vector3(0f, 0f, -1f);
 
+        // IFVIronPuff.cs
+        // The angle in degrees (0 to 180) between from and to, negative when from turns to to
+        // clockwise seen along axis; 0 when either has no length.
+        public static float SignedAngle(Vector3 from, Vector3 to, Vector3 axis)
+        {
+            double lengths = System.Math.Sqrt((double)(from.x * from.x + from.y * from.y + from.z * from.z) * (to.x * to.x + to.y * to.y + to.z * to.z));
+            if (lengths < 1e-15)
+                return 0f;
+            double dot = (from.x * to.x + from.y * to.y + from.z * to.z) / lengths;
+            float angle = (float)(System.Math.Acos(System.Math.Clamp(dot, -1.0, 1.0)) * 180.0 / System.Math.PI);
+            float cx = from.y * to.z - from.z * to.y, cy = from.z * to.x - from.x * to.z, cz = from.x * to.y - from.y * to.x;
+            return axis.x * cx + axis.y * cy + axis.z * cz < 0f ? -angle : angle;
+        }
+
     }
 }
