@@ -813,4 +813,29 @@ public partial class Board
             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_huaji), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
+
+    // LotusAloes.cs
+    private static readonly IntPtr NativeFieldInfoPtr_data = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "data");
+    private static readonly IntPtr NativeFieldInfoPtr_mainCanvas = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "mainCanvas");
+
+    public static unsafe Board data
+    {
+        get
+        {
+            IntPtr value;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_data, &value);
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Board>(value);
+        }
+        set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_data, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
+
+    public unsafe UnityEngine.GameObject mainCanvas
+    {
+        get => Il2CppObjectPool.Get<UnityEngine.GameObject>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mainCanvas)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mainCanvas), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
 }

@@ -23,4 +23,10 @@ public static class Extensions
         }
         return items.Take(count);
     }
+
+    // LotusAloes.cs: the sum, for counts such as hp.
+    public static int Plus(this int value, int amount)
+    {
+        return value + amount;
+    }
 }

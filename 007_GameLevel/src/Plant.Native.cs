@@ -643,6 +643,35 @@ public partial class Plant
         NativeFieldInfoPtr_quality = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "quality");
         NativeFieldInfoPtr_rightPlantInDict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "rightPlantInDict");
         NativeFieldInfoPtr_theX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "theX");
+        // LotusAloes.cs
+        NativeFieldInfoPtr_myName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "myName");
+        NativeFieldInfoPtr_attackWaitTimeHalf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "attackWaitTimeHalf");
+        NativeFieldInfoPtr_attackWaitTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "attackWaitTime");
+        NativeFieldInfoPtr_canEat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "canEat");
+        NativeFieldInfoPtr_locker = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "locker");
+        NativeFieldInfoPtr_hurtType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "hurtType");
+        NativeFieldInfoPtr_hp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "hp");
+        NativeFieldInfoPtr_curState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "curState");
+        NativeFieldInfoPtr_placePositionY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "placePositionY");
+        NativeFieldInfoPtr_normalizedOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "normalizedOffset");
+        NativeFieldInfoPtr_audioLower = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "audioLower");
+        NativeFieldInfoPtr_idleShootTrigger = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "idleShootTrigger");
+        NativeFieldInfoPtr_idleShootTrigger2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "idleShootTrigger2");
+        NativeFieldInfoPtr_blovedPlantTypes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "blovedPlantTypes");
+        NativeFieldInfoPtr_texts = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "texts");
+        NativeFieldInfoPtr_col = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "col");
+        NativeFieldInfoPtr_plantsInFire = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "plantsInFire");
+        NativeFieldInfoPtr_furthestZombie = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "furthestZombie");
+        NativeFieldInfoPtr_myAudio = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "myAudio");
+        NativeFieldInfoPtr_myAudios = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "myAudios");
+        NativeFieldInfoPtr_displayTextArgs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "displayTextArgs");
+        NativeFieldInfoPtr_hpText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "hpText");
+        NativeFieldInfoPtr_buffController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "buffController");
+        NativeMethodInfoPtr_SetDisplayTexts_Public_Void_String_String_Func_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "SetDisplayTexts", "System.Void", "System.String", "System.String", "System.Func<System.Boolean>");
+        NativeMethodInfoPtr_SetState_Public_Void_PlantState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "SetState", "System.Void", "PlantState");
+        NativeMethodInfoPtr_GetInteger_Public_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetInteger", "System.Int32", "System.String");
+        NativeMethodInfoPtr_Attack_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Attack", "System.Void");
+        NativeMethodInfoPtr_SpawnExplode_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "SpawnExplode", "System.Void");
     }
 
     public unsafe int BulletCount
@@ -2288,4 +2317,327 @@ public partial class Plant
         set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theX)) = value;
     }
 
+    // LotusAloes.cs
+    private static readonly IntPtr NativeFieldInfoPtr_myName;
+    private static readonly IntPtr NativeFieldInfoPtr_attackWaitTimeHalf;
+    private static readonly IntPtr NativeFieldInfoPtr_attackWaitTime;
+    private static readonly IntPtr NativeFieldInfoPtr_canEat;
+    private static readonly IntPtr NativeFieldInfoPtr_locker;
+    private static readonly IntPtr NativeFieldInfoPtr_hurtType;
+    private static readonly IntPtr NativeFieldInfoPtr_hp;
+    private static readonly IntPtr NativeFieldInfoPtr_curState;
+    private static readonly IntPtr NativeFieldInfoPtr_placePositionY;
+    private static readonly IntPtr NativeFieldInfoPtr_normalizedOffset;
+    private static readonly IntPtr NativeFieldInfoPtr_audioLower;
+    private static readonly IntPtr NativeFieldInfoPtr_idleShootTrigger;
+    private static readonly IntPtr NativeFieldInfoPtr_idleShootTrigger2;
+    private static readonly IntPtr NativeFieldInfoPtr_blovedPlantTypes;
+    private static readonly IntPtr NativeFieldInfoPtr_texts;
+    private static readonly IntPtr NativeFieldInfoPtr_col;
+    private static readonly IntPtr NativeFieldInfoPtr_plantsInFire;
+    private static readonly IntPtr NativeFieldInfoPtr_furthestZombie;
+    private static readonly IntPtr NativeFieldInfoPtr_myAudio;
+    private static readonly IntPtr NativeFieldInfoPtr_myAudios;
+    private static readonly IntPtr NativeFieldInfoPtr_displayTextArgs;
+    private static readonly IntPtr NativeFieldInfoPtr_hpText;
+    private static readonly IntPtr NativeFieldInfoPtr_buffController;
+    private static readonly IntPtr NativeMethodInfoPtr_SetDisplayTexts_Public_Void_String_String_Func_1_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetState_Public_Void_PlantState_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetInteger_Public_Int32_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Attack_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SpawnExplode_Public_Void_0;
+
+    public unsafe PlantType myName
+    {
+        get => *(PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myName));
+        set => *(PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myName)) = value;
+    }
+
+    public unsafe float attackWaitTimeHalf
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackWaitTimeHalf));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackWaitTimeHalf)) = value;
+    }
+
+    public unsafe float attackWaitTime
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackWaitTime));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackWaitTime)) = value;
+    }
+
+    public unsafe bool canEat
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canEat));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canEat)) = value;
+    }
+
+    public unsafe bool locker
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_locker));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_locker)) = value;
+    }
+
+    public unsafe HurtType hurtType
+    {
+        get => *(HurtType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hurtType));
+        set => *(HurtType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hurtType)) = value;
+    }
+
+    public unsafe int hp
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hp));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hp)) = value;
+    }
+
+    public unsafe PlantState curState
+    {
+        get => *(PlantState*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curState));
+        set => *(PlantState*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curState)) = value;
+    }
+
+    public unsafe Vector2 placePositionY
+    {
+        get => *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_placePositionY));
+        set => *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_placePositionY)) = value;
+    }
+
+    public unsafe float normalizedOffset
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_normalizedOffset));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_normalizedOffset)) = value;
+    }
+
+    public unsafe float audioLower
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioLower));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioLower)) = value;
+    }
+
+    public unsafe string idleShootTrigger
+    {
+        get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_idleShootTrigger)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_idleShootTrigger), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public unsafe string idleShootTrigger2
+    {
+        get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_idleShootTrigger2)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_idleShootTrigger2), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public unsafe Il2CppStringArray blovedPlantTypes
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_blovedPlantTypes));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStringArray>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_blovedPlantTypes), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.List<TMPro.TextMeshPro> texts
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_texts));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<TMPro.TextMeshPro>>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_texts), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppReferenceArray<Collider2D> col
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_col));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Collider2D>>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_col), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.List<Plant> plantsInFire
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantsInFire));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Plant>>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantsInFire), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Zombie furthestZombie
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_furthestZombie));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Zombie>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_furthestZombie), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe AudioClip myAudio
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myAudio));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<AudioClip>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myAudio), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppReferenceArray<AudioClip> myAudios
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myAudios));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<AudioClip>>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myAudios), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.List<Plant.DisplayTextArg> displayTextArgs
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_displayTextArgs));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Plant.DisplayTextArg>>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_displayTextArgs), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe TMPro.TextMeshPro hpText
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hpText));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<TMPro.TextMeshPro>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hpText), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe GameObject buffController
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buffController));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(value);
+        }
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buffController), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    // The condition is a managed delegate; the stand-in has no bridge that hands one to native code, so
+    // the native call gets none.
+    public unsafe void SetDisplayTexts(string arg0, string arg1, Func<bool> arg2)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(arg0);
+        args[1] = IL2CPP.ManagedStringToIl2Cpp(arg1);
+        args[2] = IntPtr.Zero;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDisplayTexts_Public_Void_String_String_Func_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void SetState(PlantState plantState0)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&plantState0);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetState_Public_Void_PlantState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe int GetInteger(string arg0)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(arg0);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInteger_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public unsafe void Attack()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Attack_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void SpawnExplode()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpawnExplode_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public enum Type0
+    {
+        hp,
+    }
+
+    public class DisplayTextArg : Il2CppSystem.Object
+    {
+        private static readonly IntPtr NativeFieldInfoPtr_type;
+
+        static DisplayTextArg()
+        {
+            Il2CppClassPointerStore<DisplayTextArg>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Plant>.NativeClassPtr, "DisplayTextArg");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DisplayTextArg>.NativeClassPtr);
+            NativeFieldInfoPtr_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DisplayTextArg>.NativeClassPtr, "type");
+        }
+
+        public DisplayTextArg(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public unsafe Type0 type
+        {
+            get => *(Type0*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
+            set => *(Type0*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type)) = value;
+        }
+    }
 }

@@ -3,4 +3,8 @@ public enum PlantState
     Sleeping,
     Awake,
     Normal,
+    // LotusAloes.cs
+    Planted,
+    Wait,
+    Idle,
 }

@@ -82,4 +82,6 @@ public enum PlantType
     Repeater,
     // EmeraldUmbrella.cs
     EmeraldUmbrella,
+    // LotusAloes.cs
+    LotusAloes,
 }

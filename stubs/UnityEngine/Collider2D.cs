@@ -14,5 +14,8 @@ namespace UnityEngine
 
         // EmeraldUmbrella.cs: the box it covers in the world, centred at its object plus its offset.
         public Bounds bounds => new Bounds { center = transform.position + new Vector3(offset.x, offset.y, 0f) };
+
+        // LotusAloes.cs: whether it only reports overlaps instead of blocking.
+        public bool isTrigger { get; set; }
     }
 }

@@ -34,6 +34,27 @@ namespace UnityEngine
         public static Collider2D[] OverlapCircleAll(Vector2 point, float radius)
             => LiveColliders(p => (p - point).magnitude <= radius);
 
+        // LotusAloes.cs
+        // The live colliders that the box (centre origin, size, turned by angle degrees) meets as it
+        // moves distance units along direction; one hit each, nearest first.
+        public static RaycastHit2D[] BoxCastAll(Vector2 origin, Vector2 size, float angle, Vector2 direction, float distance)
+        {
+            double a = -angle * System.Math.PI / 180.0;
+            float c = (float)System.Math.Cos(a), s = (float)System.Math.Sin(a);
+            float length = direction.magnitude;
+            Vector2 d = length > 0f ? new Vector2(direction.x / length, direction.y / length) : new Vector2(0f, 0f);
+            Func<Vector2, float> along = p => System.Math.Max(0f, System.Math.Min(distance, (p.x - origin.x) * d.x + (p.y - origin.y) * d.y));
+            Collider2D[] found = LiveColliders(p =>
+            {
+                float t = along(p);
+                float dx = p.x - (origin.x + d.x * t), dy = p.y - (origin.y + d.y * t);
+                float lx = dx * c - dy * s, ly = dx * s + dy * c;
+                return System.Math.Abs(lx) <= size.x / 2f && System.Math.Abs(ly) <= size.y / 2f;
+            });
+            Array.Sort(found, (x, y) => along(x.transform.position).CompareTo(along(y.transform.position)));
+            return Array.ConvertAll(found, collider => new RaycastHit2D { collider = collider });
+        }
+
         internal static Collider2D[] LiveColliders(Func<Vector2, bool> contains)
         {
             System.Collections.Generic.List<Collider2D> found = new System.Collections.Generic.List<Collider2D>();

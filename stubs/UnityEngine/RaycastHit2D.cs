@@ -3,5 +3,14 @@ namespace UnityEngine
 {
     public struct RaycastHit2D
     {
+        // LotusAloes.cs: the collider that was hit, kept as its object pointer so the struct stays
+        // plain data.
+        private System.IntPtr m_Collider;
+
+        public Collider2D collider
+        {
+            get => m_Collider == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Collider2D>(m_Collider);
+            set => m_Collider = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+        }
     }
 }

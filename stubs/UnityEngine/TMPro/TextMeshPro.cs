@@ -13,4 +13,8 @@ public class TextMeshPro : TMP_Text
     public int sortingOrder { get; set; }
 
     public string sortingLayerName { get; set; } = "Default";
+
+    // LotusAloes.cs: a text object given where its text is kept stands for that object's TextMeshPro.
+    public static implicit operator TextMeshPro(UnityEngine.GameObject gameObject)
+        => gameObject ? gameObject.GetComponent<TextMeshPro>() : null;
 }

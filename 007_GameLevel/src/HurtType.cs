@@ -1,0 +1,5 @@
+public enum HurtType
+{
+    // LotusAloes.cs
+    WholePlantX,
+}
