@@ -5,4 +5,8 @@ public enum PlantState
     Normal,
     Mix,
     Summoning,
+    // LotusAloes.cs
+    Planted,
+    Wait,
+    Idle,
 }
