@@ -3,7 +3,7 @@ namespace UnityEngine
 {
     public struct RaycastHit2D
     {
-        // IFVIronPuff.cs
+        // IFVIronPuff.cs, LotusAloes.cs
         // Kept as the collider's pointer, as Unity's struct does, so that it stays a plain value.
         private System.IntPtr m_Collider;
 
@@ -15,14 +15,5 @@ namespace UnityEngine
         }
 
         public Transform transform => collider == null ? null : collider.transform;
-        // LotusAloes.cs: the collider that was hit, kept as its object pointer so the struct stays
-        // plain data.
-        private System.IntPtr m_Collider;
-
-        public Collider2D collider
-        {
-            get => m_Collider == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Collider2D>(m_Collider);
-            set => m_Collider = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-        }
     }
 }
