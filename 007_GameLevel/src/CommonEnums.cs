@@ -445,6 +445,9 @@ public enum CardLevel
     Purple,
     Gold,
     Red,
+    Base,
+    Level2,
+    Level3,
 }
 
 public enum CherryBombType

@@ -84,4 +84,6 @@ public enum PlantType
     EmeraldUmbrella,
     // LotusAloes.cs
     LotusAloes,
+    // TreasureCard.cs
+    Watermelonpult,
 }

@@ -16,6 +16,8 @@ public class SpawnPool : MonoBehaviour
 		Il2CppClassPointerStore<SpawnPool>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SpawnPool");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SpawnPool>.NativeClassPtr);
 		NativeMethodInfoPtr_Spawn_Public_Transform_String_Vector3_Quaternion_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpawnPool>.NativeClassPtr, false, "Spawn", "UnityEngine.Transform", "System.String", "UnityEngine.Vector3", "UnityEngine.Quaternion", "UnityEngine.Transform");
+		// TreasureCard.cs
+		NativeMethodInfoPtr_Despawn_Public_Void_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpawnPool>.NativeClassPtr, false, "Despawn", "System.Void", "UnityEngine.Transform");
 	}
 
 	public SpawnPool(IntPtr pointer) : base(pointer)
@@ -32,5 +34,16 @@ public class SpawnPool : MonoBehaviour
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Spawn_Public_Transform_String_Vector3_Quaternion_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Transform>(result);
+	}
+
+	// TreasureCard.cs
+	private static readonly IntPtr NativeMethodInfoPtr_Despawn_Public_Void_Transform_0;
+
+	public unsafe void Despawn(Transform instance)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(instance);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Despawn_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

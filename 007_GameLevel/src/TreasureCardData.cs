@@ -15,6 +15,8 @@ public class TreasureCardData : Il2CppSystem.Object
         NativeFieldInfoPtr_width = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TreasureCardData>.NativeClassPtr, "width");
         NativeFieldInfoPtr_height = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TreasureCardData>.NativeClassPtr, "height");
         NativeFieldInfoPtr_price = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TreasureCardData>.NativeClassPtr, "price");
+        // TreasureCard.cs
+        NativeFieldInfoPtr_isTimeGift = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TreasureCardData>.NativeClassPtr, "isTimeGift");
     }
 
     public TreasureCardData(IntPtr pointer) : base(pointer)
@@ -74,5 +76,14 @@ public class TreasureCardData : Il2CppSystem.Object
     {
         get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_price));
         set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_price)) = value;
+    }
+
+    // TreasureCard.cs
+    private static readonly IntPtr NativeFieldInfoPtr_isTimeGift;
+
+    public unsafe bool isTimeGift
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isTimeGift));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isTimeGift)) = value;
     }
 }

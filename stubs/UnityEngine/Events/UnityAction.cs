@@ -8,5 +8,15 @@ namespace UnityEngine.Events
         public UnityAction(IntPtr pointer) : base(pointer)
         {
         }
+
+        // TreasureCard.cs: an action made from a managed method, run by Invoke.
+        private readonly Action method;
+
+        public UnityAction(Action method) : base(IntPtr.Zero)
+        {
+            this.method = method;
+        }
+
+        public void Invoke() => method?.Invoke();
     }
 }

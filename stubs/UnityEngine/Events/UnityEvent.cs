@@ -27,4 +27,7 @@ public class UnityEvent : UnityEventBase
         foreach (Action call in listeners.ToArray())
             call();
     }
+
+    // TreasureCard.cs: a UnityAction listener, run through its Invoke.
+    public void AddListener(UnityAction call) => listeners.Add(call.Invoke);
 }

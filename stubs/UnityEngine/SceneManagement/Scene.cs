@@ -5,5 +5,8 @@ namespace UnityEngine.SceneManagement
     {
         // LoseMenuBtn.cs
         public string name { get; set; }
+
+        // TreasureCard.cs: the scene's index in the build settings.
+        public int buildIndex { get; set; }
     }
 }

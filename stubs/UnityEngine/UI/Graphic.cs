@@ -24,4 +24,7 @@ public class Graphic : UIBehaviour
 
     // GameLevel/EventNodes/RuntimeNodeUI.cs: whether it takes pointer raycasts (Unity's default: yes).
     public bool raycastTarget { get; set; } = true;
+
+    // TreasureCard.cs: the RectTransform the graphic is laid out by.
+    public RectTransform rectTransform => GetComponent<RectTransform>();
 }
