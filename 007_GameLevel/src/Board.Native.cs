@@ -838,4 +838,37 @@ public partial class Board
             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mainCanvas), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
+
+    // ShootingManager.cs
+    private static readonly IntPtr NativeFieldInfoPtr_Won = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "Won");
+    private static readonly IntPtr NativeFieldInfoPtr_lastSuperman = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "lastSuperman");
+    private static readonly IntPtr NativeFieldInfoPtr_totalPlayTime = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "totalPlayTime");
+    private static readonly IntPtr NativeFieldInfoPtr_Level = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Board"), "Level");
+
+    public unsafe bool Won
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Won));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Won)) = value;
+    }
+
+    public unsafe bool lastSuperman
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastSuperman));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastSuperman)) = value;
+    }
+
+    public unsafe float totalPlayTime
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_totalPlayTime));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_totalPlayTime)) = value;
+    }
+
+    public unsafe int Level
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Level));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Level)) = value;
+    }
+
+    // The mod's zombie groups on this board (managed: ZombieGroup is the mod's own class).
+    public System.Collections.Generic.List<ZombieGroup> ZombieGroups { get; } = new System.Collections.Generic.List<ZombieGroup>();
 }

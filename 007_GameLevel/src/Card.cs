@@ -45,6 +45,8 @@ public class Card : global::UnityEngine.MonoBehaviour
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Card>.NativeClassPtr, 100665416);
 		// StarRelicAndCard/DroppedCard.cs
 		NativeMethodInfoPtr_DrawPlayCard_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Card>.NativeClassPtr, false, "DrawPlayCard", "System.Void");
+		// ShootingManager.cs
+		NativeMethodInfoPtr_Configure_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Card>.NativeClassPtr, false, "Configure", "System.Void", "System.Int32");
 	}
 
 	/// <summary>
@@ -75,6 +77,17 @@ public class Card : global::UnityEngine.MonoBehaviour
 	public unsafe void DrawPlayCard()
 	{
 		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawPlayCard_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	// ShootingManager.cs
+	private static readonly nint NativeMethodInfoPtr_Configure_Public_Void_Int32_0;
+
+	public unsafe void Configure(int num)
+	{
+		void** args = stackalloc void*[1];
+		args[0] = &num;
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Configure_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -537,6 +537,9 @@ public unsafe class CardUI : MonoBehaviour
         NativeFieldInfoPtr_card = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardUI>.NativeClassPtr, "card");
         NativeFieldInfoPtr_owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardUI>.NativeClassPtr, "owner");
         NativeMethodInfoPtr_UnhoverCard_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardUI>.NativeClassPtr, false, "UnhoverCard", "System.Void");
+        // ShootingManager.cs
+        NativeFieldInfoPtr_IsFree = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CardUI>.NativeClassPtr, "IsFree");
+        NativeMethodInfoPtr_ConsumeOnce_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CardUI>.NativeClassPtr, false, "ConsumeOnce", "System.Void");
     }
 
     /// <summary>
@@ -590,6 +593,22 @@ public unsafe class CardUI : MonoBehaviour
     public unsafe void UnhoverCard()
     {
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnhoverCard_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    // ShootingManager.cs
+    private static readonly IntPtr NativeFieldInfoPtr_IsFree;
+    private static readonly IntPtr NativeMethodInfoPtr_ConsumeOnce_Public_Void_0;
+
+    public unsafe bool IsFree
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsFree));
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsFree)) = value;
+    }
+
+    public unsafe void ConsumeOnce()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConsumeOnce_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -43,4 +43,29 @@ public class ConfigManager
 			return JsonSerializer.Deserialize<T>(json, new JsonSerializerOptions { IncludeFields = true });
 		}
 	}
+
+	// ShootingManager.cs
+	public static LiveSettings LiveConfig = new LiveSettings();
+
+	public static PatchSettings PatchConfig = new PatchSettings();
+
+	public static int TheGameMode;
+
+	/// <summary>
+	/// The live settings: the language text is shown in.
+	/// </summary>
+	public class LiveSettings
+	{
+		public bool UseSimplifiedChinese;
+	}
+
+	/// <summary>
+	/// The patch settings: the reward a won level gives and the loss count that divides it.
+	/// </summary>
+	public class PatchSettings
+	{
+		public RewardType LootType;
+
+		public int Losses = 1;
+	}
 }

@@ -28,6 +28,8 @@ public class EffectManager : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(classPtr);
 		NativeMethodInfoPtr_SetEffect_Public_Static_Boolean_Zombie_EffectType_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663303);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663304);
+		// ShootingManager.cs
+		NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(classPtr, "Instance");
 	}
 
 	/// <summary>
@@ -35,5 +37,31 @@ public class EffectManager : Il2CppSystem.Object
 	/// </summary>
 	public EffectManager(nint pointer) : base(pointer)
 	{
+	}
+
+	// ShootingManager.cs
+	private static readonly nint NativeFieldInfoPtr_Instance;
+
+	public static unsafe EffectManager Instance
+	{
+		get
+		{
+			nint intPtr;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &intPtr);
+			return (intPtr == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<EffectManager>(intPtr);
+		}
+		set { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); }
+	}
+
+	// Bursts shown so far; a Burst is the mod's own (managed) text, so it is kept here and logged.
+	public readonly System.Collections.Generic.List<global::Burst> Bursts = new System.Collections.Generic.List<global::Burst>();
+
+	public void Burst(global::Burst burst, bool show)
+	{
+		Bursts.Add(burst);
+		if (show)
+		{
+			UnityEngine.Debug.Log(burst.Message);
+		}
 	}
 }

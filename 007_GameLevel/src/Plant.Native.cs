@@ -672,6 +672,8 @@ public partial class Plant
         NativeMethodInfoPtr_GetInteger_Public_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetInteger", "System.Int32", "System.String");
         NativeMethodInfoPtr_Attack_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Attack", "System.Void");
         NativeMethodInfoPtr_SpawnExplode_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "SpawnExplode", "System.Void");
+        // ShootingManager.cs
+        NativeMethodInfoPtr_Upgrade_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "Upgrade", "System.Void");
     }
 
     public unsafe int BulletCount

@@ -617,4 +617,13 @@ public partial class Plant : Entity
     }
 
     #endregion
+
+    // ShootingManager.cs
+    static nint NativeMethodInfoPtr_Upgrade_Public_Void_0;
+
+    public unsafe void Upgrade()
+    {
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Upgrade_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        if (exc != IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
+    }
 }

@@ -12,4 +12,14 @@ public class ShootingBuff : Il2CppSystem.Object
     public ShootingBuff(IntPtr pointer) : base(pointer)
     {
     }
+
+    // ShootingManager.cs: what the buff gives (the mod's own, managed).
+    public class BuffEffect
+    {
+        public ShootingEffect Type;
+
+        public PlantType PlantType;
+    }
+
+    public BuffEffect Effect { get; set; } = new BuffEffect();
 }

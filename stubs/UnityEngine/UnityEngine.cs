@@ -172,6 +172,9 @@ namespace UnityEngine
 
         // GameLevel/EventNodes/RuntimeNodeUI.cs: stops the coroutines started on this behaviour.
         public void StopAllCoroutines() => coroutines.Clear();
+
+        // 007 ShootingManager.cs: writes message to the log, as Debug.Log.
+        public static void print(object message) => Debug.Log(message);
     }
 
     public sealed class GameObject : Object

@@ -1,0 +1,4 @@
+public enum ShootingEffect
+{
+	FreePlant
+}
