@@ -5,7 +5,7 @@ using UnityEngine;
 
 /// <summary>
 /// Managed wrapper over the game's native AchievementManager, as TreasureCard calls it: adds
-/// progress to an achievement.
+/// progress to an achievement; ShootingManager takes its slot machine item.
 /// </summary>
 public class AchievementManager : MonoBehaviour
 {
@@ -42,4 +42,7 @@ public class AchievementManager : MonoBehaviour
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAchievementProgress_Public_Void_AchievementType_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
+
+	// ShootingManager.cs: the slot machine item of the achievements.
+	public static SlotMachine ItemInstance = new SlotMachine();
 }
