@@ -436,6 +436,8 @@ public class BaseMenu : MonoBehaviour
 		NativeMethodInfoPtr_GetVectors_Public_String_Int32_Int32_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMenu>.NativeClassPtr, false, "GetVectors", "System.String", "System.Int32", "System.Int32", "System.Int32", "System.Int32", "System.Int32");
 		NativeMethodInfoPtr_GetTranslationTerm_Public_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMenu>.NativeClassPtr, false, "GetTranslationTerm", "System.String", "System.String");
 		NativeMethodInfoPtr_FetchDownloadedSerializedLevels_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMenu>.NativeClassPtr, false, "FetchDownloadedSerializedLevels", "System.Void");
+		// ModularizationUI.cs
+		NativeFieldInfoPtr_btns = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseMenu>.NativeClassPtr, "btns");
 	}
 
 	/// <summary>
@@ -536,4 +538,24 @@ public class BaseMenu : MonoBehaviour
 		await Cysharp.Threading.Tasks.UniTask.Delay(TimeSpan.FromSeconds(seconds));
 		action?.Invoke();
 	}
+
+	// ModularizationUI.cs
+	private static readonly IntPtr NativeFieldInfoPtr_btns;
+
+	public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<MenuButton> btns
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BaseMenu.NativeFieldInfoPtr_btns));
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<MenuButton>>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(BaseMenu.NativeFieldInfoPtr_btns)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	// The template plants other plants are built from; kept on the managed side.
+	public TemplateConfig TemplateConfig { get; set; } = new TemplateConfig();
 }

@@ -8,5 +8,8 @@ namespace SimpleFileBrowser
         public FileBrowser(IntPtr pointer) : base(pointer)
         {
         }
+
+        // ModularizationUI.cs: the paths picked in the browser; none until something is picked.
+        public static string[] Result { get; set; } = Array.Empty<string>();
     }
 }

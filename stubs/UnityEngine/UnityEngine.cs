@@ -330,6 +330,16 @@ namespace UnityEngine
         public Sprite(IntPtr pointer) : base(pointer)
         {
         }
+
+        // ModularizationUI.cs: a sprite over part of a texture, pivot given as a fraction of that part.
+        public Texture2D texture { get; private set; }
+        public Rect rect { get; private set; }
+        public Vector2 pivot { get; private set; }
+
+        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot)
+        {
+            return new Sprite(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Sprite>.NativeClassPtr)) { texture = texture, rect = rect, pivot = new Vector2(pivot.x * rect.width, pivot.y * rect.height) };
+        }
     }
 
     // A bundle is had only for data that is an asset bundle: it starts with the "UnityFS" signature.

@@ -11,5 +11,13 @@ namespace UnityEngine.UI
 
         // FrozenPear.cs, RhythmGameEditor/NoteObject.cs, AutoChessCard.cs: the sprite it shows.
         public Sprite sprite { get; set; }
+
+        // ModularizationUI.cs: how the sprite is drawn.
+        public enum Type
+        {
+            Sliced = 1
+        }
+
+        public Type type { get; set; }
     }
 }

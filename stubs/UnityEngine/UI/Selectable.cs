@@ -12,4 +12,7 @@ public class Selectable : UIBehaviour
 
     // GameLevel/EventNodes/RuntimeNodeUI.cs: the graphic that shows its state.
     public Graphic targetGraphic { get; set; }
+
+        // ModularizationUI.cs: the graphic the control shows.
+        public Image image { get; set; }
 }

@@ -11,5 +11,13 @@ namespace UnityEngine.UI
 
         // GameLevel/EventNodes/RuntimeNodeUI.cs, Roof3Strategy.cs: the text it shows.
         public virtual string text { get; set; } = "";
+
+        // ModularizationUI.cs: how the label is drawn; kept as state.
+        public Font font { get; set; }
+        public int fontSize { get; set; }
+        public bool supportRichText { get; set; }
+        public HorizontalWrapMode horizontalOverflow { get; set; }
+        public VerticalWrapMode verticalOverflow { get; set; }
+        public TextAnchor alignment { get; set; }
     }
 }

@@ -1,0 +1,7 @@
+// Stand-in for Unity's UnityEngine.TextAnchor.
+namespace UnityEngine;
+
+public enum TextAnchor
+{
+    MiddleCenter = 4
+}
