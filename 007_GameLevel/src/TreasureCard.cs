@@ -342,7 +342,7 @@ public class TreasureCard : MonoBehaviour
 
 			}
 
-            AchievementManager.Instance.AddAchievementProgress(AchievementType.Achievement_Sale, (int)data.price / 2);
+            AchievementManager.Instance.AddAchievementProgress(AchievementType.Achievement_Sale, int.Parse(data.price) / 2);
             _durability = _maxDurability;
             Variables.PutBackTreasureCard(this);
             Variables.Save();
