@@ -962,4 +962,101 @@ public partial class CustomMenu_page3 : CustomMenu_page
     {
 
     }
+
+    // The page of the almanac this page sits on.
+    public int pageId;
+
+    public CustomMenu_page3(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    // The changed data of the plant: the entry in tempData, else a copy of the one in data, else a
+    // new one; put in tempData, so the change is saved with the rest.
+    public PlantDataManager.PlantData GetOrCreatePlantData(PlantType plantType)
+    {
+        PlantDataManager.PlantData plantData = PlantDataManager.tempData.FirstOrDefault(p => p != null && p.plantType == plantType);
+        if (plantData != null) return plantData;
+        PlantDataManager.PlantData saved = PlantDataManager.data.FirstOrDefault(p => p != null && p.plantType == plantType);
+        plantData = saved != null ? new PlantDataManager.PlantData(saved) : new PlantDataManager.PlantData();
+        plantData.plantType = plantType;
+        PlantDataManager.tempData.Add(plantData);
+        return plantData;
+    }
+
+    // The same for a zombie.
+    public ZombieDataManager.ZombieData GetOrCreateZombieData(ZombieType zombieType)
+    {
+        ZombieDataManager.ZombieData zombieData = ZombieDataManager.tempData.FirstOrDefault(z => z != null && z.zombieType == zombieType);
+        if (zombieData != null) return zombieData;
+        ZombieDataManager.ZombieData saved = ZombieDataManager.data.FirstOrDefault(z => z != null && z.zombieType == zombieType);
+        zombieData = new ZombieDataManager.ZombieData(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ZombieDataManager.ZombieData>.NativeClassPtr));
+        zombieData.zombieType = zombieType;
+        if (saved != null) zombieData.name = saved.name;
+        ZombieDataManager.tempData.Add(zombieData);
+        return zombieData;
+    }
+
+    // The data shown for a plant: the changed entry, else the saved one, else none.
+    private PlantDataManager.PlantData FindPlantData(PlantType plantType)
+    {
+        return PlantDataManager.tempData.FirstOrDefault(p => p != null && p.plantType == plantType)
+            ?? PlantDataManager.data.FirstOrDefault(p => p != null && p.plantType == plantType);
+    }
+
+    private ZombieDataManager.ZombieData FindZombieData(ZombieType zombieType)
+    {
+        return ZombieDataManager.tempData.FirstOrDefault(z => z != null && z.zombieType == zombieType)
+            ?? ZombieDataManager.data.FirstOrDefault(z => z != null && z.zombieType == zombieType);
+    }
+
+    // Shows the plant's settings in the edit fields (the cooldown in seconds) and makes the edit
+    // card that plant's.
+    public void UpdateAdvancedInfo(PlantType plantType)
+    {
+        this.isEditingZombie = false;
+        if (advancedCard != null)
+        {
+            advancedCard.cardType = TheCard.CardType.Default;
+            advancedCard.plantType = plantType;
+        }
+        PlantDataManager.PlantData plantData = FindPlantData(plantType);
+        if (nameText != null) nameText.text = plantData != null ? plantData.name : plantType.ToString();
+        if (costInput != null) costInput.text = plantData != null ? plantData.sunCost.ToString() : "";
+        if (cdInput != null) cdInput.text = plantData != null ? (plantData.baseCd / 60f).ToString() : "";
+    }
+
+    public void UpdateAdvancedInfoZombie(ZombieType zombieType)
+    {
+        this.isEditingZombie = true;
+        if (advancedCard != null)
+        {
+            advancedCard.cardType = TheCard.CardType.Zombie;
+            advancedCard.zombieType = zombieType;
+        }
+        ZombieDataManager.ZombieData zombieData = FindZombieData(zombieType);
+        if (nameText != null) nameText.text = zombieData != null ? zombieData.name : zombieType.ToString();
+    }
+
+    // Writes the plant's sun cost on each of its cards.
+    public void UpdateCardsText(PlantType plantType)
+    {
+        if (!this.cardsDic.TryGetValue(plantType, out List<TheCard> cards)) return;
+        PlantDataManager.PlantData plantData = FindPlantData(plantType);
+        foreach (TheCard card in cards)
+        {
+            if (card == null || card.costText == null) continue;
+            card.costText.text = plantData != null ? plantData.sunCost.ToString() : card.cost.ToString();
+        }
+    }
+
+    // Writes each zombie card's own cost on it.
+    public void UpdateZombieCardsText(ZombieType zombieType)
+    {
+        if (!this.zombieCardsDic.TryGetValue(zombieType, out List<TheCard> cards)) return;
+        foreach (TheCard card in cards)
+        {
+            if (card == null || card.costText == null) continue;
+            card.costText.text = card.cost.ToString();
+        }
+    }
 }

@@ -232,6 +232,11 @@ public class PlantDataManager : Il2CppSystem.Object
 			PlantDataManager.PlantData.NativeMethodInfoPtr__ctor_Public_Void_PlantData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlantDataManager.PlantData>.NativeClassPtr, 100672152);
 			// EmeraldUmbrella.cs
 			NativeFieldInfoPtr_PlantName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantDataManager.PlantData>.NativeClassPtr, "PlantName");
+			// CustomMenu_page3.cs
+			NativeFieldInfoPtr_plantType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantDataManager.PlantData>.NativeClassPtr, "plantType");
+			NativeFieldInfoPtr_name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantDataManager.PlantData>.NativeClassPtr, "name");
+			NativeFieldInfoPtr_sunCost = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantDataManager.PlantData>.NativeClassPtr, "sunCost");
+			NativeFieldInfoPtr_baseCd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantDataManager.PlantData>.NativeClassPtr, "baseCd");
 		}
 
 		public PlantData(IntPtr pointer) : base(pointer)
@@ -341,6 +346,39 @@ public class PlantDataManager : Il2CppSystem.Object
 			get => *(PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlantName));
 			set => *(PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlantName)) = value;
 		}
+
+		// CustomMenu_page3.cs
+		private static readonly IntPtr NativeFieldInfoPtr_plantType;
+
+		private static readonly IntPtr NativeFieldInfoPtr_name;
+
+		private static readonly IntPtr NativeFieldInfoPtr_sunCost;
+
+		private static readonly IntPtr NativeFieldInfoPtr_baseCd;
+
+		public unsafe PlantType plantType
+		{
+			get => *(PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantType));
+			set => *(PlantType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_plantType)) = value;
+		}
+
+		public unsafe string name
+		{
+			get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_name)));
+			set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_name), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+
+		public unsafe int sunCost
+		{
+			get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sunCost));
+			set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sunCost)) = value;
+		}
+
+		public unsafe float baseCd
+		{
+			get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_baseCd));
+			set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_baseCd)) = value;
+		}
 	}
 
 	/// <summary>
@@ -409,4 +447,10 @@ public class PlantDataManager : Il2CppSystem.Object
 			}
 		}
 	}
+
+    // CustomMenu_page3.cs: the entries the customisation menu has changed (data) and those
+    // changed since the last save (tempData). Managed lists, kept by the menu.
+    public static System.Collections.Generic.List<PlantDataManager.PlantData> data = new System.Collections.Generic.List<PlantDataManager.PlantData>();
+
+    public static System.Collections.Generic.List<PlantDataManager.PlantData> tempData = new System.Collections.Generic.List<PlantDataManager.PlantData>();
 }

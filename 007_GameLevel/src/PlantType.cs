@@ -84,4 +84,7 @@ public enum PlantType
     EmeraldUmbrella,
     // LotusAloes.cs
     LotusAloes,
+    // CustomMenu_page3.cs
+    Last_Stand,
+    Dandelion,
 }

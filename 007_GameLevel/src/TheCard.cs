@@ -231,6 +231,20 @@ public class TheCard : MonoBehaviour
         TheCard.NativeMethodInfoPtr_OnPointerExit_Public_Virtual_Final_New_Void_PointerEventData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TheCard>.NativeClassPtr, 100670200);
         TheCard.NativeMethodInfoPtr_OnPointerDown_Public_Virtual_New_Void_PointerEventData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TheCard>.NativeClassPtr, 100670201);
         TheCard.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TheCard>.NativeClassPtr, 100670202);
+        // CustomMenu_page3.cs
+        TheCard.NativeFieldInfoPtr_cardType = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TheCard>.NativeClassPtr, "cardType");
+        TheCard.NativeFieldInfoPtr_plantType = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TheCard>.NativeClassPtr, "plantType");
+        TheCard.NativeFieldInfoPtr_zombieType = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TheCard>.NativeClassPtr, "zombieType");
+        TheCard.NativeFieldInfoPtr_index = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TheCard>.NativeClassPtr, "index");
+        TheCard.NativeFieldInfoPtr_vanish = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TheCard>.NativeClassPtr, "vanish");
+        TheCard.NativeFieldInfoPtr_cost = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TheCard>.NativeClassPtr, "cost");
+        TheCard.NativeFieldInfoPtr_charmed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TheCard>.NativeClassPtr, "charmed");
+        TheCard.NativeFieldInfoPtr_durationPercent = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TheCard>.NativeClassPtr, "durationPercent");
+        TheCard.NativeFieldInfoPtr_mask = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TheCard>.NativeClassPtr, "mask");
+        TheCard.NativeFieldInfoPtr_description = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TheCard>.NativeClassPtr, "description");
+        TheCard.NativeFieldInfoPtr_plantSpritePath = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TheCard>.NativeClassPtr, "plantSpritePath");
+        TheCard.NativeFieldInfoPtr_action = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TheCard>.NativeClassPtr, "action");
+        TheCard.NativeMethodInfoPtr_AddCardToCardHolder_Public_TheCard_Transform_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TheCard>.NativeClassPtr, false, "AddCardToCardHolder", "TheCard", "UnityEngine.Transform");
     }
 
     private static readonly IntPtr NativeFieldInfoPtr_clickEvent;
@@ -262,4 +276,210 @@ public class TheCard : MonoBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_OnPointerDown_Public_Virtual_New_Void_PointerEventData_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    // CustomMenu_page3.cs
+    public enum CardType
+    {
+        Default,
+        Zombie
+    }
+
+    public unsafe TheCard.CardType cardType
+    {
+        get
+        {
+            return *(TheCard.CardType*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TheCard.NativeFieldInfoPtr_cardType));
+        }
+        set
+        {
+            *(TheCard.CardType*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TheCard.NativeFieldInfoPtr_cardType)) = value;
+        }
+    }
+
+    public unsafe PlantType? plantType
+    {
+        get
+        {
+            return *(PlantType?*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TheCard.NativeFieldInfoPtr_plantType));
+        }
+        set
+        {
+            *(PlantType?*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TheCard.NativeFieldInfoPtr_plantType)) = value;
+        }
+    }
+
+    public unsafe ZombieType? zombieType
+    {
+        get
+        {
+            return *(ZombieType?*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TheCard.NativeFieldInfoPtr_zombieType));
+        }
+        set
+        {
+            *(ZombieType?*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TheCard.NativeFieldInfoPtr_zombieType)) = value;
+        }
+    }
+
+    public unsafe int index
+    {
+        get
+        {
+            return *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TheCard.NativeFieldInfoPtr_index));
+        }
+        set
+        {
+            *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TheCard.NativeFieldInfoPtr_index)) = value;
+        }
+    }
+
+    public unsafe bool vanish
+    {
+        get
+        {
+            return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TheCard.NativeFieldInfoPtr_vanish));
+        }
+        set
+        {
+            *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TheCard.NativeFieldInfoPtr_vanish)) = value;
+        }
+    }
+
+    public unsafe int cost
+    {
+        get
+        {
+            return *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TheCard.NativeFieldInfoPtr_cost));
+        }
+        set
+        {
+            *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TheCard.NativeFieldInfoPtr_cost)) = value;
+        }
+    }
+
+    public unsafe bool charmed
+    {
+        get
+        {
+            return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TheCard.NativeFieldInfoPtr_charmed));
+        }
+        set
+        {
+            *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TheCard.NativeFieldInfoPtr_charmed)) = value;
+        }
+    }
+
+    public unsafe float durationPercent
+    {
+        get
+        {
+            return *(float*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TheCard.NativeFieldInfoPtr_durationPercent));
+        }
+        set
+        {
+            *(float*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TheCard.NativeFieldInfoPtr_durationPercent)) = value;
+        }
+    }
+
+    public unsafe GameObject mask
+    {
+        get
+        {
+            IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr fieldValue = *(IntPtr*)(void*)(objectPtr + (int)IL2CPP.il2cpp_field_get_offset(TheCard.NativeFieldInfoPtr_mask));
+            return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(fieldValue);
+        }
+        set
+        {
+            IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(TheCard.NativeFieldInfoPtr_mask), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe string description
+    {
+        get
+        {
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TheCard.NativeFieldInfoPtr_description)));
+        }
+        set
+        {
+            IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(TheCard.NativeFieldInfoPtr_description), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public unsafe string plantSpritePath
+    {
+        get
+        {
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TheCard.NativeFieldInfoPtr_plantSpritePath)));
+        }
+        set
+        {
+            IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(TheCard.NativeFieldInfoPtr_plantSpritePath), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public unsafe UnityAction<TheCard> action
+    {
+        get
+        {
+            IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr fieldValue = *(IntPtr*)(void*)(objectPtr + (int)IL2CPP.il2cpp_field_get_offset(TheCard.NativeFieldInfoPtr_action));
+            return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityAction<TheCard>>(fieldValue);
+        }
+        set
+        {
+            IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(TheCard.NativeFieldInfoPtr_action), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe TheCard AddCardToCardHolder(Transform holder)
+    {
+        IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exceptionPtr;
+        void** args = stackalloc void*[1];
+        *args = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(holder);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(TheCard.NativeMethodInfoPtr_AddCardToCardHolder_Public_TheCard_Transform_0, thisPtr, args, out exceptionPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<TheCard>(result);
+    }
+
+    private static readonly IntPtr NativeFieldInfoPtr_cardType;
+
+    private static readonly IntPtr NativeFieldInfoPtr_plantType;
+
+    private static readonly IntPtr NativeFieldInfoPtr_zombieType;
+
+    private static readonly IntPtr NativeFieldInfoPtr_index;
+
+    private static readonly IntPtr NativeFieldInfoPtr_vanish;
+
+    private static readonly IntPtr NativeFieldInfoPtr_cost;
+
+    private static readonly IntPtr NativeFieldInfoPtr_charmed;
+
+    private static readonly IntPtr NativeFieldInfoPtr_durationPercent;
+
+    private static readonly IntPtr NativeFieldInfoPtr_mask;
+
+    private static readonly IntPtr NativeFieldInfoPtr_description;
+
+    private static readonly IntPtr NativeFieldInfoPtr_plantSpritePath;
+
+    private static readonly IntPtr NativeFieldInfoPtr_action;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AddCardToCardHolder_Public_TheCard_Transform_0;
+
+    // CustomMenu_page3.cs: the named parameters of a zombie card. A managed map kept here, one per
+    // native card.
+    private static readonly System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.Dictionary<string, int>> zombieParamsByCard = new System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.Dictionary<string, int>>();
+
+    public System.Collections.Generic.Dictionary<string, int> zombieParams
+    {
+        get => zombieParamsByCard.TryGetValue(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), out var map) ? map : null;
+        set => zombieParamsByCard[IL2CPP.Il2CppObjectBaseToPtrNotNull(this)] = value;
+    }
 }

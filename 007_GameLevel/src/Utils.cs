@@ -50,4 +50,37 @@ public static class Utils
         }
         return best;
     }
+
+    // CustomMenu_page3.cs: the kinds of entry the almanac pages list, in page order.
+    public enum DataType
+    {
+        influct_npc,
+        mode,
+        lib,
+        vasebreakerupdate
+    }
+
+    // CustomMenu_page3.cs: the language the texts are shown in (0 = the first one).
+    public static int Language;
+
+    public static int LangSwitch()
+    {
+        return Language;
+    }
+
+    // CustomMenu_page3.cs: a new empty child of parent, at the parent's origin, named name
+    // (the default GameObject name when null).
+    public static UnityEngine.GameObject AddChild(UnityEngine.Transform parent, string name)
+    {
+        UnityEngine.GameObject child = name == null ? new UnityEngine.GameObject() : new UnityEngine.GameObject(name);
+        child.transform.SetParent(parent, false);
+        return child;
+    }
+
+    // CustomMenu_page3.cs: a copy of the component's object, put under parent; the copy's T.
+    public static T Duplicate<T>(this T original, UnityEngine.Transform parent) where T : UnityEngine.Component
+    {
+        UnityEngine.GameObject copy = UnityEngine.Object.Instantiate(original.gameObject, parent);
+        return copy.GetComponent<T>();
+    }
 }

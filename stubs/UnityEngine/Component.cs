@@ -78,5 +78,12 @@ namespace UnityEngine
             T[] found = GetComponentsInChildren<T>();
             return found.Length > 0 ? found[0] : default;
         }
+
+        // CustomMenu_page3.cs: the component of type T on this object, and whether there is one.
+        public bool TryGetComponent<T>(out T component)
+        {
+            component = GetComponent<T>();
+            return component != null;
+        }
     }
 }

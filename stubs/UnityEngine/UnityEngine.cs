@@ -323,6 +323,9 @@ namespace UnityEngine
                 if (component is MonoBehaviour)
                     component.GetType().GetMethod(methodName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null)?.Invoke(component, null);
         }
+
+        // CustomMenu_page3.cs: Component's rule, from this object's transform.
+        public T[] GetComponentsInChildren<T>(bool includeInactive) => transform.GetComponentsInChildren<T>(includeInactive);
     }
 
     public sealed class Sprite : Object
@@ -354,6 +357,14 @@ namespace UnityEngine
         }
 
         public static AssetBundle LoadFromFile(string path) => File.Exists(path) ? LoadFromMemory(File.ReadAllBytes(path)) : null;
+
+        // CustomMenu_page3.cs: the asset of that name held by the bundle, if it is a T; else null.
+        private readonly System.Collections.Generic.Dictionary<string, Object> assets = new System.Collections.Generic.Dictionary<string, Object>();
+
+        public T LoadAsset<T>(string name) where T : Object
+        {
+            return name != null && assets.TryGetValue(name, out Object asset) ? asset as T : null;
+        }
     }
 
     public static class Debug

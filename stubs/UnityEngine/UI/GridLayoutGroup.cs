@@ -8,5 +8,8 @@ namespace UnityEngine.UI
         public GridLayoutGroup(IntPtr pointer) : base(pointer)
         {
         }
+
+        // CustomMenu_page3.cs
+        public Vector2 cellSize { get; set; } = new Vector2(100f, 100f);
     }
 }
