@@ -86,4 +86,7 @@ public enum PlantType
     LotusAloes,
     // TreasureCard.cs
     Watermelonpult,
+    // CustomMenu_page3.cs
+    Last_Stand,
+    Dandelion,
 }
