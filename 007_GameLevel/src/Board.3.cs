@@ -277,18 +277,6 @@ public partial class Board : MonoBehaviour
 		// PVP.cs
 		NativeFieldInfoPtr_delayAfterRestrictions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "delayAfterRestrictions");
 		NativeFieldInfoPtr_expectedDuration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "expectedDuration");
-		// CabbageBlover.cs, CabbageFume.cs
-		Board.NativeMethodInfoPtr_GetZombieAtMarks31_Public_GameObject_Mark_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetZombieAtMarks31", "UnityEngine.GameObject", "Mark");
-		Board.NativeMethodInfoPtr_IsOcean_Public_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsOcean", "System.Boolean", "System.Int32");
-		// PVP.cs
-		NativeFieldInfoPtr_delayAfterRestrictions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "delayAfterRestrictions");
-		NativeFieldInfoPtr_expectedDuration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "expectedDuration");
-		// CabbageBlover.cs, CabbageFume.cs
-		Board.NativeMethodInfoPtr_GetZombieAtMarks31_Public_GameObject_Mark_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetZombieAtMarks31", "UnityEngine.GameObject", "Mark");
-		Board.NativeMethodInfoPtr_IsOcean_Public_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsOcean", "System.Boolean", "System.Int32");
-		// PVP.cs
-		NativeFieldInfoPtr_delayAfterRestrictions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "delayAfterRestrictions");
-		NativeFieldInfoPtr_expectedDuration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "expectedDuration");
 		// UpheaverOfRarity/Invest____.cs
 		NativeFieldInfoPtr_plants = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "plants");
 		// LunarCabbage.cs
@@ -303,10 +291,6 @@ public partial class Board : MonoBehaviour
 		NativeMethodInfoPtr_SummonPlant_Public_Plant_PlantType_Pos_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "SummonPlant", "Plant", "PlantType", "BloomSharp.Framework.Pos");
 		NativeMethodInfoPtr_SummonPlant_Public_Plant_PlantType_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "SummonPlant", "Plant", "PlantType", "System.Int32", "System.Int32");
 		NativeMethodInfoPtr_CheckTangleKELP_Public_List_1_Plant_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "CheckTangleKELP", "System.Collections.Generic.List<Plant>", "System.Int32");
-		// LunarCabbage.cs
-		Board.NativeFieldInfoPtr_cols = IL2CPP.GetIl2CppField(classPtr, "cols");
-		// RhythmGame/RhythmGameManager.cs
-		NativeMethodInfoPtr_InKafh_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Board>.NativeClassPtr, false, "InKafh", "System.Void", "System.Boolean");
 	}
 
 	// CabbageBlover.cs, CabbageFume.cs

@@ -20,7 +20,6 @@ public class LanguageManager : Il2CppSystem.Object
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LanguageManager>.NativeClassPtr);
         NativeFieldInfoPtr__instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LanguageManager>.NativeClassPtr, "_instance");
         NativeMethodInfoPtr_GetUltimateMelon_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LanguageManager>.NativeClassPtr, false, "GetUltimateMelon", "System.String");
-        NativeMethodInfoPtr_GetUltimateMelon_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LanguageManager>.NativeClassPtr, false, "GetUltimateMelon", "System.String");
         NativeMethodInfoPtr_GetReplaceString_Public_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LanguageManager>.NativeClassPtr, false, "GetReplaceString", "System.String", "System.String");
     }
 

@@ -33,9 +33,6 @@ public class MiniPet : MonoBehaviour
         NativeFieldInfoPtr_anim = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "anim");
         NativeFieldInfoPtr_body = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "body");
         NativeFieldInfoPtr_isSleppy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "isSleppy");
-        // PetGargantuar.cs
-        NativeFieldInfoPtr_unBeatableTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "unBeatableTime");
-        NativeFieldInfoPtr_isSleppy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "isSleppy");
         // PetJackbox.cs
         NativeFieldInfoPtr_hp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "hp");
         NativeFieldInfoPtr_data = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MiniPet>.NativeClassPtr, "data");
