@@ -81,16 +81,6 @@ public class List<T> : Object, System.Collections.Generic.IEnumerable<T>
         return result;
     }
 
-    // Roof3Strategy.cs
-    public static implicit operator List<T>(System.Collections.Generic.List<T> list)
-    {
-        if (list == null)
-            return null;
-        var result = new List<T>();
-        result.items.AddRange(list);
-        return result;
-    }
-
     // UltimatePlantern.cs: the items that do not match, kept; each item converted, as a new list.
     public int RemoveAll(System.Predicate<T> match) => items.RemoveAll(match);
 

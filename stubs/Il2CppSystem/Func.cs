@@ -8,9 +8,6 @@ public sealed class Func<TResult> : MulticastDelegate
     public Func(IntPtr pointer) : base(pointer)
     {
     }
-
-    // Roof3Strategy.cs: runs the managed delegate it was converted from; none gives the default.
-    public TResult Invoke() => managed == null ? default : (TResult)managed.DynamicInvoke();
 }
 
 public sealed class Func<T, TResult> : MulticastDelegate
