@@ -15,6 +15,13 @@ public class RhythmLevelData : Il2CppSystem.Object
         NativeFieldInfoPtr_index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmLevelData>.NativeClassPtr, "index");
         NativeFieldInfoPtr_audioClipName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmLevelData>.NativeClassPtr, "audioClipName");
         NativeFieldInfoPtr_allNotes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmLevelData>.NativeClassPtr, "allNotes");
+        // RhythmGameEditor/RhythmGameChartEditorUI.cs
+        NativeFieldInfoPtr_bpm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmLevelData>.NativeClassPtr, "bpm");
+        NativeFieldInfoPtr_offset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmLevelData>.NativeClassPtr, "offset");
+        NativeFieldInfoPtr_audioOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmLevelData>.NativeClassPtr, "audioOffset");
+        NativeFieldInfoPtr_beatmapName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmLevelData>.NativeClassPtr, "beatmapName");
+        NativeFieldInfoPtr_bgmFileName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmLevelData>.NativeClassPtr, "bgmFileName");
+        NativeFieldInfoPtr_name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmLevelData>.NativeClassPtr, "name");
     }
 
     public RhythmLevelData(IntPtr pointer) : base(pointer)
@@ -56,6 +63,66 @@ public class RhythmLevelData : Il2CppSystem.Object
         {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allNotes), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    // RhythmGameEditor/RhythmGameChartEditorUI.cs
+    private static readonly IntPtr NativeFieldInfoPtr_bpm;
+    private static readonly IntPtr NativeFieldInfoPtr_offset;
+    private static readonly IntPtr NativeFieldInfoPtr_audioOffset;
+    private static readonly IntPtr NativeFieldInfoPtr_beatmapName;
+    private static readonly IntPtr NativeFieldInfoPtr_bgmFileName;
+    private static readonly IntPtr NativeFieldInfoPtr_name;
+
+    public RhythmLevelData() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RhythmLevelData>.NativeClassPtr))
+    {
+    }
+
+    public unsafe float bpm
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bpm));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bpm)) = value;
+    }
+
+    public unsafe float offset
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_offset));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_offset)) = value;
+    }
+
+    public unsafe float audioOffset
+    {
+        get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioOffset));
+        set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioOffset)) = value;
+    }
+
+    public unsafe string beatmapName
+    {
+        get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_beatmapName)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_beatmapName), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public unsafe string bgmFileName
+    {
+        get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bgmFileName)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bgmFileName), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public unsafe string name
+    {
+        get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_name)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_name), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 }
