@@ -136,6 +136,23 @@ public class NoteData : Il2CppSystem.Object
 		NativeFieldInfoPtr_checkedNote_song_beat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteData>.NativeClassPtr, "checkedNote_song_beat");
 		// RhythmGame/RhythmGameManager.cs
 		NativeFieldInfoPtr_keyIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteData>.NativeClassPtr, "keyIndex");
+		// RhythmGameEditor/RhythmGameChartEditorUI.cs
+		NativeFieldInfoPtr_depth1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteData>.NativeClassPtr, "depth1");
+		NativeFieldInfoPtr_depth2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteData>.NativeClassPtr, "depth2");
+		NativeFieldInfoPtr_depth3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteData>.NativeClassPtr, "depth3");
+		NativeFieldInfoPtr_depth5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteData>.NativeClassPtr, "depth5");
+		NativeFieldInfoPtr_depth6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteData>.NativeClassPtr, "depth6");
+		NativeFieldInfoPtr_depth7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteData>.NativeClassPtr, "depth7");
+		NativeFieldInfoPtr_baseBeat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteData>.NativeClassPtr, "baseBeat");
+		NativeFieldInfoPtr_mcind = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteData>.NativeClassPtr, "mcind");
+		NativeFieldInfoPtr_effectIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteData>.NativeClassPtr, "effectIndex");
+		NativeFieldInfoPtr_triggerIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteData>.NativeClassPtr, "triggerIndex");
+		NativeFieldInfoPtr_colliderIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteData>.NativeClassPtr, "colliderIndex");
+		NativeFieldInfoPtr_rendererIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteData>.NativeClassPtr, "rendererIndex");
+		NativeFieldInfoPtr_bpmIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteData>.NativeClassPtr, "bpmIndex");
+		NativeFieldInfoPtr_spritePathIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteData>.NativeClassPtr, "spritePathIndex");
+		NativeFieldInfoPtr_audioIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteData>.NativeClassPtr, "audioIndex");
+		NativeFieldInfoPtr_nextjumpY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NoteData>.NativeClassPtr, "nextjumpY");
 	}
 
 	/// <summary>
@@ -200,5 +217,119 @@ public class NoteData : Il2CppSystem.Object
 	{
 		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyIndex));
 		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyIndex)) = value;
+	}
+
+	// RhythmGameEditor/RhythmGameChartEditorUI.cs
+	private static readonly IntPtr NativeFieldInfoPtr_depth1;
+	private static readonly IntPtr NativeFieldInfoPtr_depth2;
+	private static readonly IntPtr NativeFieldInfoPtr_depth3;
+	private static readonly IntPtr NativeFieldInfoPtr_depth5;
+	private static readonly IntPtr NativeFieldInfoPtr_depth6;
+	private static readonly IntPtr NativeFieldInfoPtr_depth7;
+	private static readonly IntPtr NativeFieldInfoPtr_baseBeat;
+	private static readonly IntPtr NativeFieldInfoPtr_mcind;
+	private static readonly IntPtr NativeFieldInfoPtr_effectIndex;
+	private static readonly IntPtr NativeFieldInfoPtr_triggerIndex;
+	private static readonly IntPtr NativeFieldInfoPtr_colliderIndex;
+	private static readonly IntPtr NativeFieldInfoPtr_rendererIndex;
+	private static readonly IntPtr NativeFieldInfoPtr_bpmIndex;
+	private static readonly IntPtr NativeFieldInfoPtr_spritePathIndex;
+	private static readonly IntPtr NativeFieldInfoPtr_audioIndex;
+	private static readonly IntPtr NativeFieldInfoPtr_nextjumpY;
+
+	public unsafe bool depth1
+	{
+		get => *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_depth1)) != 0;
+		set => *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_depth1)) = (sbyte)(value ? 1 : 0);
+	}
+
+	public unsafe bool depth2
+	{
+		get => *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_depth2)) != 0;
+		set => *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_depth2)) = (sbyte)(value ? 1 : 0);
+	}
+
+	public unsafe bool depth3
+	{
+		get => *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_depth3)) != 0;
+		set => *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_depth3)) = (sbyte)(value ? 1 : 0);
+	}
+
+	public unsafe bool depth5
+	{
+		get => *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_depth5)) != 0;
+		set => *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_depth5)) = (sbyte)(value ? 1 : 0);
+	}
+
+	public unsafe bool depth6
+	{
+		get => *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_depth6)) != 0;
+		set => *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_depth6)) = (sbyte)(value ? 1 : 0);
+	}
+
+	public unsafe bool depth7
+	{
+		get => *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_depth7)) != 0;
+		set => *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_depth7)) = (sbyte)(value ? 1 : 0);
+	}
+
+	public unsafe int baseBeat
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_baseBeat));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_baseBeat)) = value;
+	}
+
+	public unsafe int mcind
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mcind));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mcind)) = value;
+	}
+
+	public unsafe int effectIndex
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_effectIndex));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_effectIndex)) = value;
+	}
+
+	public unsafe int triggerIndex
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_triggerIndex));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_triggerIndex)) = value;
+	}
+
+	public unsafe int colliderIndex
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_colliderIndex));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_colliderIndex)) = value;
+	}
+
+	public unsafe int rendererIndex
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rendererIndex));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rendererIndex)) = value;
+	}
+
+	public unsafe int bpmIndex
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bpmIndex));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bpmIndex)) = value;
+	}
+
+	public unsafe int spritePathIndex
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spritePathIndex));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spritePathIndex)) = value;
+	}
+
+	public unsafe int audioIndex
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioIndex));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioIndex)) = value;
+	}
+
+	public unsafe float nextjumpY
+	{
+		get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nextjumpY));
+		set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nextjumpY)) = value;
 	}
 }
