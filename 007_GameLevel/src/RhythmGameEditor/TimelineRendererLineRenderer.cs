@@ -192,6 +192,15 @@ namespace RhythmGameEditor
 			NativeMethodInfoPtr__CreateBeatLinePool_b__31_0_Private_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100675992);
 			// RhythmGameEditor/NoteObject.cs
 			NativeMethodInfoPtr_LineUpdate_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, false, "LineUpdate", "System.Void");
+			// RhythmGameEditor/RhythmGameChartEditorUI.cs
+			NativeFieldInfoPtr_currentBPM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, "currentBPM");
+			NativeFieldInfoPtr_currentOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, "currentOffset");
+			NativeFieldInfoPtr_nextjump = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, "nextjump");
+			NativeFieldInfoPtr_seekingStart = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, "seekingStart");
+			NativeFieldInfoPtr_depthIndices = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, "depthIndices");
+			NativeFieldInfoPtr_spritePathIndices = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, "spritePathIndices");
+			NativeFieldInfoPtr_audioIndices = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, "audioIndices");
+			NativeFieldInfoPtr_bpmSsIndices = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, "bpmSsIndices");
 		}
 
 		/// <summary>
@@ -968,6 +977,80 @@ namespace RhythmGameEditor
 		{
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LineUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		// RhythmGameEditor/RhythmGameChartEditorUI.cs
+		private static readonly IntPtr NativeFieldInfoPtr_currentBPM;
+		private static readonly IntPtr NativeFieldInfoPtr_currentOffset;
+		private static readonly IntPtr NativeFieldInfoPtr_nextjump;
+		private static readonly IntPtr NativeFieldInfoPtr_seekingStart;
+		private static readonly IntPtr NativeFieldInfoPtr_depthIndices;
+		private static readonly IntPtr NativeFieldInfoPtr_spritePathIndices;
+		private static readonly IntPtr NativeFieldInfoPtr_audioIndices;
+		private static readonly IntPtr NativeFieldInfoPtr_bpmSsIndices;
+
+		public unsafe float currentBPM
+		{
+			get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentBPM));
+			set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentBPM)) = value;
+		}
+
+		public unsafe float currentOffset
+		{
+			get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentOffset));
+			set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentOffset)) = value;
+		}
+
+		public unsafe bool nextjump
+		{
+			get => *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nextjump)) != 0;
+			set => *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nextjump)) = (sbyte)(value ? 1 : 0);
+		}
+
+		public unsafe int seekingStart
+		{
+			get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_seekingStart));
+			set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_seekingStart)) = value;
+		}
+
+		public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> depthIndices
+		{
+			get => Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_depthIndices)));
+			set
+			{
+				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_depthIndices), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> spritePathIndices
+		{
+			get => Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spritePathIndices)));
+			set
+			{
+				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spritePathIndices), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> audioIndices
+		{
+			get => Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioIndices)));
+			set
+			{
+				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioIndices), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> bpmSsIndices
+		{
+			get => Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bpmSsIndices)));
+			set
+			{
+				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bpmSsIndices), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
 		}
 	}
 }
