@@ -22,6 +22,13 @@ public class RhythmLevelData : Il2CppSystem.Object
         NativeFieldInfoPtr_beatmapName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmLevelData>.NativeClassPtr, "beatmapName");
         NativeFieldInfoPtr_bgmFileName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmLevelData>.NativeClassPtr, "bgmFileName");
         NativeFieldInfoPtr_name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmLevelData>.NativeClassPtr, "name");
+        NativeFieldInfoPtr_depthIndices = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmLevelData>.NativeClassPtr, "depthIndices");
+        NativeFieldInfoPtr_spritePathIndices = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmLevelData>.NativeClassPtr, "spritePathIndices");
+        NativeFieldInfoPtr_audioIndices = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmLevelData>.NativeClassPtr, "audioIndices");
+        NativeFieldInfoPtr_bpmSsIndices = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmLevelData>.NativeClassPtr, "bpmSsIndices");
+        NativeFieldInfoPtr_depthIndicesBinary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmLevelData>.NativeClassPtr, "depthIndicesBinary");
+        NativeFieldInfoPtr_bpmSsIndicesBinary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmLevelData>.NativeClassPtr, "bpmSsIndicesBinary");
+        NativeFieldInfoPtr_bpmSsDataBinary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmLevelData>.NativeClassPtr, "bpmSsDataBinary");
     }
 
     public RhythmLevelData(IntPtr pointer) : base(pointer)
@@ -123,6 +130,85 @@ public class RhythmLevelData : Il2CppSystem.Object
         {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_name), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    // RhythmGameEditor/RhythmGameChartEditorUI.cs
+    private static readonly IntPtr NativeFieldInfoPtr_depthIndices;
+    private static readonly IntPtr NativeFieldInfoPtr_spritePathIndices;
+    private static readonly IntPtr NativeFieldInfoPtr_audioIndices;
+    private static readonly IntPtr NativeFieldInfoPtr_bpmSsIndices;
+    private static readonly IntPtr NativeFieldInfoPtr_depthIndicesBinary;
+    private static readonly IntPtr NativeFieldInfoPtr_bpmSsIndicesBinary;
+    private static readonly IntPtr NativeFieldInfoPtr_bpmSsDataBinary;
+
+    public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> depthIndices
+    {
+        get => Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_depthIndices)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_depthIndices), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> spritePathIndices
+    {
+        get => Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spritePathIndices)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spritePathIndices), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> audioIndices
+    {
+        get => Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioIndices)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioIndices), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> bpmSsIndices
+    {
+        get => Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bpmSsIndices)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bpmSsIndices), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> depthIndicesBinary
+    {
+        get => Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_depthIndicesBinary)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_depthIndicesBinary), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> bpmSsIndicesBinary
+    {
+        get => Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bpmSsIndicesBinary)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bpmSsIndicesBinary), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> bpmSsDataBinary
+    {
+        get => Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bpmSsDataBinary)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bpmSsDataBinary), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }
