@@ -171,6 +171,21 @@ namespace RhythmGameEditor
             NativeMethodInfoPtr_GoBackOneBeat_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NoteRecorder>.NativeClassPtr, 100675899);
             NativeMethodInfoPtr_TogglePause_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NoteRecorder>.NativeClassPtr, 100675900);
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NoteRecorder>.NativeClassPtr, 100675901);
+            // RhythmGameEditor/RhythmGameChartEditorUI.cs
+            NativeMethodInfoPtr_get_CurrentTime = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteRecorder>.NativeClassPtr, false, "get_CurrentTime", "System.Single");
+            NativeMethodInfoPtr_set_CurrentTime = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteRecorder>.NativeClassPtr, false, "set_CurrentTime", "System.Void", "System.Single");
+            NativeMethodInfoPtr_get_CurrentBeat = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteRecorder>.NativeClassPtr, false, "get_CurrentBeat", "System.Int32");
+            NativeMethodInfoPtr_set_CurrentBeat = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteRecorder>.NativeClassPtr, false, "set_CurrentBeat", "System.Void", "System.Int32");
+            NativeMethodInfoPtr_get_BPM = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteRecorder>.NativeClassPtr, false, "get_BPM", "System.Single");
+            NativeMethodInfoPtr_set_BPM = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteRecorder>.NativeClassPtr, false, "set_BPM", "System.Void", "System.Single");
+            NativeMethodInfoPtr_get_AudioOffset = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteRecorder>.NativeClassPtr, false, "get_AudioOffset", "System.Single");
+            NativeMethodInfoPtr_set_AudioOffset = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteRecorder>.NativeClassPtr, false, "set_AudioOffset", "System.Void", "System.Single");
+            NativeMethodInfoPtr_get_StartTime = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteRecorder>.NativeClassPtr, false, "get_StartTime", "System.Single");
+            NativeMethodInfoPtr_set_StartTime = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteRecorder>.NativeClassPtr, false, "set_StartTime", "System.Void", "System.Single");
+            NativeMethodInfoPtr_get_EndTime = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteRecorder>.NativeClassPtr, false, "get_EndTime", "System.Single");
+            NativeMethodInfoPtr_set_EndTime = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteRecorder>.NativeClassPtr, false, "set_EndTime", "System.Void", "System.Single");
+            NativeMethodInfoPtr_get_HoldMode = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteRecorder>.NativeClassPtr, false, "get_HoldMode", "System.Boolean");
+            NativeMethodInfoPtr_set_HoldMode = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteRecorder>.NativeClassPtr, false, "set_HoldMode", "System.Void", "System.Boolean");
         }
         
         /// <summary>
@@ -548,6 +563,155 @@ namespace RhythmGameEditor
                 {
                     *(System.Single*)((byte*)(Pointer).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stopTime_5__2)) = value;
                 }
+            }
+        }
+
+        // RhythmGameEditor/RhythmGameChartEditorUI.cs
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_CurrentTime;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_CurrentTime;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_CurrentBeat;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_CurrentBeat;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_BPM;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_BPM;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_AudioOffset;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_AudioOffset;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_StartTime;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_StartTime;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_EndTime;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_EndTime;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_HoldMode;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_HoldMode;
+
+        public unsafe System.Single CurrentTime
+        {
+            get
+            {
+                System.IntPtr __exception = default;
+                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentTime, (this).Pointer, (void**)null, out __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
+                return *(System.Single*)IL2CPP.il2cpp_object_unbox(__result);
+            }
+            set
+            {
+                System.IntPtr* __args = stackalloc System.IntPtr[1];
+                __args[0] = (System.IntPtr)(&value);
+                System.IntPtr __exception = default;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CurrentTime, (this).Pointer, (void**)__args, out __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
+            }
+        }
+
+        public unsafe System.Int32 CurrentBeat
+        {
+            get
+            {
+                System.IntPtr __exception = default;
+                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentBeat, (this).Pointer, (void**)null, out __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
+                return *(System.Int32*)IL2CPP.il2cpp_object_unbox(__result);
+            }
+            set
+            {
+                System.IntPtr* __args = stackalloc System.IntPtr[1];
+                __args[0] = (System.IntPtr)(&value);
+                System.IntPtr __exception = default;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CurrentBeat, (this).Pointer, (void**)__args, out __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
+            }
+        }
+
+        public unsafe System.Single BPM
+        {
+            get
+            {
+                System.IntPtr __exception = default;
+                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BPM, (this).Pointer, (void**)null, out __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
+                return *(System.Single*)IL2CPP.il2cpp_object_unbox(__result);
+            }
+            set
+            {
+                System.IntPtr* __args = stackalloc System.IntPtr[1];
+                __args[0] = (System.IntPtr)(&value);
+                System.IntPtr __exception = default;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BPM, (this).Pointer, (void**)__args, out __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
+            }
+        }
+
+        public unsafe System.Single AudioOffset
+        {
+            get
+            {
+                System.IntPtr __exception = default;
+                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AudioOffset, (this).Pointer, (void**)null, out __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
+                return *(System.Single*)IL2CPP.il2cpp_object_unbox(__result);
+            }
+            set
+            {
+                System.IntPtr* __args = stackalloc System.IntPtr[1];
+                __args[0] = (System.IntPtr)(&value);
+                System.IntPtr __exception = default;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AudioOffset, (this).Pointer, (void**)__args, out __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
+            }
+        }
+
+        public unsafe System.Single StartTime
+        {
+            get
+            {
+                System.IntPtr __exception = default;
+                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartTime, (this).Pointer, (void**)null, out __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
+                return *(System.Single*)IL2CPP.il2cpp_object_unbox(__result);
+            }
+            set
+            {
+                System.IntPtr* __args = stackalloc System.IntPtr[1];
+                __args[0] = (System.IntPtr)(&value);
+                System.IntPtr __exception = default;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StartTime, (this).Pointer, (void**)__args, out __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
+            }
+        }
+
+        public unsafe System.Single EndTime
+        {
+            get
+            {
+                System.IntPtr __exception = default;
+                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EndTime, (this).Pointer, (void**)null, out __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
+                return *(System.Single*)IL2CPP.il2cpp_object_unbox(__result);
+            }
+            set
+            {
+                System.IntPtr* __args = stackalloc System.IntPtr[1];
+                __args[0] = (System.IntPtr)(&value);
+                System.IntPtr __exception = default;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EndTime, (this).Pointer, (void**)__args, out __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
+            }
+        }
+
+        public unsafe System.Boolean HoldMode
+        {
+            get
+            {
+                System.IntPtr __exception = default;
+                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HoldMode, (this).Pointer, (void**)null, out __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
+                return *(System.Boolean*)IL2CPP.il2cpp_object_unbox(__result);
+            }
+            set
+            {
+                System.IntPtr* __args = stackalloc System.IntPtr[1];
+                __args[0] = (System.IntPtr)(&value);
+                System.IntPtr __exception = default;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_HoldMode, (this).Pointer, (void**)__args, out __exception);
+                Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
         }
     }
