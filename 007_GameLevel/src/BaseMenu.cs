@@ -438,6 +438,8 @@ public class BaseMenu : MonoBehaviour
 		NativeMethodInfoPtr_FetchDownloadedSerializedLevels_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMenu>.NativeClassPtr, false, "FetchDownloadedSerializedLevels", "System.Void");
 		// ModularizationUI.cs
 		NativeFieldInfoPtr_btns = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseMenu>.NativeClassPtr, "btns");
+		// RhythmGameEditor/RhythmGameChartEditorUI.cs
+		NativeMethodInfoPtr_WaitForSecondsCoroutine = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseMenu>.NativeClassPtr, false, "WaitForSecondsCoroutine", "System.Void", "System.Single", "System.Action");
 	}
 
 	/// <summary>
@@ -558,4 +560,16 @@ public class BaseMenu : MonoBehaviour
 
 	// The template plants other plants are built from; kept on the managed side.
 	public TemplateConfig TemplateConfig { get; set; } = new TemplateConfig();
+
+	// RhythmGameEditor/RhythmGameChartEditorUI.cs
+	private static readonly IntPtr NativeMethodInfoPtr_WaitForSecondsCoroutine;
+
+	public unsafe void WaitForSecondsCoroutine(float seconds, Il2CppSystem.Action action)
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&seconds);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(action);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WaitForSecondsCoroutine, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 }

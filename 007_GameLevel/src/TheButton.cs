@@ -20,6 +20,8 @@ public class TheButton : MonoBehaviour
         NativeFieldInfoPtr_IsLocked = IL2CPP.GetIl2CppField(classPtr, "IsLocked");
         NativeFieldInfoPtr_LevelId = IL2CPP.GetIl2CppField(classPtr, "LevelId");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
+        // RhythmGameEditor/RhythmGameChartEditorUI.cs
+        NativeMethodInfoPtr_AddOnClickListener = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TheButton>.NativeClassPtr, false, "AddOnClickListener", "System.Void", "System.Action");
     }
 
     private static readonly IntPtr NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Void_PointerEventData_0;
@@ -88,5 +90,17 @@ public class TheButton : MonoBehaviour
     {
         get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LevelId));
         set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LevelId)) = value;
+    }
+
+    // RhythmGameEditor/RhythmGameChartEditorUI.cs
+    private static readonly IntPtr NativeMethodInfoPtr_AddOnClickListener;
+
+    public unsafe void AddOnClickListener(System.Action action)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        // The managed action reaches the native method as an IL2CPP delegate that runs it.
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(action));
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddOnClickListener, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

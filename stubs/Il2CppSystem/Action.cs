@@ -17,6 +17,9 @@ public sealed class Action : MulticastDelegate
 
     // Runs the managed delegate this one was converted from; nothing when there is none.
     public void Invoke() => managed?.DynamicInvoke();
+
+    // RhythmGameEditor/RhythmGameChartEditorUI.cs (BaseMenu.WaitForSecondsCoroutine)
+    public static implicit operator Action(System.Action managed) => Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Action>(managed);
 }
 
 public sealed class Action<T> : MulticastDelegate
@@ -27,6 +30,10 @@ public sealed class Action<T> : MulticastDelegate
 
     // UltimateSunflower.cs: a managed delegate converts as Il2CppInterop's delegates do.
     public static implicit operator Action<T>(System.Action<T> managed) => Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Action<T>>(managed);
+
+    // RhythmGameEditor/RhythmGameChartEditorUI.cs: `+=` of a method adds it to what the delegate runs.
+    public static Action<T> operator +(Action<T> first, System.Action<T> second)
+        => Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Action<T>>(System.Delegate.Combine(first?.managed, second));
 }
 
 public sealed class Action<T1, T2> : MulticastDelegate
@@ -41,6 +48,10 @@ public sealed class Action<T1, T2, T3> : MulticastDelegate
     public Action(IntPtr pointer) : base(pointer)
     {
     }
+
+    // RhythmGameEditor/RhythmGameChartEditorUI.cs
+    public static Action<T1, T2, T3> operator +(Action<T1, T2, T3> first, System.Action<T1, T2, T3> second)
+        => Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Action<T1, T2, T3>>(System.Delegate.Combine(first?.managed, second));
 }
 
 public sealed class Action<T1, T2, T3, T4> : MulticastDelegate

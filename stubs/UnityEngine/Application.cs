@@ -27,5 +27,8 @@ namespace UnityEngine
         public static string streamingAssetsPath => System.IO.Path.Combine(AppContext.BaseDirectory, "StreamingAssets");
 
         public static int targetFrameRate { get; set; } = -1;
+
+        // RhythmGameEditor/RhythmGameChartEditorUI.cs: the game's data folder beside the program.
+        public static string dataPath => System.IO.Path.Combine(AppContext.BaseDirectory, "Data");
     }
 }

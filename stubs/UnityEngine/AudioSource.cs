@@ -59,5 +59,8 @@ namespace UnityEngine
 
         public void PlayOneShot(AudioClip clip) => oneShot = clip;
 
+        // RhythmGameEditor/RhythmGameChartEditorUI.cs: the playback position in seconds.
+        public float time { get; set; }
+
     }
 }

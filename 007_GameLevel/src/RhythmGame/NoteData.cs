@@ -21,6 +21,9 @@ public class NoteData : Il2CppSystem.Object
 			// unbox.
 			return *(float*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 		}
+		// RhythmGameEditor/RhythmGameChartEditorUI.cs: the native class has no setter; a note's
+		// duration is the span from time to endTime, so setting it moves endTime.
+		set => endTime = time + value;
 	}
 
 	private static readonly IntPtr NativeFieldInfoPtr_time;

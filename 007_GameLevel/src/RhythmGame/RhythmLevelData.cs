@@ -29,6 +29,9 @@ public class RhythmLevelData : Il2CppSystem.Object
         NativeFieldInfoPtr_depthIndicesBinary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmLevelData>.NativeClassPtr, "depthIndicesBinary");
         NativeFieldInfoPtr_bpmSsIndicesBinary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmLevelData>.NativeClassPtr, "bpmSsIndicesBinary");
         NativeFieldInfoPtr_bpmSsDataBinary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmLevelData>.NativeClassPtr, "bpmSsDataBinary");
+        // RhythmGameEditor/RhythmGameChartEditorUI.cs
+        NativeFieldInfoPtr_patterns = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmLevelData>.NativeClassPtr, "patterns");
+        NativeFieldInfoPtr_bpmSsDataSerialized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmLevelData>.NativeClassPtr, "bpmSsDataSerialized");
     }
 
     public RhythmLevelData(IntPtr pointer) : base(pointer)
@@ -209,6 +212,30 @@ public class RhythmLevelData : Il2CppSystem.Object
         {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bpmSsDataBinary), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    // RhythmGameEditor/RhythmGameChartEditorUI.cs
+    private static readonly IntPtr NativeFieldInfoPtr_patterns;
+    private static readonly IntPtr NativeFieldInfoPtr_bpmSsDataSerialized;
+
+    public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PatternData> patterns
+    {
+        get => Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PatternData>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_patterns)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_patterns), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<VRCSong.BPMListData> bpmSsDataSerialized
+    {
+        get => Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<VRCSong.BPMListData>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bpmSsDataSerialized)));
+        set
+        {
+            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bpmSsDataSerialized), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -186,6 +186,8 @@ namespace RhythmGameEditor
             NativeMethodInfoPtr_set_EndTime = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteRecorder>.NativeClassPtr, false, "set_EndTime", "System.Void", "System.Single");
             NativeMethodInfoPtr_get_HoldMode = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteRecorder>.NativeClassPtr, false, "get_HoldMode", "System.Boolean");
             NativeMethodInfoPtr_set_HoldMode = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteRecorder>.NativeClassPtr, false, "set_HoldMode", "System.Void", "System.Boolean");
+            // RhythmGameEditor/RhythmGameChartEditorUI.cs
+            NativeMethodInfoPtr__ctor_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NoteRecorder>.NativeClassPtr, false, ".ctor", "System.Void", "System.Single", "System.Single");
         }
         
         /// <summary>
@@ -714,5 +716,22 @@ namespace RhythmGameEditor
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
         }
+
+        // RhythmGameEditor/RhythmGameChartEditorUI.cs
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_2;
+
+        public unsafe NoteRecorder(float bpm, float offset)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NoteRecorder>.NativeClassPtr))
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = (IntPtr)(&bpm);
+            args[1] = (IntPtr)(&offset);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        // The notes the editor records and edits, a managed list on this wrapper (Il2CppObjectPool
+        // gives back this same wrapper for the native object).
+        public System.Collections.Generic.List<RhythmGame.NoteData> NoteList { get; } = new System.Collections.Generic.List<RhythmGame.NoteData>();
     }
 }

@@ -116,6 +116,17 @@ public class RhythmEditorDataManager : MonoBehaviour
 		NativeMethodInfoPtr_GenerateCSharpCode_Public_String_List_1_NoteData_String_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RhythmEditorDataManager>.NativeClassPtr, 100675911);
 		NativeMethodInfoPtr_CopyToClipboard_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RhythmEditorDataManager>.NativeClassPtr, 100675912);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RhythmEditorDataManager>.NativeClassPtr, 100675913);
+		// RhythmGameEditor/RhythmGameChartEditorUI.cs
+		NativeMethodInfoPtr__ctor_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RhythmEditorDataManager>.NativeClassPtr, false, ".ctor", "System.Void", "System.Collections.Generic.List<UnityEngine.Sprite>", "System.Collections.Generic.List<System.Single>", "System.Collections.Generic.List<VRCSong.Note>", "System.Collections.Generic.List<System.Int32>", "System.Collections.Generic.List<System.String>");
+		NativeFieldInfoPtr_SpriteData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmEditorDataManager>.NativeClassPtr, "SpriteData");
+		NativeFieldInfoPtr_OnsetTimes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmEditorDataManager>.NativeClassPtr, "OnsetTimes");
+		NativeFieldInfoPtr_Note = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmEditorDataManager>.NativeClassPtr, "Note");
+		NativeFieldInfoPtr_Types = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmEditorDataManager>.NativeClassPtr, "Types");
+		NativeFieldInfoPtr_Hitsounds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmEditorDataManager>.NativeClassPtr, "Hitsounds");
+		NativeFieldInfoPtr_BPM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmEditorDataManager>.NativeClassPtr, "BPM");
+		NativeFieldInfoPtr_Subdivision = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RhythmEditorDataManager>.NativeClassPtr, "Subdivision");
+		NativeMethodInfoPtr_RemoveNote = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RhythmEditorDataManager>.NativeClassPtr, false, "RemoveNote", "System.Void", "System.Int32");
+		NativeMethodInfoPtr_AddNote = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RhythmEditorDataManager>.NativeClassPtr, false, "AddNote", "System.Void", "System.Single", "UnityEngine.Vector3", "UnityEngine.Color", "System.String", "System.String", "UnityEngine.Sprite", "System.Boolean", "System.String", "System.String", "System.Single", "UnityEngine.Vector3[,]", "System.Int32", "System.Int32", "System.Boolean", "System.Boolean", "System.Boolean", "System.Boolean", "System.Boolean", "System.Boolean", "System.Int32", "System.Int32", "System.Int32", "System.Int32", "System.String", "System.Boolean", "System.Int32", "System.Int32", "System.String", "System.String", "System.String", "System.Int32", "System.Boolean", "System.Int32", "System.String[]", "System.Boolean", "System.Single");
 	}
 
 	/// <summary>
@@ -124,5 +135,144 @@ public class RhythmEditorDataManager : MonoBehaviour
 	public RhythmEditorDataManager(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	// RhythmGameEditor/RhythmGameChartEditorUI.cs
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_5;
+	private static readonly IntPtr NativeFieldInfoPtr_SpriteData;
+	private static readonly IntPtr NativeFieldInfoPtr_OnsetTimes;
+	private static readonly IntPtr NativeFieldInfoPtr_Note;
+	private static readonly IntPtr NativeFieldInfoPtr_Types;
+	private static readonly IntPtr NativeFieldInfoPtr_Hitsounds;
+	private static readonly IntPtr NativeFieldInfoPtr_BPM;
+	private static readonly IntPtr NativeFieldInfoPtr_Subdivision;
+	private static readonly IntPtr NativeMethodInfoPtr_RemoveNote;
+	private static readonly IntPtr NativeMethodInfoPtr_AddNote;
+
+	public unsafe RhythmEditorDataManager(Il2CppSystem.Collections.Generic.List<Sprite> spriteData, Il2CppSystem.Collections.Generic.List<float> onsetTimes, Il2CppSystem.Collections.Generic.List<VRCSong.Note> note, Il2CppSystem.Collections.Generic.List<int> types, Il2CppSystem.Collections.Generic.List<string> hitsounds)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RhythmEditorDataManager>.NativeClassPtr))
+	{
+		IntPtr* args = stackalloc IntPtr[5];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(spriteData);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(onsetTimes);
+		args[2] = IL2CPP.Il2CppObjectBaseToPtr(note);
+		args[3] = IL2CPP.Il2CppObjectBaseToPtr(types);
+		args[4] = IL2CPP.Il2CppObjectBaseToPtr(hitsounds);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_5, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.List<Sprite> SpriteData
+	{
+		get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Sprite>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpriteData)));
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpriteData), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.List<float> OnsetTimes
+	{
+		get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<float>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnsetTimes)));
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnsetTimes), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.List<VRCSong.Note> Note
+	{
+		get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<VRCSong.Note>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Note)));
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Note), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.List<int> Types
+	{
+		get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Types)));
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Types), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.List<string> Hitsounds
+	{
+		get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hitsounds)));
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Hitsounds), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe float BPM
+	{
+		get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BPM));
+		set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BPM)) = value;
+	}
+
+	public unsafe int Subdivision
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Subdivision));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Subdivision)) = value;
+	}
+
+	public unsafe void RemoveNote(int index)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&index);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveNote, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void AddNote(float time, Vector3 position, Color color, string text, string hitsound, Sprite sprite, bool active, string effect, string id, float scale, Vector3[,] vfx, int effectIndex, int triggerIndex, bool depth1, bool depth2, bool depth3, bool depth5, bool depth6, bool depth7, int colliderIndex, int rendererIndex, int depth, int bpmIndex, string name, bool hold, int baseBeat, int mcind, string spriteName, string audioName, string trigger, int lineIndex, bool jump, int nextjump, string[] spritePath, bool calculateBeatPosition, float scrollOffsetTime)
+	{
+		IntPtr* args = stackalloc IntPtr[36];
+		args[0] = (IntPtr)(&time);
+		args[1] = (IntPtr)(&position);
+		args[2] = (IntPtr)(&color);
+		args[3] = IL2CPP.ManagedStringToIl2Cpp(text);
+		args[4] = IL2CPP.ManagedStringToIl2Cpp(hitsound);
+		args[5] = IL2CPP.Il2CppObjectBaseToPtr(sprite);
+		args[6] = (IntPtr)(&active);
+		args[7] = IL2CPP.ManagedStringToIl2Cpp(effect);
+		args[8] = IL2CPP.ManagedStringToIl2Cpp(id);
+		args[9] = (IntPtr)(&scale);
+		// A two-dimensional array has no IL2CPP wrapper, so vfx reaches the native method as null.
+		args[10] = IntPtr.Zero;
+		args[11] = (IntPtr)(&effectIndex);
+		args[12] = (IntPtr)(&triggerIndex);
+		args[13] = (IntPtr)(&depth1);
+		args[14] = (IntPtr)(&depth2);
+		args[15] = (IntPtr)(&depth3);
+		args[16] = (IntPtr)(&depth5);
+		args[17] = (IntPtr)(&depth6);
+		args[18] = (IntPtr)(&depth7);
+		args[19] = (IntPtr)(&colliderIndex);
+		args[20] = (IntPtr)(&rendererIndex);
+		args[21] = (IntPtr)(&depth);
+		args[22] = (IntPtr)(&bpmIndex);
+		args[23] = IL2CPP.ManagedStringToIl2Cpp(name);
+		args[24] = (IntPtr)(&hold);
+		args[25] = (IntPtr)(&baseBeat);
+		args[26] = (IntPtr)(&mcind);
+		args[27] = IL2CPP.ManagedStringToIl2Cpp(spriteName);
+		args[28] = IL2CPP.ManagedStringToIl2Cpp(audioName);
+		args[29] = IL2CPP.ManagedStringToIl2Cpp(trigger);
+		args[30] = (IntPtr)(&lineIndex);
+		args[31] = (IntPtr)(&jump);
+		args[32] = (IntPtr)(&nextjump);
+		args[33] = spritePath == null ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(new Il2CppStringArray(spritePath));
+		args[34] = (IntPtr)(&calculateBeatPosition);
+		args[35] = (IntPtr)(&scrollOffsetTime);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddNote, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -201,6 +201,32 @@ namespace RhythmGameEditor
 			NativeFieldInfoPtr_spritePathIndices = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, "spritePathIndices");
 			NativeFieldInfoPtr_audioIndices = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, "audioIndices");
 			NativeFieldInfoPtr_bpmSsIndices = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, "bpmSsIndices");
+			NativeFieldInfoPtr_selectedValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, "selectedValue");
+			NativeFieldInfoPtr_onsetTimes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, "onsetTimes");
+			NativeFieldInfoPtr_types = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, "types");
+			NativeFieldInfoPtr_note = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, "note");
+			NativeFieldInfoPtr_hitsounds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, "hitsounds");
+			NativeFieldInfoPtr_bpmSsData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, "bpmSsData");
+			NativeFieldInfoPtr_spriteDataPaths = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, "spriteDataPaths");
+			NativeFieldInfoPtr_circleColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, "circleColor");
+			NativeFieldInfoPtr_SelectDepth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, "SelectDepth");
+			NativeFieldInfoPtr_currentHoldNote = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, "currentHoldNote");
+			NativeFieldInfoPtr_ScrollPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, "ScrollPosition");
+			NativeFieldInfoPtr_CurrentScrollTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, "CurrentScrollTime");
+			NativeMethodInfoPtr_SetDataManager = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, false, "SetDataManager", "System.Void", "RhythmGameEditor.RhythmEditorDataManager", "RhythmGameEditor.NoteRecorder");
+			NativeMethodInfoPtr_SelectNoteAtTime = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, false, "SelectNoteAtTime", "System.Void", "System.Single");
+			NativeMethodInfoPtr_SetAudioClip = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, false, "SetAudioClip", "System.Void", "UnityEngine.AudioClip");
+			NativeMethodInfoPtr_BatchPregenerateTextures = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, false, "BatchPregenerateTextures", "System.Void");
+			NativeMethodInfoPtr_AddNote = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, false, "AddNote", "System.Void", "System.Single", "System.Single");
+			NativeMethodInfoPtr_SetNotes = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, false, "SetNotes", "System.Void", "RhythmGame.NoteData[]");
+			NativeMethodInfoPtr_SetSelectedNote = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, false, "SetSelectedNote", "System.Void", "System.Int32");
+			NativeMethodInfoPtr_GetNoteScreenPosition = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, false, "GetNoteScreenPosition", "UnityEngine.Vector2", "System.Int32");
+			NativeMethodInfoPtr_CopyMusicChart = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, false, "CopyMusicChart", "System.Void", "System.Collections.Generic.List<System.Single>", "System.Collections.Generic.List<System.Int32>", "System.Collections.Generic.List<VRCSong.Note>", "System.Collections.Generic.List<System.String>");
+			NativeMethodInfoPtr_AddRecordedNoteToDataManager = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, false, "AddRecordedNoteToDataManager", "System.Void", "RhythmGameEditor.NoteRecorder");
+			NativeMethodInfoPtr_SortCircleNotesByTime = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, false, "SortCircleNotesByTime", "System.Void");
+			NativeMethodInfoPtr_RebuildTextureCacheAndNoteManagement = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, false, "RebuildTextureCacheAndNoteManagement", "System.Void");
+			NativeMethodInfoPtr_ProcessAllSelfNotes = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, false, "ProcessAllSelfNotes", "System.Void");
+			NativeMethodInfoPtr_ClearNotes = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimelineRendererLineRenderer>.NativeClassPtr, false, "ClearNotes", "System.Void");
 		}
 
 		/// <summary>
@@ -975,7 +1001,7 @@ namespace RhythmGameEditor
 
 		public unsafe void LineUpdate()
 		{
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LineUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LineUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -988,6 +1014,7 @@ namespace RhythmGameEditor
 		private static readonly IntPtr NativeFieldInfoPtr_spritePathIndices;
 		private static readonly IntPtr NativeFieldInfoPtr_audioIndices;
 		private static readonly IntPtr NativeFieldInfoPtr_bpmSsIndices;
+		private static readonly IntPtr NativeFieldInfoPtr_selectedValue;
 
 		public unsafe float currentBPM
 		{
@@ -1051,6 +1078,244 @@ namespace RhythmGameEditor
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bpmSsIndices), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
+		}
+
+		// RhythmGameEditor/RhythmGameChartEditorUI.cs
+		private static readonly IntPtr NativeFieldInfoPtr_onsetTimes;
+		private static readonly IntPtr NativeFieldInfoPtr_types;
+		private static readonly IntPtr NativeFieldInfoPtr_note;
+		private static readonly IntPtr NativeFieldInfoPtr_hitsounds;
+		private static readonly IntPtr NativeFieldInfoPtr_bpmSsData;
+		private static readonly IntPtr NativeFieldInfoPtr_spriteDataPaths;
+		private static readonly IntPtr NativeFieldInfoPtr_circleColor;
+		private static readonly IntPtr NativeFieldInfoPtr_SelectDepth;
+		private static readonly IntPtr NativeFieldInfoPtr_currentHoldNote;
+		private static readonly IntPtr NativeFieldInfoPtr_ScrollPosition;
+		private static readonly IntPtr NativeFieldInfoPtr_CurrentScrollTime;
+		private static readonly IntPtr NativeMethodInfoPtr_SetDataManager;
+		private static readonly IntPtr NativeMethodInfoPtr_SelectNoteAtTime;
+		private static readonly IntPtr NativeMethodInfoPtr_SetAudioClip;
+		private static readonly IntPtr NativeMethodInfoPtr_BatchPregenerateTextures;
+		private static readonly IntPtr NativeMethodInfoPtr_AddNote;
+		private static readonly IntPtr NativeMethodInfoPtr_SetNotes;
+		private static readonly IntPtr NativeMethodInfoPtr_SetSelectedNote;
+		private static readonly IntPtr NativeMethodInfoPtr_GetNoteScreenPosition;
+		private static readonly IntPtr NativeMethodInfoPtr_CopyMusicChart;
+		private static readonly IntPtr NativeMethodInfoPtr_AddRecordedNoteToDataManager;
+		private static readonly IntPtr NativeMethodInfoPtr_SortCircleNotesByTime;
+		private static readonly IntPtr NativeMethodInfoPtr_RebuildTextureCacheAndNoteManagement;
+		private static readonly IntPtr NativeMethodInfoPtr_ProcessAllSelfNotes;
+		private static readonly IntPtr NativeMethodInfoPtr_ClearNotes;
+
+		public unsafe Il2CppSystem.Collections.Generic.List<float> onsetTimes
+		{
+			get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<float>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onsetTimes)));
+			set
+			{
+				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onsetTimes), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe Il2CppSystem.Collections.Generic.List<int> types
+		{
+			get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_types)));
+			set
+			{
+				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_types), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe Il2CppSystem.Collections.Generic.List<VRCSong.Note> note
+		{
+			get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<VRCSong.Note>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_note)));
+			set
+			{
+				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_note), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe Il2CppSystem.Collections.Generic.List<string> hitsounds
+		{
+			get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hitsounds)));
+			set
+			{
+				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hitsounds), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe Il2CppSystem.Collections.Generic.List<VRCSong.BPMListData> bpmSsData
+		{
+			get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<VRCSong.BPMListData>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bpmSsData)));
+			set
+			{
+				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bpmSsData), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe Il2CppSystem.Collections.Generic.List<string> spriteDataPaths
+		{
+			get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteDataPaths)));
+			set
+			{
+				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteDataPaths), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe Color circleColor
+		{
+			get => *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_circleColor));
+			set => *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_circleColor)) = value;
+		}
+
+		public unsafe int SelectDepth
+		{
+			get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectDepth));
+			set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectDepth)) = value;
+		}
+
+		public unsafe NoteData currentHoldNote
+		{
+			get => Il2CppObjectPool.Get<NoteData>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentHoldNote)));
+			set
+			{
+				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentHoldNote), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe float ScrollPosition
+		{
+			get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScrollPosition));
+			set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScrollPosition)) = value;
+		}
+
+		public unsafe float CurrentScrollTime
+		{
+			get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentScrollTime));
+			set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentScrollTime)) = value;
+		}
+
+		public unsafe void SetDataManager(RhythmEditorDataManager dataManager, NoteRecorder noteRecorder)
+		{
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(dataManager);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(noteRecorder);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDataManager, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public unsafe void SelectNoteAtTime(float time)
+		{
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = (IntPtr)(&time);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelectNoteAtTime, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public unsafe void SetAudioClip(AudioClip clip)
+		{
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(clip);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetAudioClip, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public unsafe void BatchPregenerateTextures()
+		{
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BatchPregenerateTextures, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public unsafe void AddNote(float time, float duration)
+		{
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = (IntPtr)(&time);
+			args[1] = (IntPtr)(&duration);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddNote, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public unsafe void SetNotes(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<NoteData> notes)
+		{
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(notes);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNotes, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		// The recorder's managed list goes to the native method as an array.
+		public void SetNotes(System.Collections.Generic.List<NoteData> notes) => SetNotes(notes.ToArray());
+
+		public unsafe void SetSelectedNote(int index)
+		{
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = (IntPtr)(&index);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSelectedNote, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public unsafe Vector2 GetNoteScreenPosition(int index)
+		{
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = (IntPtr)(&index);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNoteScreenPosition, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(Vector2*)IL2CPP.il2cpp_object_unbox(result);
+		}
+
+		public unsafe void CopyMusicChart(Il2CppSystem.Collections.Generic.List<float> onsetTimes, Il2CppSystem.Collections.Generic.List<int> types, Il2CppSystem.Collections.Generic.List<VRCSong.Note> note, Il2CppSystem.Collections.Generic.List<string> hitsounds)
+		{
+			IntPtr* args = stackalloc IntPtr[4];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(onsetTimes);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(types);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(note);
+			args[3] = IL2CPP.Il2CppObjectBaseToPtr(hitsounds);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyMusicChart, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public unsafe void AddRecordedNoteToDataManager(NoteRecorder noteRecorder)
+		{
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(noteRecorder);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRecordedNoteToDataManager, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public unsafe void SortCircleNotesByTime()
+		{
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SortCircleNotesByTime, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public unsafe void RebuildTextureCacheAndNoteManagement()
+		{
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RebuildTextureCacheAndNoteManagement, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public unsafe void ProcessAllSelfNotes()
+		{
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessAllSelfNotes, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public unsafe void ClearNotes()
+		{
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearNotes, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public unsafe int selectedValue
+		{
+			get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedValue));
+			set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedValue)) = value;
 		}
 	}
 }

@@ -8,5 +8,8 @@ namespace UnityEngine.UI
         public Scrollbar(IntPtr pointer) : base(pointer)
         {
         }
+
+        // RhythmGameEditor/RhythmGameChartEditorUI.cs
+        public UnityEngine.Events.UnityEvent<float> onValueChanged { get; set; } = new UnityEngine.Events.UnityEvent<float>();
     }
 }

@@ -15,4 +15,7 @@ public class Selectable : UIBehaviour
 
         // ModularizationUI.cs: the graphic the control shows.
         public Image image { get; set; }
+
+    // RhythmGameEditor/RhythmGameChartEditorUI.cs: whether the user can use it.
+    public bool interactable { get; set; } = true;
 }

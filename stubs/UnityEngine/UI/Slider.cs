@@ -10,5 +10,8 @@ namespace UnityEngine.UI
         }
 
         public float value { get; set; }
+
+        // RhythmGameEditor/RhythmGameChartEditorUI.cs
+        public UnityEngine.Events.UnityEvent<float> onValueChanged { get; set; } = new UnityEngine.Events.UnityEvent<float>();
     }
 }
