@@ -3,7 +3,8 @@ namespace ItemPopup;
 public static class PopupController
 {
     // RhythmGameEditor/RhythmGameChartEditorUI.cs: the popup's text, its value and whether it shows.
-    // SetText shows the text and gives the seconds it stays before the caller hides it.
+    // SetText shows the text and gives the seconds it stays before the caller hides it; no caller
+    // gives that time, so 2 s is chosen.
     public const float ShowSeconds = 2f;
 
     private static string text = "";
