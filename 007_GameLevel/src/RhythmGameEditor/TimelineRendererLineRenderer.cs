@@ -1015,6 +1015,31 @@ namespace RhythmGameEditor
 		private static readonly IntPtr NativeFieldInfoPtr_audioIndices;
 		private static readonly IntPtr NativeFieldInfoPtr_bpmSsIndices;
 		private static readonly IntPtr NativeFieldInfoPtr_selectedValue;
+		private static readonly IntPtr NativeFieldInfoPtr_onsetTimes;
+		private static readonly IntPtr NativeFieldInfoPtr_types;
+		private static readonly IntPtr NativeFieldInfoPtr_note;
+		private static readonly IntPtr NativeFieldInfoPtr_hitsounds;
+		private static readonly IntPtr NativeFieldInfoPtr_bpmSsData;
+		private static readonly IntPtr NativeFieldInfoPtr_spriteDataPaths;
+		private static readonly IntPtr NativeFieldInfoPtr_circleColor;
+		private static readonly IntPtr NativeFieldInfoPtr_SelectDepth;
+		private static readonly IntPtr NativeFieldInfoPtr_currentHoldNote;
+		private static readonly IntPtr NativeFieldInfoPtr_ScrollPosition;
+		private static readonly IntPtr NativeFieldInfoPtr_CurrentScrollTime;
+		private static readonly IntPtr NativeMethodInfoPtr_SetDataManager;
+		private static readonly IntPtr NativeMethodInfoPtr_SelectNoteAtTime;
+		private static readonly IntPtr NativeMethodInfoPtr_SetAudioClip;
+		private static readonly IntPtr NativeMethodInfoPtr_BatchPregenerateTextures;
+		private static readonly IntPtr NativeMethodInfoPtr_AddNote;
+		private static readonly IntPtr NativeMethodInfoPtr_SetNotes;
+		private static readonly IntPtr NativeMethodInfoPtr_SetSelectedNote;
+		private static readonly IntPtr NativeMethodInfoPtr_GetNoteScreenPosition;
+		private static readonly IntPtr NativeMethodInfoPtr_CopyMusicChart;
+		private static readonly IntPtr NativeMethodInfoPtr_AddRecordedNoteToDataManager;
+		private static readonly IntPtr NativeMethodInfoPtr_SortCircleNotesByTime;
+		private static readonly IntPtr NativeMethodInfoPtr_RebuildTextureCacheAndNoteManagement;
+		private static readonly IntPtr NativeMethodInfoPtr_ProcessAllSelfNotes;
+		private static readonly IntPtr NativeMethodInfoPtr_ClearNotes;
 
 		public unsafe float currentBPM
 		{
@@ -1079,33 +1104,6 @@ namespace RhythmGameEditor
 				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bpmSsIndices), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
-
-		// RhythmGameEditor/RhythmGameChartEditorUI.cs
-		private static readonly IntPtr NativeFieldInfoPtr_onsetTimes;
-		private static readonly IntPtr NativeFieldInfoPtr_types;
-		private static readonly IntPtr NativeFieldInfoPtr_note;
-		private static readonly IntPtr NativeFieldInfoPtr_hitsounds;
-		private static readonly IntPtr NativeFieldInfoPtr_bpmSsData;
-		private static readonly IntPtr NativeFieldInfoPtr_spriteDataPaths;
-		private static readonly IntPtr NativeFieldInfoPtr_circleColor;
-		private static readonly IntPtr NativeFieldInfoPtr_SelectDepth;
-		private static readonly IntPtr NativeFieldInfoPtr_currentHoldNote;
-		private static readonly IntPtr NativeFieldInfoPtr_ScrollPosition;
-		private static readonly IntPtr NativeFieldInfoPtr_CurrentScrollTime;
-		private static readonly IntPtr NativeMethodInfoPtr_SetDataManager;
-		private static readonly IntPtr NativeMethodInfoPtr_SelectNoteAtTime;
-		private static readonly IntPtr NativeMethodInfoPtr_SetAudioClip;
-		private static readonly IntPtr NativeMethodInfoPtr_BatchPregenerateTextures;
-		private static readonly IntPtr NativeMethodInfoPtr_AddNote;
-		private static readonly IntPtr NativeMethodInfoPtr_SetNotes;
-		private static readonly IntPtr NativeMethodInfoPtr_SetSelectedNote;
-		private static readonly IntPtr NativeMethodInfoPtr_GetNoteScreenPosition;
-		private static readonly IntPtr NativeMethodInfoPtr_CopyMusicChart;
-		private static readonly IntPtr NativeMethodInfoPtr_AddRecordedNoteToDataManager;
-		private static readonly IntPtr NativeMethodInfoPtr_SortCircleNotesByTime;
-		private static readonly IntPtr NativeMethodInfoPtr_RebuildTextureCacheAndNoteManagement;
-		private static readonly IntPtr NativeMethodInfoPtr_ProcessAllSelfNotes;
-		private static readonly IntPtr NativeMethodInfoPtr_ClearNotes;
 
 		public unsafe Il2CppSystem.Collections.Generic.List<float> onsetTimes
 		{
