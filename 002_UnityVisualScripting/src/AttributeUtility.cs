@@ -568,12 +568,12 @@ public static class AttributeUtility
 	}
 
 	/// <summary>
-	/// Holds the closed native method pointer for T; unlike the AttributeCache stores, it has no
-	/// initializer here.
+	/// Holds the closed native method pointer for T; like the AttributeCache stores, it is
+	/// resolved by its initializer.
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_GetAttributeOfEnumMember_Internal_Static_IEnumerable_1_T_Enum_0<T>
 	{
-		internal static nint Pointer;
+		internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAttributeOfEnumMember_Internal_Static_IEnumerable_1_T_Enum_0, IL2CPP.il2cpp_method_get_class(NativeMethodInfoPtr_GetAttributeOfEnumMember_Internal_Static_IEnumerable_1_T_Enum_0))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_HasAttribute_Public_Static_Boolean_MemberInfo_Boolean_0<TAttribute>
@@ -771,15 +771,14 @@ public static class AttributeUtility
 	[CachedScanResults(RefRangeStart = 342426, RefRangeEnd = 342427, XrefRangeStart = 342416, XrefRangeEnd = 342426, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static Il2CppSystem.Collections.Generic.IEnumerable<T> GetAttributeOfEnumMember<T>(this Il2CppSystem.Enum enumVal) where T : Il2CppSystem.Attribute
 	{
-		// The native method takes the enum by value, so the boxed managed wrapper is unboxed and
-		// the pointer to its raw value is passed; a null enumVal throws here before any native
+		// The native method takes the enum as an object reference, so the boxed object pointer
+		// is passed; a null enumVal throws here before any native
 		// call.
 		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
-		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(enumVal));
-		// Pointer is read from a per-T store class that no shown code assigns, so the call depends
-		// on it being set before this runs; a zero pointer would reach il2cpp_runtime_invoke as
-		// the method.
+		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(enumVal);
+		// Pointer is read from a per-T store class whose initializer closes the generic method
+		// over T on first use.
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetAttributeOfEnumMember_Internal_Static_IEnumerable_1_T_Enum_0<T>.Pointer, 0, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		if (intPtr == 0)

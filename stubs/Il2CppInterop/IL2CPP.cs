@@ -64,12 +64,26 @@ public static unsafe class IL2CPP
     }
 
     public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token)
-        => Handle($"token|{clazz}|{token}");
+        => MethodOf(clazz, Handle($"token|{clazz}|{token}"));
 
     public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, (int)token);
 
     public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
-        => Handle($"method|{clazz}|{isGeneric}|{methodName}|{returnTypeName}|{string.Join(",", argTypes)}");
+        => MethodOf(clazz, Handle($"method|{clazz}|{isGeneric}|{methodName}|{returnTypeName}|{string.Join(",", argTypes)}"));
+
+    // The class that each method handle was looked up in.
+    private static readonly Dictionary<IntPtr, IntPtr> MethodClasses = new();
+
+    private static IntPtr MethodOf(IntPtr clazz, IntPtr method)
+    {
+        lock (Gate) MethodClasses[method] = clazz;
+        return method;
+    }
+
+    public static IntPtr il2cpp_method_get_class(IntPtr method)
+    {
+        lock (Gate) return MethodClasses.TryGetValue(method, out IntPtr klass) ? klass : IntPtr.Zero;
+    }
 
     public static IntPtr il2cpp_class_get_type(IntPtr klass)
     {
