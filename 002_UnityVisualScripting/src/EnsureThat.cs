@@ -486,8 +486,10 @@ public class EnsureThat : Il2CppSystem.Object
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(x);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(y);
 		// The comparison argument is passed as a pointer to the unboxed Nullable data, the same
-		// way as other value-type arguments.
-		ptr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(comparison));
+		// way as other value-type arguments. An omitted comparison is passed as zeroed data,
+		// which the native side reads as a Nullable without a value.
+		long noComparison = 0L;
+		ptr[2] = ((object)comparison == null) ? (nint)(&noComparison) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(comparison));
 		// The native method returns its bool boxed. The result pointer is unboxed and read as a
 		// bool only after the exception check, because a failed call has no result to read.
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StringEquals_Private_Boolean_String_String_Nullable_1_StringComparison_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
