@@ -73,6 +73,7 @@ public abstract class EventBus : Object
     static EventBus()
     {
         Il2CppClassPointerStore<EventBus>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.VisualScripting.Core.dll", "Unity.VisualScripting", "EventBus");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EventBus>.NativeClassPtr);
         NativeFieldInfoPtr_events = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventBus>.NativeClassPtr, "events");
         // Methods are looked up by metadata token, so these numbers must match the loaded native
         // assembly exactly.
