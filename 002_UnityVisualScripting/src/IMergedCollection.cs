@@ -31,7 +31,7 @@ namespace Unity.VisualScripting {
             nint* ___args = null;
             // Reads a closed generic method info cached per type argument by the nested store,
             // then resolves the override on this object's class.
-            nint ___methodPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IMergedCollection<TI>.MethodInfoStoreGeneric_Includes_Public_Abstract_Virtual_New_Boolean_0.Pointer);
+            nint ___methodPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Includes_Public_Abstract_Virtual_New_Boolean_0<TI>.Pointer);
             nint ___returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(___methodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native result comes back boxed, so it is unboxed and read as bool.
@@ -55,16 +55,16 @@ namespace Unity.VisualScripting {
         public IMergedCollection(nint pointer) : base(pointer) { }
 
         /// <summary>
-        /// For the call in Includes&lt;TI&gt;, the store is IMergedCollection&lt;TI&gt;, so T here
-        /// is TI.
+        /// For the call in Includes&lt;TI&gt;, the store is closed over TI within
+        /// IMergedCollection&lt;T&gt;.
         /// </summary>
-        private sealed class MethodInfoStoreGeneric_Includes_Public_Abstract_Virtual_New_Boolean_0 {
+        private sealed class MethodInfoStoreGeneric_Includes_Public_Abstract_Virtual_New_Boolean_0<TI> {
             /// <summary>
             /// Built once per closed store type, on first access. The open generic method is turned
-            /// into a reflection object, closed over T, and converted back to a native method
+            /// into a reflection object, closed over TI, and converted back to a native method
             /// pointer.
             /// </summary>
-            internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Includes_Public_Abstract_Virtual_New_Boolean_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<IMergedCollection<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Includes_Public_Abstract_Virtual_New_Boolean_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<IMergedCollection<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TI>.NativeClassPtr)) }))));
         }
     }
 }
