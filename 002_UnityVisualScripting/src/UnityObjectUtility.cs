@@ -91,10 +91,10 @@ public static class UnityObjectUtility
         IntPtr num;
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(obj);
-        // This passes the same method handle as the Object overload above, so both overloads reach
-        // one native method.
+        // This passes its own method handle, separate from the Object overload above, so each
+        // overload reaches its own native method.
         var intPtr = IL2CPP.il2cpp_runtime_invoke(
-            UnityObjectUtility.NativeMethodInfoPtr_ToSafeString_Public_Static_String_Object_0, IntPtr.Zero,
+            UnityObjectUtility.NativeMethodInfoPtr_ToSafeString_Public_Static_String_Object_1, IntPtr.Zero,
             (void**)args, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return IL2CPP.Il2CppStringToManaged(intPtr);
