@@ -35,10 +35,11 @@ public class AbyssBuffMenu : BaseMenu
 		}
 		AbyssBuffType buffType = this.currentSelectedWindow.buffType;
 		// Choosing the current favourite again leaves the label untouched.
-		if (this.favoriteBuffType == buffType)
+		if (this.hasFavorite && this.favoriteBuffType == buffType)
 		{
 			return;
 		}
+		this.hasFavorite = true;
 		this.favoriteBuffType = buffType;
 		this.favoriteText.text = RunState.buffs[this.favoriteBuffType].name;
 	}
@@ -84,6 +85,8 @@ public class AbyssBuffMenu : BaseMenu
 	private AbyssBuffWindow currentSelectedWindow;
 
 	private AbyssBuffType favoriteBuffType;
+
+	private bool hasFavorite;
 
 	private TextMeshProUGUI favoriteText;
 }
