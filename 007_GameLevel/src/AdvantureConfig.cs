@@ -378,6 +378,7 @@ public class AdvantureConfig : Il2CppSystem.Object
         // The class is looked up by assembly file, namespace and name. The empty namespace means
         // AdvantureConfig sits in the global namespace.
         Il2CppClassPointerStore<AdvantureConfig>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AdvantureConfig");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AdvantureConfig>.NativeClassPtr);
         // Field names must match the native fields exactly, including the leading underscore on
         // _levelStrategies.
         NativeFieldInfoPtr_data = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AdvantureConfig>.NativeClassPtr, "data");
