@@ -62,6 +62,10 @@ public class TreeNode : MonoBehaviour
     public void Clear()
     {
         this.transform.SetParent(null);
+        if (this.parent != null)
+        {
+            this.parent.childs.Remove(this);
+        }
         this.parent = null;
         this.childs.Clear();
     }
@@ -72,7 +76,7 @@ public class TreeNode : MonoBehaviour
 
         this.childs.Add(node);
         node.transform.SetParent(this.transform);
-        node.parent = this.GetHead();
+        node.parent = this;
     }   
 
     TreeNode GetHead()
