@@ -42,12 +42,12 @@ namespace BloomSharp.Source.Plant
                 };
                 // Walks left from the given column to the nearest cell whose grid type contains
                 // Trees.
-                while (!LevelController.gridCellType[LevelController.GetPlantType(p)].Contains(PlantType.Trees))
+                while (p.X >= 0 && !LevelController.gridCellType[LevelController.GetPlantType(p)].Contains(PlantType.Trees))
                 {
                     p.X--;
                 }
-                // A Torchwood is added there only if that column has none.
-                if (!base.Scene.CheckTorchwood(p.X))
+                // A Torchwood is added there only if such a cell exists and that column has none.
+                if (p.X >= 0 && !base.Scene.CheckTorchwood(p.X))
                 {
                     base.Scene.SummonPlant(PlantType.Torchwood, p);
                 }
