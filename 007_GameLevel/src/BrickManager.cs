@@ -34,7 +34,7 @@ public class BrickManager : MonoBehaviour
 
 	private void Update()
 	{
-		// Reaching max within 15 seconds cancels any pending reset, so the count is not cleared.
+		// Reaching max within 15 seconds cancels any pending reset and clears the count at once.
 		if (this.graveCount >= this.max && this.timer < 15f)
 		{
 			PopupManager.Instance.CreateTextPopup(PopupType.Life, 1, true);
@@ -42,6 +42,7 @@ public class BrickManager : MonoBehaviour
 			{
 				this.CancelInvoke("SetGraves");
 			}
+			this.SetGraves();
 		}
 		// After 15 seconds one reset runs a second later; the check keeps invokes from stacking.
 		if (this.timer > 15f && !this.IsInvoking("SetGraves"))
