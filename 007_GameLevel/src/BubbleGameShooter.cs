@@ -8,7 +8,7 @@ public class BubbleGameShooter : MonoBehaviour
 	{
 		// The first bubble is spawned under the wait slot, so the refill check in Update leaves it
 		// alone until it is fired.
-		this.bubble = UnityEngine.Object.Instantiate<BubbleGameItem>(this.manager.bubblePre, this.wait.position, Quaternion.identity, this.wait);
+		this.bubble = UnityEngine.Object.Instantiate<BubbleGameItem>(this.manager.bubblePre, this.wait.GetChild(0).position, Quaternion.identity, this.wait.GetChild(0));
 		this.bubble.GetComponent<BubbleBody>().isWait = true;
 		this.InitBubble();
 		this.shoot.gameObject.SetActive(false);
