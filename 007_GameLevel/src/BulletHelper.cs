@@ -19,9 +19,9 @@ public class BulletHelper : MonoBehaviour
                 return;
 
             bullet.OnHitZombie(zombie);
-            // This local gameObject is the collided object, not this helper's, so the target is
-            // destroyed, not the bullet.
-            Destroy(gameObject);
+            // The local gameObject is the collided object, so this helper's own object is
+            // destroyed, not the target.
+            Destroy(this.gameObject);
         }
 
         if (layer == LayerMask.NameToLayer("Grave"))
@@ -31,7 +31,7 @@ public class BulletHelper : MonoBehaviour
                 return;
 
             bullet.OnHitGrave(grave);
-            Destroy(gameObject);
+            Destroy(this.gameObject);
         }
     }
 
