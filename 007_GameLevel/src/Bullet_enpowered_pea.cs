@@ -31,12 +31,12 @@ public class Bullet_enpowered_pea : Bullet_enpowered
         unsafe
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero;
+            IntPtr zero = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(zombie);
             // Dispatch is by the object's runtime class. This pointer names the method to resolve,
             // not necessarily the body that runs.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Bullet_enpowered_pea.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Bullet_enpowered_pea.NativeMethodInfoPtr_HitZombie_Protected_Virtual_Void_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
             // Native exceptions surface here as managed ones. The call reports failure in no other
             // way.
             Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -50,10 +50,10 @@ public class Bullet_enpowered_pea : Bullet_enpowered
         unsafe
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero;
+            IntPtr zero = default(IntPtr);
             // Same virtual lookup as HitZombie. The call takes no arguments, hence the null
             // argument array.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Bullet_enpowered_pea.NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Bullet_enpowered_pea.NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
     }
@@ -67,8 +67,8 @@ public class Bullet_enpowered_pea : Bullet_enpowered
     {
         unsafe
         {
-            IntPtr zero;
-            IL2CPP.il2cpp_runtime_invoke(Bullet_enpowered_pea.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
+            IntPtr zero = default(IntPtr);
+            IL2CPP.il2cpp_runtime_invoke(Bullet_enpowered_pea.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
     }
