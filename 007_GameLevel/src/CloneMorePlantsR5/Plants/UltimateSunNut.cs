@@ -43,8 +43,8 @@ namespace CloneMorePlantsR5.Plants
         public override void SummonAndRecover()
         {
             base.SummonAndRecover();
-            energyText = this.InitText().GetComponent<TextMeshPro>();
-            energyTextShadow = this.image.transform.Find("energyText").GetComponent<TextMeshPro>();
+            GameObject textObject = this.InitText();
+            energyTextShadow = textObject.GetComponent<TextMeshPro>();
         }
         [HideFromIl2Cpp]
         public override GameObject InitText()
