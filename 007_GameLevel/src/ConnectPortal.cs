@@ -121,6 +121,7 @@ public class ConnectPortal : MonoBehaviour
             while (ball.transform)
             {
                 await UniTask.Yield(GetCancellationToken());
+                if (!ball.transform) break;
                 ball.OnUpdate();
             }
         }
@@ -144,6 +145,7 @@ public class ConnectPortal : MonoBehaviour
     {
         foreach (PortalBall ball in balls)
         {
+            if (!ball.transform) continue;
             ball.sprite.Rotate(ball.rotateSpeed * Vector3.forward);
         }
     }
@@ -151,6 +153,7 @@ public class ConnectPortal : MonoBehaviour
     {
         foreach (PortalBall ball in balls)
         {
+            if (!ball.transform) continue;
             ball.OnFixedUpdate();
         }
     }
@@ -173,10 +176,12 @@ public class ConnectPortal : MonoBehaviour
     public static ConnectPortal CreatePortalGroups(int portalNumber, int groupNumber, float radius, float distance, int damage)
     {
         ConnectPortal mainPortal = CreateSingleGroup(Vector2.zero);
+        mainPortal.damage = damage;
         mainPortal.connectPortals = new List<ConnectPortal>();
         for (int i = 0; i < groupNumber; i++)
         {
             ConnectPortal connectPortal = CreateSingleGroup(mainPortal.transform.position);
+            connectPortal.damage = damage;
             connectPortal.connectPortals = new List<ConnectPortal>();
             connectPortal.connectPortals.Add(mainPortal);
             mainPortal.connectPortals.Add(connectPortal);
@@ -189,6 +194,7 @@ public class ConnectPortal : MonoBehaviour
                 Portal.connectPortals = new List<ConnectPortal>();
                 // The radius parameter becomes this portal's hit range, not the ring size.
                 Portal.distance = radius;
+                Portal.damage = damage;
                 connectPortal.connectPortals.Add(Portal);
                 Portal.connectPortals.Add(connectPortal);
             }
