@@ -152,9 +152,10 @@ public partial class CustomMenuPage_shooting : CustomMenu_page
         // Inactive editors are not returned, so they are left out of the save.
         var entries = scollContent.GetComponentsInChildren<CustomMenu_PlantInfo_editor>();
         if(entries == null || entries.Length == 0) return;
-        // Only the first editor's plant type is read, so every listed stage is saved under that
-        // one type.
+        // The first editor's plant type is read, and only stages listed under that one type are
+        // saved.
         string thePlantType = entries[0].input_plantType.text;
+        entries = entries.Where(p => p.input_plantType.text == thePlantType).ToArray();
         var shoot_state = Manager.shoot_PlantTable.FirstOrDefault(p => p.Key.ToString() == thePlantType);
         // Saving goes ahead only if the shoot table has an entry whose key text matches the first
         // editor's plant type field. Holding Left Control in CreateRoute is one way to register
