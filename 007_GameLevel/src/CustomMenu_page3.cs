@@ -137,8 +137,6 @@ public partial class CustomMenu_page3 : CustomMenu_page
                 // is never empty.
                 nameText.text = advancedCard.plantType.ToString();
             }
-            // 确保文本文本会更新
-            this.UpdateCardsText(advancedCard.plantType.GetValueOrDefault());
         }
         CostDependsOnTimeV costDependsOnTimeV = Page_InGame_E.Instance.plantNamelist as CostDependsOnTimeV;
         if (costDependsOnTimeV != null)
@@ -202,6 +200,8 @@ public partial class CustomMenu_page3 : CustomMenu_page
                         }
                     }
                 }
+                // 确保文本文本会更新
+                this.UpdateCardsText(plantType);
                 var param = advancedCard.gameObject.GetComponent<CardTextUpdater>();
                 Debug.Log($"{plantData.name}@@{param.param1}");
                 // 写入日志
@@ -239,6 +239,8 @@ public partial class CustomMenu_page3 : CustomMenu_page
                         }
                     }
                 }
+                // 确保文本文本会更新
+                this.UpdateZombieCardsText(zombieType);
                 var param = advancedCard.gameObject.GetComponent<CardTextUpdater>();
                 Debug.Log($"{zombieData.name}@@{param.param1}");
                 // 写入日志
@@ -685,11 +687,10 @@ public partial class CustomMenu_page3 : CustomMenu_page
                         items.Exists(item => item.Item1 == card.plantType))
                     {
                         card.gameObject.AddComponent<BoxCollider2D>();
-                        // The button refreshes the panel with the camo type chosen above, not with
-                        // the card's own plant type.
+                        // The button refreshes the panel with the card's own plant type.
                         card.gameObject.GetComponent<Button>().onSwitchButton = new Action(() =>
                         {
-                            this.UpdateAdvancedInfo(plantType);
+                            this.UpdateAdvancedInfo(card.plantType.GetValueOrDefault());
                         });
                         card.index++;
                         Page_Almanac.Instance_Almanac.AddCardType(card);
@@ -858,8 +859,11 @@ public partial class CustomMenu_page3 : CustomMenu_page
                                 Debug.Log(String.Concat("以下是僵尸相关的数据：", list.Count.ToString(), "　", list[0].zombieType.ToString()));
                                 list.Find((TheCard c) => c.gameObject == obj).vanish = false;                                
                             }
-                            // The last slot is placed 1.2 units above the slot before it.
-                            this.selectPlantHeads[i].transform.localPosition = this.selectPlantHeads[i - 1].transform.localPosition + new Vector3(0f, 1.2f, 0f);
+                            // The last slot is placed 1.2 units above the slot before it, if there is one.
+                            if (i > 0)
+                            {
+                                this.selectPlantHeads[i].transform.localPosition = this.selectPlantHeads[i - 1].transform.localPosition + new Vector3(0f, 1.2f, 0f);
+                            }
                             break;
                         }
                     }
@@ -867,8 +871,12 @@ public partial class CustomMenu_page3 : CustomMenu_page
             }
             return;
         }
+        if (cardPrefab == null)
+        {
+            return;
+        }
         GameObject gameObject = UnityEngine.Object.Instantiate<GameObject>(cardPrefab);
-        gameObject.transform.SetParent(this.selectPlantHeads[this.selectPlantHeads.Count - 1].transform.parent);
+        gameObject.transform.SetParent(this.selectPlantHeads.Count > 0 ? this.selectPlantHeads[this.selectPlantHeads.Count - 1].transform.parent : this.plantView.transform);
         gameObject.transform.localScale = Math.Abs(this.pageId - Math.Round((double)Page_Almanac.Instance_Almanac.pageModify)) < 0.01
             ? new Vector3(1f, 1f, 1f):new Vector3(1f, 1f, 1f);
         gameObject.transform.localPosition = new Vector3(0f, 0f, 0f);
@@ -883,7 +891,7 @@ public partial class CustomMenu_page3 : CustomMenu_page
             list2.Find((TheCard c) => c == sampleCard).vanish = false;
             sampleCard.action = new UnityAction<TheCard>((TheCard c) =>
             {
-                list2.Find((TheCard c0) => c0 == theCard).vanish = false;
+                list2.Find((TheCard c0) => c0 == sampleCard).vanish = false;
             });
         }
         else
@@ -893,14 +901,19 @@ public partial class CustomMenu_page3 : CustomMenu_page
             list2.Find((TheCard c) => c == sampleCard).vanish = false;
             sampleCard.action = new UnityAction<TheCard>((TheCard c) =>
             {
-                list2.Find((TheCard c0) => c0 == theCard).vanish = false;
+                list2.Find((TheCard c0) => c0 == sampleCard).vanish = false;
             });
         }
         this.selectPlantHeads.Add(gameObject.GetComponent<RectTransform>());
         TheCard component3 = gameObject.GetComponent<TheCard>();
-        // index here equals the slot count before the Add, so the action refers to this new slot.
+        // The action looks up this slot's current position in the list each time it runs.
         component3.action = new UnityAction<TheCard>((TheCard c) =>
         {
+            index = this.selectPlantHeads.IndexOf(gameObject.GetComponent<RectTransform>());
+            if (index < 0)
+            {
+                return;
+            }
             this.selectPlantHeads[index].gameObject.SetActive(false);
             List<PlantType> allBasePlantSkins = PlantSkinInfo.GetAllBasePlantSkins();
             this.selectPlantHeads.RemoveAt(index);
@@ -918,9 +931,8 @@ public partial class CustomMenu_page3 : CustomMenu_page
                 {
                     int index3 = this.selectPlantHeads[i].GetComponent<TheCard>().index;
                     TheCard component4 = this.selectPlantHeads[i].GetComponent<TheCard>();
-                    // The last slot is taken out of the list and the new slot's object is
-                    // destroyed before the remaining slot is refilled.
-                    this.selectPlantHeads.RemoveAt(i);
+                    // The new slot's object is destroyed, then the last slot is refilled and
+                    // taken out of the list.
                     UnityEngine.Object.Destroy(gameObject.gameObject);
                     this.selectPlantHeads[i].name = sampleCard.gameObject.name;
                     this.selectPlantHeads[i].GetComponent<Image>().sprite = sampleCard.gameObject.GetComponent<Image>().sprite;
@@ -946,7 +958,11 @@ public partial class CustomMenu_page3 : CustomMenu_page
                         list3 = this.zombieCardsDic[component4.zombieType.GetValueOrDefault()];
                         list3.Find((TheCard c0) => c0 == c).vanish = false;
                     }
-                    this.selectPlantHeads[i].transform.localPosition = this.selectPlantHeads[i - 1].transform.localPosition + new Vector3(0f, 1.2f, 0f);
+                    if (i > 0)
+                    {
+                        this.selectPlantHeads[i].transform.localPosition = this.selectPlantHeads[i - 1].transform.localPosition + new Vector3(0f, 1.2f, 0f);
+                    }
+                    this.selectPlantHeads.RemoveAt(i);
                     break;
                 }
             }
