@@ -125,7 +125,13 @@ public class CustomOnlineMenu : BaseMenu
         request.SetRequestHeader("Content-Type", "application/json");
         request.SetRequestHeader("x-api-key", ApiKey);
 
-        await request.SendWebRequest().ToUniTask();
+        try
+        {
+            await request.SendWebRequest().ToUniTask();
+        }
+        catch (UnityWebRequestException)
+        {
+        }
 
         // The body is parsed before the status check so that an error reply's message can be
         // logged. An empty body yields null, and malformed JSON throws here.
@@ -164,7 +170,13 @@ public class CustomOnlineMenu : BaseMenu
         request.downloadHandler = new DownloadHandlerBuffer();
         request.SetRequestHeader("Content-Type", "application/json");
         request.SetRequestHeader("x-api-key", ApiKey);
-        await request.SendWebRequest();
+        try
+        {
+            await request.SendWebRequest();
+        }
+        catch (UnityWebRequestException)
+        {
+        }
         var response = JsonConvert.DeserializeObject<OnlineLevelApiResponse>(request.downloadHandler.text);
         if (request.responseCode >= 200 && request.responseCode < 300)
         {
@@ -190,7 +202,13 @@ public class CustomOnlineMenu : BaseMenu
         request.uploadHandler = new UploadHandlerRaw(new byte[0]);
         request.downloadHandler = new DownloadHandlerBuffer();
         request.SetRequestHeader("x-api-key", ApiKey);
-        await request.SendWebRequest();
+        try
+        {
+            await request.SendWebRequest();
+        }
+        catch (UnityWebRequestException)
+        {
+        }
         var response = JsonConvert.DeserializeObject<OnlineLevelApiResponse>(request.downloadHandler.text);
         if (request.responseCode >= 200 && request.responseCode < 300)
         {
