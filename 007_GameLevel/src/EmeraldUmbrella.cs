@@ -32,8 +32,12 @@ public class EmeraldUmbrella : SuperUmbrella
         {
             this.quality = QualityType.Gold;
             this.hammerSprite[0] = DierkerAdd.GetAssetByName<Sprite>("GoldFloor");
-            this.GetEmeraldUmbrella().quality = QualityType.Gold;
-            this.GetEmeraldUmbrella().image.sprite = this.hammerSprite[0];
+            Plant emerald = this.GetEmeraldUmbrella();
+            if (emerald != null)
+            {
+                emerald.quality = QualityType.Gold;
+                emerald.image.sprite = this.hammerSprite[0];
+            }
             this.ShakeEmerald();
         }
         if (!EmeraldUmbrella._instance && this.quality == QualityType.White)
