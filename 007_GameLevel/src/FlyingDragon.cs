@@ -17,7 +17,7 @@ public class FlyingDragon : MonoBehaviour
 	private void PositionUpdate()
 	{
 		// Moves 0.017 per frame. The last step adds only the remainder, so the equality check
-		// below can match the target.
+		// below can tell when the target is reached.
 		if (this.moreX > 0.017f)
 		{
 			base.transform.position += new Vector3(0.017f, 0f, 0f);
@@ -29,7 +29,7 @@ public class FlyingDragon : MonoBehaviour
 			base.transform.position += new Vector3(this.moreX, 0f, 0f);
 			this.moreX = 0f;
 		}
-		if (base.transform.position.x == 2.4f + 0.6f * ((float)this.plant.column - 1f))
+		if (this.moreX == 0f)
 		{
 			this.anim.SetBool("fire", true);
 		}
