@@ -28,7 +28,11 @@ public class CustomMenuPage_event : CustomMenu_page
 
         // Subscribed before LoadNodeEvents so the count still refreshes if loading raises the
         // event during that call.
-        manager.OnStoryEventsLoaded += () => UpdateNodeCount();
+        manager.OnStoryEventsLoaded += () =>
+        {
+            nodeEditor = manager.CompleteRuntimeEditor;
+            UpdateNodeCount();
+        };
         manager.LoadNodeEvents();
 
         nodeEditor = manager.CompleteRuntimeEditor;
