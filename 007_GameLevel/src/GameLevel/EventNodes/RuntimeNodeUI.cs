@@ -259,21 +259,21 @@ public partial class RuntimeNodeUI : MonoBehaviour
 	public UniTask<KeyCode> WaitSettingKey(CancellationToken cancellationToken)
 	{
 		UniTaskCompletionSource<KeyCode> completionSource = new UniTaskCompletionSource<KeyCode>();
-		((Action)delegate
+		StartCoroutine(PollSettingKey(completionSource, (Action)delegate
 		{
 			Debug.Log("[WaitSettingKey] OnUpdate called");
 			if (Input.anyKeyDown && Input.inputString.Length > 0)
 			{
 				string inputString = Input.inputString;
 				// Only the first typed character is used, upper-cased, so "a" parses as KeyCode.A.
-				// Text whose first character names no KeyCode leaves the task pending until the
-				// token cancels it.
+				// Text whose first character names no KeyCode leaves the task pending, and the
+				// next frame's key is read.
 				if (Enum.TryParse<KeyCode>(((inputString != null) ? inputString.ToUpper().FirstOrDefault().ToString() : null) ?? "", out KeyCode result))
 				{
 					completionSource.TrySetResult(result);
 				}
 			}
-		})();
+		}));
 		// Cancelling the token completes the task as cancelled. TrySetCanceled does nothing if a
 		// key was already set.
 		cancellationToken.Register((Action)delegate
@@ -281,6 +281,16 @@ public partial class RuntimeNodeUI : MonoBehaviour
 			completionSource.TrySetCanceled();
 		});
 		return completionSource.Task;
+	}
+
+	// Runs poll once a frame until the key is set or the wait is cancelled.
+	private System.Collections.IEnumerator PollSettingKey(UniTaskCompletionSource<KeyCode> completionSource, Action poll)
+	{
+		while (!completionSource.Task.GetAwaiter().IsCompleted)
+		{
+			poll();
+			yield return null;
+		}
 	}
 
 	private void CreateIntInputField(RectTransform container, IntValueNode node)
