@@ -192,6 +192,7 @@ public class LevelManager : Il2CppSystem.Object
 		// found by name and methods by metadata token. If either no longer matches the loaded
 		// assembly, the lookup fails and the calls made with it cannot work.
 		Il2CppClassPointerStore<LevelManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GameLevel", "LevelManager");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LevelManager>.NativeClassPtr);
 		LevelManager.NativeFieldInfoPtr_registry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LevelManager>.NativeClassPtr, "registry");
 		LevelManager.NativeFieldInfoPtr_loader = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LevelManager>.NativeClassPtr, "loader");
 		LevelManager.NativeFieldInfoPtr_saver = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LevelManager>.NativeClassPtr, "saver");
