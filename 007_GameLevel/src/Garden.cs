@@ -114,6 +114,13 @@ public partial class Garden : MonoBehaviour
 
     public void MouseUpdate()
     {
+        if (framing)
+        {
+            mousePosition = Camera.main.ScreenToWorldPoint(Input.mousePosition);
+            mouseCell = new(Mathf.FloorToInt(mousePosition.x), Mathf.FloorToInt(mousePosition.y));
+            MouseInputCheck();
+            return;
+        }
         if (!framing)
         {
             // Closing the UI drops everything held and returns the tool before the mouse is read.
@@ -483,6 +490,13 @@ public partial class Garden : MonoBehaviour
 
     public void LoadPlants()
     {
+        foreach (var oldPlant in plants.Values)
+        {
+            if (oldPlant != null)
+            {
+                Destroy(oldPlant.gameObject);
+            }
+        }
         plants.Clear();
         // The filter depends on the PlantType declaration order: Hellcup..Bush and
         // LeienPlant..Bomb_Plant are inclusive ranges, and any unplanted card is also loaded. The
