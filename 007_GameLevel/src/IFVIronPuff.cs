@@ -120,6 +120,7 @@ public class IFVIronPuff : IronPuff
 		// Refreshes the pult state and targetZombie2 before base.Update runs.
 		this.PultUpdate();
 		this.ExtraShootUpdate();
+		this.sniperTimer += Time.deltaTime;
 		this.anim.SetFloat("sniperTimer", Mathf.Max(this.sniperTimer - 0.03f, 0f));
 		base.Update();
 	}
@@ -135,9 +136,6 @@ public class IFVIronPuff : IronPuff
 			{
 				this.anim.SetTrigger("ReadyToPilt");
 			}
-			// Any candidate found by PultSearch restarts the charge from 0, after the trigger
-			// check above.
-			this.pultTimer = 0f;
 		}
 		if (this.TryGetFlyingZombie() != null)
 		{
