@@ -83,6 +83,10 @@ public class IZManager : MonoBehaviour
                 this.damageLevel[i] += Mathf.RoundToInt(zombie.Hp);
             }
         }
+        foreach (AICard card in this.cards)
+        {
+            card.Update();
+        }
     }
 
     [Serializable]
