@@ -46,7 +46,7 @@ public partial class InitBoard : MonoBehaviour
 	public void RightMoveCamera()
 	{
 		this.LeftButtonAndInterface();
-		Camera current = Camera.current;
+		Camera current = Camera.main;
 		float position = current.transform.position.x;
 		// The snap-and-grow path runs only when no slide is running, click-move is armed and
 		// nothing is being dragged. Otherwise a slide may start, but only if isCanMove was set.
@@ -290,8 +290,8 @@ public partial class InitBoard : MonoBehaviour
 		this.CropList[1].myHoldingCard = this.InitCardList[1].GetComponent<CardUI>();
 		this.CropList[2].myHoldingCard = this.InitCardList[2].GetComponent<CardUI>();
 		this.CropList[3].myHoldingCard = this.InitCardList[3].GetComponent<CardUI>();
-		this.CropList[4].myHoldingCard = this.InitCardList[0].GetComponent<CardUI>();
-		this.CropList[5].myHoldingCard = this.InitCardList[1].GetComponent<CardUI>();
+		this.CropList[4].myHoldingCard = this.InitCardList[4].GetComponent<CardUI>();
+		this.CropList[5].myHoldingCard = this.InitCardList[5].GetComponent<CardUI>();
 		this.CropList[6].myHoldingCard = this.InitCardList[6].GetComponent<CardUI>();
 	}
 
@@ -404,7 +404,7 @@ public partial class InitBoard : MonoBehaviour
 		this.maxCurNum = 10;
 		CarouselItem component = Object.FindObjectOfType<CarouselItem>().gameObject.GetComponent<CarouselItem>();
 		this.previewPlant = null;
-		bool flag2 = component.PreviewPlantTribute.name == "blank3UI";
+		bool flag2 = component.PreviewPlantTribute && component.PreviewPlantTribute.name == "blank3UI";
 		if (component.PreviewPlantTribute && flag2 && !this.SwitchOne && !this.SwitchOne2)
 		{
 			component.PreviewPlantTribute.SetActive(false);
