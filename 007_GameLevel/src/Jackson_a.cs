@@ -3,6 +3,7 @@ using UnityEngine;
 public partial class Jackson_a : Zombie
 {
     public Zombie[] zombies;
+    private bool sunCostScaled;
 
     public override void Awake()
     {
@@ -11,7 +12,11 @@ public partial class Jackson_a : Zombie
     public override void Update()
     {
         base.Update();
-        sun.perCost *= Level_Sun;
+        if (!sunCostScaled)
+        {
+            sun.perCost *= Level_Sun;
+            sunCostScaled = true;
+        }
     }
     public virtual void CheckLose()
     {
