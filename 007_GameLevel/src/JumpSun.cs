@@ -29,6 +29,10 @@ public class JumpSun : MonoBehaviour
         {
             Die();
         }
+        if (dying)
+        {
+            return;
+        }
         foreach (Zombie zombie in zombies)
         {
             if (zombie == null)
