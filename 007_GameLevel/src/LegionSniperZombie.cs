@@ -24,14 +24,14 @@ public class LegionSniperZombie : Zombie
 		Func<Plant, bool> collideFunc = (Plant p) => p.Status.UnderGround;
 		Vector2 closestPos;
 		bool horizontalClosestPlant = inst.GetHorizontalClosestOne(row, collideFunc, out closestPos);
-		Vector3 shootPos = new Vector2(Mathf.Min(offset.x, closestPos.x), Mathf.Min(offset.y, closestPos.y));
+		Vector3 shootPos = (Vector2)base.transform.position + offset;
 		GameObject gameObject = UnityEngine.Object.Instantiate<GameObject>(this._bullet, base.controllConvas.transform);
 		gameObject.transform.localScale *= this.ZombieAttElements.BulletSize;
 		gameObject.transform.position = base.NormalAttackAddition ? ((Vector2)base.GetNormalAttackAdditionPos(this.Difficulty)) : shootPos;
 		this._bulletProps = gameObject.GetComponent<BulletProps>();
-		// With a plant found in the row, the prefab's own targetPos is the aim. Otherwise the shot
+		// With a plant found in the row, that plant's position is the aim. Otherwise the shot
 		// aims at ShootTarget.
-		Vector3 angle = horizontalClosestPlant ? this._bulletProps.targetPos : ((Vector2)this.ShootTarget.transform.position);
+		Vector3 angle = horizontalClosestPlant ? closestPos : ((Vector2)this.ShootTarget.transform.position);
 		this._bulletProps.damage = this.AttackForce;
 		this._bulletProps.bulletFeature = this.ZombieAttElements.BulletFeature;
 		this._bulletProps.Angle = angle;
