@@ -74,9 +74,10 @@ public class Lunar : MonoBehaviour
     {
         lockedZombie = board.GenericZombie(UnityEngine.Random.RandomRangeInt(0, 10), UnityEngine.Random.RandomRangeInt(0, 5), ZombieType.Imp);
         // Sample size is width / LawnMowers.Count + 3 in integer division. For example, 9 / 5 + 3
-        // = 4, and the index comes from 0..3. The board needs at least one lawn mower for this
-        // division.
-        Vector2Int v2 = GetFreeBoxes().RandomSample((int)board.width / board.LawnMowers.Count + 3).ToList()[UnityEngine.Random.RandomRangeInt(0, (int)board.width / board.LawnMowers.Count + 3)];
+        // = 4, and the index comes from the sampled list, which may hold fewer. The board needs at
+        // least one lawn mower for this division.
+        var freeSample = GetFreeBoxes().RandomSample((int)board.width / board.LawnMowers.Count + 3).ToList();
+        Vector2Int v2 = freeSample[UnityEngine.Random.RandomRangeInt(0, freeSample.Count)];
         lockedZombie.y = v2.y;
         lockedZombie.Restore();
         lockedZombie.beSlowed = true;
@@ -187,7 +188,7 @@ public class Lunar : MonoBehaviour
                     return 10000f / z.healthRatio;
                 }));
 
-                float summon = aas.Average() - 1000;
+                float summon = (aas.Any() ? aas.Average() : 0f) - 1000;
                 bool flag = false;
                 int i = 1;
                 // Scans rows 1 to 3 and stops after the first row that places a plant with flag
