@@ -76,7 +76,7 @@ public class LunarCabbage : SolarCabbage
                     num = 11;
                     break;
                 }
-                num = -1;
+                num = GameAPP.board.cols - 1;
                 row = 2;
                 break;
         }
