@@ -82,7 +82,7 @@ public class MagnetLineMgr : MonoBehaviour
 
 	private bool SameLine(MagnetLine magnetLine, int x1, int y1, int x2, int y2)
 	{
-		bool flag = magnetLine.start.x == x1 && magnetLine.start.y == y1 && magnetLine.end.x == x2 && magnetLine.end.y == y2;
+		bool flag = magnetLine.start.x == x1 - 1 && magnetLine.start.y == y1 - 1 && magnetLine.end.x == x2 - 1 && magnetLine.end.y == y2 - 1;
 		return flag;
 	}
 
