@@ -22,8 +22,8 @@ public partial class MapConfig : MonoBehaviour
 	{
 		int num = 0;
 		float num2 = 0f;
-		// The sum starts at zero, so the result is an offset from the first waypoint.
-		Vector3 vector = new Vector3(0f, 0f, 0f);
+		// The sum starts at the first waypoint, so the result is a position on the path.
+		Vector3 vector = this.pathPointList[0];
 		// Each segment is taken as minDistance / speed seconds: with 2 and 4, a _time of 1.2
 		// covers two whole segments plus 0.8 units of the third.
 		while (num2 < _time)
