@@ -51,7 +51,7 @@ public class PetJackbox :MiniPet
             }
             else
             {
-                pet.data.data.FreezeBy((int)pet.GetType().GetField("speed").GetValue(this), 2f);
+                pet.data.data.FreezeBy((int)pet.GetType().GetField("speed").GetValue(pet), 2f);
                 pet.DamageEvent(200, PetAttribute.Freeze);
             }
         }
