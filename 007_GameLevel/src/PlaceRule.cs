@@ -11,15 +11,15 @@ public partial class PlaceRule : MonoBehaviour
     public Board board;
 
     /// <summary>
-    /// IsBusterRule returns true for any plant without the booster rule. Those plants pass here at
-    /// once, so the carrot and mixing checks only run for booster plants on tiles without a
-    /// ShowCard.
+    /// IsBusterRule returns true for any plant without the booster rule. Placement fails here when
+    /// it returns false, so booster plants need a ShowCard on the tile before the carrot and mixing
+    /// checks run.
     /// </summary>
     public bool CheckPlace(PlantType plant, int x, int y, bool b)
     {
-        if (IsBusterRule(plant, x, y))
+        if (!IsBusterRule(plant, x, y))
         {
-            return true;
+            return false;
         }
         BoardGrid boardGrid = board.gridLayout.boardGrids[x, y];
         // Any carrot placement on the tile blocks placement.
