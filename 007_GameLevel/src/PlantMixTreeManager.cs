@@ -207,8 +207,12 @@ public class PlantMixTreeManager
             // Queue for processing - only need newly added nodes
             Queue<PlantMixTreeNode> unprocessedNodes = new Queue<PlantMixTreeNode>();
             
-            // First round: initialize, put existing non-root nodes into unprocessedNodes
+            // First round: initialize, put the root into unprocessedNodes; later rounds put its existing children
             if (rootNode.Children.Count == 0)
+            {
+                unprocessedNodes.Enqueue(rootNode);
+            }
+            else
             {
                 foreach (var child in rootNode.Children)
                 {
@@ -224,9 +228,9 @@ public class PlantMixTreeManager
                 
                 foreach (var plantType in Crops.Instance.plantTypes["Plant_Mix"].Keys)
                 {
-                    // The indexer throws KeyNotFoundException when current's type has no Plant_Mix
-                    // row.
-                    if (Crops.Instance.plantTypes["Plant_Mix"][current.PlantType].ContainsKey(plantType))
+                    // A type with no Plant_Mix row mixes into nothing here.
+                    if (Crops.Instance.plantTypes["Plant_Mix"].ContainsKey(current.PlantType) &&
+                        Crops.Instance.plantTypes["Plant_Mix"][current.PlantType].ContainsKey(plantType))
                     {
                         PlantType resultType = Crops.Instance.plantTypes["Plant_Mix"][current.PlantType][plantType];
                         // A new result is registered in the global map before it is linked, so
@@ -393,14 +397,14 @@ public class PlantMixTreeManager
             var parent2 = path[path.Count-1];
             if (parent1 == a && parent2 == b)
             {
-                path.Add(b);
+                path.Add(a);
                 path.Add(parent2);
                 continue;
             }
             else if (parent1 == b && parent2 == a)
             {
                 path.Add(b);
-                path.Add(parent1);
+                path.Add(parent2);
                 continue;
             }
         }
@@ -573,7 +577,7 @@ public class PlantMixTreeNode
                 var newChildren = PlantMixTreeManager.PlantMixTrees[lastItem].Children;
                 if (newChildren.Count == 0) continue;
                 var plantTypes = newChildren.Select(c => c.PlantType).ToList();
-                var mixablePlants = CompareMixChain(plantTypes, chain[chain.Count - 2]);
+                var mixablePlants = CompareMixChain(plantTypes, chain.Count > 1 ? chain[chain.Count - 2] : lastItem);
                 foreach (var (newChildType, preParent, lastParent, combined) in mixablePlants)
                 {
                     var newChain = chain.Concat(combined.Concat(new[] { newChildType })).ToList();
