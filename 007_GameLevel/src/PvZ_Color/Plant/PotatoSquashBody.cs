@@ -85,9 +85,9 @@ namespace PvZ_Color.Plant
                 {
                     var pos = zombie.position;
                     var height = zombie.zombieHeight;
-                    if (pos.y > ladderCenter)
+                    if (pos.x > ladderCenter)
                     {
-                        // Example: at position.x 300, x must lie strictly between 230 and 330. Y
+                        // Example: at position.x 300, x must lie strictly between 290 and 330. Y
                         // must lie within rowRange.x ±11, or up to rowRange.x+41 when zombieHeight
                         // is 2.
                         if (pos.x > ladderLeft && pos.x < ladderRight && ((pos.y <= ladderTop && pos.y >= ladderBottom) || (height == 2 && pos.y <= ladderFullTop)))
