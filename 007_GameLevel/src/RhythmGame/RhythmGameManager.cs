@@ -102,6 +102,7 @@ namespace RhythmGame
             await UniTask.Delay(200);
 
             AudioClip clip = await FindMusicFromFile(currentLevel.audioClipName);
+            if (clip == null) return;
 
             await UniTask.Delay(300);
 
@@ -115,9 +116,8 @@ namespace RhythmGame
 
             bgmSource.clip = clip;
 
-            // The clock starts here but the audio starts 0.7 s later, so CurrentTime runs 0.7 s
-            // ahead of the audio position.
-            songStartTime = Time.time; // زمن بدء التشغيل
+            // The audio starts 0.7 s from now, so the clock's zero is set to that same moment.
+            songStartTime = Time.time + 0.7f; // زمن بدء التشغيل
             currentBGMTime = 0f;
 
             // البدء بتشغيل الأغنية بعد بعض التأخير
@@ -173,6 +173,7 @@ namespace RhythmGame
             ComboUpdate();
 
             CheckPauseState();
+            if (isPaused) return;
 
             UpdateMusicTime();
 
