@@ -87,6 +87,8 @@ namespace RhythmGameEditor
                 // totalScaleA_ is always 1 here, so the A end sits 256 units left of the note.
                 bodyLine.localAh = xA_ - 512f * 1f / (2f * totalScaleA_);
                 bodyLine.localAv = yA_;
+                bodyLine.localBh = xA_;
+                bodyLine.localBv = yA_;
             }
             if (noteData.note_type == NoteData.NoteType.null_start)
             {
@@ -98,7 +100,7 @@ namespace RhythmGameEditor
             }
             // This needs the hold visuals from CreateHoldNoteVisuals and a non-null checkedNote.
             // Other note types never touch the tail.
-            if (noteData.note_type == NoteData.NoteType.null_start)
+            if (noteData.note_type == NoteData.NoteType.null_start && noteData.checkedNote != null)
             {
                 RectTransform tailRect = tailObject.GetComponent<RectTransform>();
                 tailRect.anchoredPosition = new Vector2(bodyLine.localBh, bodyLine.localBv);
