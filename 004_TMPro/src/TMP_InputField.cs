@@ -22,6 +22,8 @@ public partial class TMP_InputField : Selectable
         NativeMethodInfoPtr_set_characterValidation_Public_set_Void_CharacterValidation_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "set_characterValidation", "System.Void", "TMPro.TMP_InputField+CharacterValidation");
         NativeMethodInfoPtr_get_textComponent_Public_get_TMP_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_textComponent", "TMPro.TMP_Text");
         NativeMethodInfoPtr_get_onValueChanged_Public_get_OnChangeEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_onValueChanged", "TMPro.TMP_InputField+OnChangeEvent");
+        // RhythmGameEditor/RhythmGameChartEditorUI.cs (part 007)
+        NativeMethodInfoPtr_get_isFocused_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_isFocused", "System.Boolean");
     }
 
     public TMP_InputField(IntPtr pointer) : base(pointer)
@@ -109,6 +111,20 @@ public partial class TMP_InputField : Selectable
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_onValueChanged_Public_get_OnChangeEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return result != IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<OnChangeEvent>(result) : null;
+        }
+    }
+
+    // RhythmGameEditor/RhythmGameChartEditorUI.cs (part 007)
+    private static readonly IntPtr NativeMethodInfoPtr_get_isFocused_Public_get_Boolean_0;
+
+    public unsafe bool isFocused
+    {
+        get
+        {
+            IntPtr exc = default;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isFocused_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 

@@ -764,14 +764,14 @@ namespace RhythmGameEditor
             noteCountText.text = $"éŸ³ç¬¦æ•°: {noteRecorder.NoteList.Count}";
 
             // Text is assigned only when it differs, so the field is not rewritten on every frame.
-            // The offset field is compared with float.ToString, so any other spelling of the same
-            // number is replaced by that form.
+            // While not focused, the offset field is compared with float.ToString, so any other
+            // spelling of the same number is replaced by that form.
             if (songNameInputField.text != levelData.beatmapName)
             {
                 songNameInputField.text = levelData.beatmapName;
             }
 
-            if (audioOffsetInputField.text != levelData.audioOffset.ToString())
+            if (!audioOffsetInputField.isFocused && audioOffsetInputField.text != levelData.audioOffset.ToString())
             {
                 audioOffsetInputField.text = levelData.audioOffset.ToString();
             }
