@@ -110,10 +110,17 @@ public partial class ShootingManager : MonoBehaviour
         // route that some owned plant is not on.
         return byDifficulty.Where((ShootingBuff info) => info.Effect.Type == ShootingEffect.FreePlant && info.Effect.PlantType != PlantType.MelonPult && UpgradeRoute.Any((List<PlantType> candidate) => candidate.Contains(info.Effect.PlantType) && YourPlants.Exists((PlantType type) => !candidate.Contains(type) && candidate.Last() != type && XuanYeManager.IsAbleToUpgradeInXuanYe(candidate.Last())))).ToList().GetRandom(3);
     }
+    private bool wonHandled;
+
     private void Update()
     {
-        if (board.Won)
+        if (!board.Won)
         {
+            wonHandled = false;
+        }
+        if (board.Won && !wonHandled)
+        {
+            wonHandled = true;
             if (board.lastSuperman)
             {
                 PerformanceMonitorManager.Instance.Configure(false, false, false);
