@@ -121,10 +121,10 @@ public class SnakeManager : MonoBehaviour {
         bool found = false;
         for (i = 0; i < board.grid.GetLength(0) && !found; ++i) {
             // Cell centres sit at (i + 0.5) * 2.56, e.g. column 2 is at 6.4. The head must land
-            // exactly on a centre to claim a cell, and only an unclaimed cell (0) is claimed.
-            if (head.locate.x == (i + 0.5f) * 2.56f) {
+            // on a centre to claim a cell, and only an unclaimed cell (0) is claimed.
+            if (Mathf.Abs(head.locate.x - (i + 0.5f) * 2.56f) < 1.28f) {
                 for (j = 0; j < board.grid.GetLength(1); ++j) {
-                    if (head.locate.y == (j + 0.5f) * 2.56f) {
+                    if (Mathf.Abs(head.locate.y - (j + 0.5f) * 2.56f) < 1.28f) {
                         if (board.grid[i, j] == 0) {
                             board.grid[i, j] = head.PlantType;
                         }
@@ -203,6 +203,11 @@ public class SnakeManager : MonoBehaviour {
                         }
                     }
                 }
+                if (count != 0) {
+                    SnakeLine snakeLine = new SnakeLine(board.FromGrids[type][i, j - count], board.FromGrids[type][i, j - 1]);
+                    snakeLine.line.sortingOrder = type == PlantType.Female ? 5 : 0;
+                    lines.Add(snakeLine);
+                }
             }
         }
 
@@ -232,7 +237,7 @@ public class SnakeManager : MonoBehaviour {
         }
         else {
             return new Vector2Int(
-                x + (head.PlantType == PlantType.Male ? 1 : -1),
+                Mathf.Clamp(x + (head.PlantType == PlantType.Male ? 1 : -1), 0, board.grid.GetLength(0) - 1),
                 y);
         }
     }
