@@ -50,10 +50,9 @@ public class Squalour : Squash
     }
     public override void AnimMove()
     {
-        // TrueForAll stops at the first zombie the test rejects, so later zombies are never
-        // checked; squashed is cleared unless every zombie passes, and an empty list leaves it
-        // unchanged.
-        if (!Variable.zombies.TrueForAll(delegate (Zombie zombie)
+        // Exists stops at the first zombie the test accepts, so later zombies are never
+        // checked; squashed is cleared when no zombie passes.
+        if (!Variable.zombies.Exists(delegate (Zombie zombie)
         {
             // Zombies above local y 35 get a wider band: 1.165 × 20 = 23.3 instead of 0.85 × 20 =
             // 17.
