@@ -9,6 +9,11 @@ public partial class SuperJalaNut : WallNut
 	public override void Awake()
 	{
 		base.Awake();
+	}
+
+	public override void Update()
+	{
+		base.Update();
 		if (Input.GetKeyDown(KeyCode.F))
 		{
 			this.SummonAndRecover();
