@@ -13,9 +13,9 @@ public class Thorns : Plant
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 76516, XrefRangeEnd = 76521, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void Start() {
         IntPtr ptr = base.Pointer;
-        IntPtr ptr2;
+        IntPtr ptr2 = IntPtr.Zero;
         // Resolved through the vtable, so the most-derived native Start is the one that runs.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), base.Pointer, null, out ptr2);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), base.Pointer, null, ref ptr2);
         Il2CppException.RaiseExceptionIfNecessary(ptr2);
     }
 
@@ -23,9 +23,9 @@ public class Thorns : Plant
 	[CachedScanResults(RefRangeStart = 76545, RefRangeEnd = 76546, XrefRangeStart = 76521, XrefRangeEnd = 76545, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void AnimExplode() {
         IntPtr ptr = base.Pointer;
-        IntPtr ptr2;
+        IntPtr ptr2 = IntPtr.Zero;
         // AnimExplode is private and non-virtual natively, so its method info is invoked directly.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimExplode_Private_Void_0, base.Pointer, null, out ptr2);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimExplode_Private_Void_0, base.Pointer, null, ref ptr2);
         Il2CppException.RaiseExceptionIfNecessary(ptr2);
     }
 
@@ -33,9 +33,9 @@ public class Thorns : Plant
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 76546, XrefRangeEnd = 76547, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override bool OnCrash() {
         IntPtr ptr = base.Pointer;
-        IntPtr ptr2;
+        IntPtr ptr2 = IntPtr.Zero;
         // The bool result comes back as a boxed native object.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCrash_Protected_Virtual_Boolean_0), base.Pointer, null, out ptr2);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCrash_Protected_Virtual_Boolean_0), base.Pointer, null, ref ptr2);
         // The exception check comes before the unbox, so a failed call never has its result read.
         Il2CppException.RaiseExceptionIfNecessary(ptr2);
         // Reads the bool out of the boxed value.
@@ -59,8 +59,8 @@ public class Thorns : Plant
 	public unsafe Thorns() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Thorns>.NativeClassPtr))
 	{
         IntPtr ptr = base.Pointer;
-        IntPtr ptr2;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out ptr2);
+        IntPtr ptr2 = IntPtr.Zero;
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, ref ptr2);
         Il2CppException.RaiseExceptionIfNecessary(ptr2);
 	}
 
