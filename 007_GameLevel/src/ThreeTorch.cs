@@ -12,10 +12,11 @@ public partial class ThreeTorch : Plant
     //发射三发子弹
     private void FirePeas(Bullet bullet)
     {
-        // Both copies keep the incoming bullet's damage and fly at plus and minus 45 degrees.
+        // All copies keep the incoming bullet's damage; the middle one flies straight and the others at plus and minus 45 degrees.
+        Bullet bullet1 = this.CreateInheritedBullet(bullet, null, 0f, bullet.damage, this.attackRange, BulletType.Bullet_Blue, BulletMoveWay.Angle);
         Bullet bullet2 = this.CreateInheritedBullet(bullet, null, 45f, bullet.damage, this.attackRange, BulletType.Bullet_Blue, BulletMoveWay.Angle);
         Bullet bullet3 = this.CreateInheritedBullet(bullet, null, -45f, bullet.damage, this.attackRange, BulletType.Bullet_Blue, BulletMoveWay.Angle);
-        // Release last, after both copies have read the original's values.
+        // Release last, after all copies have read the original's values.
         this.boomBulletPool.Release(bullet);
     }
 
