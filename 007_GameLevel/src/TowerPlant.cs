@@ -82,7 +82,7 @@ public class TowerPlant : Plant
         if (this.towards == Towards.Left)
         {
             Transform transform = base.transform.Find("Attack/Left");
-            Vector3 halfExtents = transform.localScale / 2f;
+            Vector3 halfExtents = transform.localScale;
             // Mask 4096 matches layer 12 only; the first hit is returned.
             Collider2D[] array = Physics2D.OverlapBoxAll(transform.position, halfExtents, 0f, 4096);
             if (array.Length != 0)
@@ -93,7 +93,7 @@ public class TowerPlant : Plant
         else if (this.towards == Towards.Right)
         {
             Transform transform2 = base.transform.Find("Attack/Right");
-            Vector3 halfExtents2 = transform2.localScale / 2f;
+            Vector3 halfExtents2 = transform2.localScale;
             Collider2D[] array2 = Physics2D.OverlapBoxAll(transform2.position, halfExtents2, 0f, 4096);
             if (array2.Length != 0)
             {
@@ -101,7 +101,7 @@ public class TowerPlant : Plant
             }
         }
         Transform transform3 = base.transform.Find("Attack/FrontWardTrigger");
-        Vector3 halfExtents3 = transform3.localScale / 2f;
+        Vector3 halfExtents3 = transform3.localScale;
         Collider2D[] array3 = Physics2D.OverlapBoxAll(transform3.position, halfExtents3, 0f, 4096);
         if (array3.Length != 0)
         {
