@@ -20,6 +20,6 @@ public class Transition : MonoBehaviour
 
     public static Transition Set()
     {
-        return Instantiate(SpotboundCore.Resources.TransitionPrefab).GetComponent<Transition>();
+        return Instantiate(SpotboundCore.Resources.TransitionPrefab).GetComponentInChildren<Transition>();
     }
 }
