@@ -140,7 +140,7 @@ public partial class TravelMgr : MonoBehaviour {
     public Il2CppSystem.Collections.Generic.List<TravelUnlocks> GetUnlocksPool()
     {
         Il2CppSystem.Collections.Generic.List<TravelUnlocks> unlocks = new Il2CppSystem.Collections.Generic.List<TravelUnlocks>();
-        Il2CppSystem.Collections.Generic.List<TravelUnlocks> parentUnlocks = null;
+        Il2CppSystem.Collections.Generic.List<TravelUnlocks> parentUnlocks = unlocks;
         // Entries with a TravelPreFarming requirement take it in addition to their Enemy parent.
         // Entries without one depend only on their parent event.
         unlocks.Add(new TravelUnlocks(PlantType.Exchanging, MainManager.Instance.shopData.IsBuy(ShopDataOption.ExchangingPlant), new TravelParent(TravelEvent.Enemy), new TravelPreFarming(TravelPreFarming.Pvz, 8)));
