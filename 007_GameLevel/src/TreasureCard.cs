@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
@@ -132,7 +133,8 @@ public class TreasureCard : MonoBehaviour
 				}
 				AchievementManager.Instance.AddAchievementProgress(AchievementType.Achievement_Cost,RealCost);
 				Variables.GetStar(RealCost);
-				foreach (Transform item in Variables.plantStore.transform)
+				EquipmentSmith.Instance.GetEquip(data.plantType, level);
+				foreach (Transform item in Variables.plantStore.transform.Cast<Transform>().ToList())
 				{
                     TreasureCard card = item.GetComponent<TreasureCard>();
                     EquipmentSmith.Instance.Sell(card);
@@ -144,7 +146,6 @@ public class TreasureCard : MonoBehaviour
 
                     card.level = CardLevel.Base;
 				}
-				EquipmentSmith.Instance.GetEquip(data.plantType, level);
 
 				Variables.PutBackTreasureCard(this);
 				Variables.plantStore.NoAllUpGradeTreasure = false;
@@ -215,7 +216,7 @@ public class TreasureCard : MonoBehaviour
 				Sell();
 			}
 #else
-			if(Input.touchCount <= 1)
+			if(Input.touchCount >= 2)
 			{
 				Sell();
 			}
@@ -251,6 +252,10 @@ public class TreasureCard : MonoBehaviour
 				Variables.Plants.Remove(dsad);
 				Variables.Plants.Add(PlantType,level);
 
+				AchievementManager.Instance.AddAchievementProgress(AchievementType.Achievement_Cost, RealCost);
+				Variables.GetStar(RealCost);
+				EquipmentSmith.Instance.GetEquip(data.plantType, level);
+
 				var cards = Variables.ownCards.FindAll(delegate (TreasureCard a)
 					{
 					return (a.theStatus == Status.Store) && (a.PlantType == PlantType || a.level != CardLevel.Base);
@@ -262,9 +267,6 @@ public class TreasureCard : MonoBehaviour
 					Variables.plantStore.RemoveCard(card);
 					card.level = CardLevel.Base;
 				}
-				AchievementManager.Instance.AddAchievementProgress(AchievementType.Achievement_Cost, RealCost);
-				Variables.GetStar(RealCost);
-				EquipmentSmith.Instance.GetEquip(data.plantType, level);
 				Variables.PutBackTreasureCard(this);
 
 				Variables.plantStore.NoAllUpGrade = false;
