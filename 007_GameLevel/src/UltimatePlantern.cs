@@ -20,7 +20,8 @@ public class UltimatePlantern : Plantern
 
         // Covers one row beyond upper and lower on each side.
         bool ZombieFilter(Zombie z) => z.row >= upper - 1 && z.row <= lower + 1 && z.IsInField() && !z.dead;
-        List<GameObject> zombiePreviews = board.zombies.FindAll(ZombieFilter).ConvertAll(z => z.ZombiePreview());
+        List<Zombie> coveredZombies = board.zombies.FindAll(ZombieFilter);
+        List<GameObject> zombiePreviews = coveredZombies.ConvertAll(z => z.ZombiePreview());
         Vector3 targetPos = new Vector3(7.8f, 2.1f, 0f);
         int i;
         const float time = 0.6f;
@@ -38,9 +39,9 @@ public class UltimatePlantern : Plantern
             await CysharpTokenHelper.DelayFrame((int)(5f / 100f * time * 60));
         }
 
-        // The filter runs again here, after the grow phase, so the zombies removed can differ from
-        // those that got previews at the start.
-        board.zombies.RemoveAll(ZombieFilter);
+        // Only zombies that got previews at the start are removed, and only if they still match
+        // the filter after the grow phase.
+        board.zombies.RemoveAll(z => coveredZombies.Contains(z) && ZombieFilter(z));
 
         for (i = 0; i <= 100; i++)
         {
