@@ -103,6 +103,7 @@ public class UltimateWinterCloud : MonoBehaviour
                         // Removal comes last so the effect and both damage calls still see this
                         // status.
                         theStatus.Destroy();
+                        break;
                     }
                     else
                     {
