@@ -19,7 +19,7 @@ namespace VarietyFX {
 
 		private IEnumerator EffectLoop()
 		{
-			var effectPlayer = Instantiate(chosenEffect);
+			var effectPlayer = Instantiate(chosenEffect, transform.position, transform.rotation);
 			// Zero or negative limits still wait a frame; only the spawned copy is destroyed.
 			yield return new WaitForSeconds(loopTimeLimit);
 			Destroy(effectPlayer);
