@@ -185,15 +185,18 @@ public partial class Zuma : MonoBehaviour
                 if (searchDestoryList.Count >= 3)
                 {
                     lastType = searchDestoryList[0].type;
+                    int previousStart = ballSegmentList.IndexOf(searchDestoryList[0]) - 1;
+                    int nextStart = previousStart + 1;
                     for (int j = 0; j < searchDestoryList.Count; j++)
                     {
                         ballSegmentList.Remove(searchDestoryList[j]);
                     }
-                    int previousStart = ballSegmentList.IndexOf(searchDestoryList[0]) - 1;
-                    int nextStart = ballSegmentList.IndexOf(searchDestoryList[searchDestoryList.Count - 1]);
-                    ballSegmentList[previousStart].StartBack();
-                    ballSegmentList[nextStart].StartBack();
-                    StartBack(nextStart - 1, Vector2.Distance(ballSegmentList[previousStart].transform.position, ballSegmentList[previousStart + 1].transform.position) / backSpeed, searchDestoryList.Count);
+                    if (previousStart >= 0 && nextStart < ballSegmentList.Count)
+                    {
+                        ballSegmentList[previousStart].StartBack();
+                        ballSegmentList[nextStart].StartBack();
+                        StartBack(nextStart - 1, Vector2.Distance(ballSegmentList[previousStart].transform.position, ballSegmentList[previousStart + 1].transform.position) / backSpeed, searchDestoryList.Count);
+                    }
 
                     // Keeps the remaining count in step with removed balls; CheckVictory clears
                     // the board when it reaches 0.
@@ -240,7 +243,7 @@ public partial class Zuma : MonoBehaviour
                 }
                 
             }
-            Vector2 direction = ballSegmentList[i + 1].transform.position - ballSegmentList[i].transform.position;
+            Vector2 direction = ballSegmentList[i].transform.position - ballSegmentList[i + 1].transform.position;
             // The join spacing is 1.9 radii. A gap more than 20 units over it moves at 20× speed
             // to catch up.
             if (Vector2.Distance(ballSegmentList[i + 1].transform.position, ballSegmentList[i].transform.position) >= ballSegmentList[i + 1].radius * 1.9f)
