@@ -27,9 +27,9 @@ public class GameLevelSubfolderTests
     }
 
     [Fact]
-    public void DestroyAllEnemiesDestroysEveryUtilitySurfaceAndCountsThem()
+    public void DestroyAllEnemiesDestroysEveryEnemyAndCountsThem()
     {
-        GameObject first = NewGameObject("a", "UtilitySurface"), second = NewGameObject("b", "UtilitySurface"), other = NewGameObject("c", "Player");
+        GameObject first = NewGameObject("a", "Enemy"), second = NewGameObject("b", "Enemy"), other = NewGameObject("c", "UtilitySurface");
         ExampleInspectorButtonMonoBehavior button = new() { name = "Buttons" };
         TextWriter oldOut = Console.Out;
         StringWriter output = new();
@@ -47,6 +47,6 @@ public class GameLevelSubfolderTests
         Assert.False(other.destroyed);
         Assert.Equal("Destroyed 2 enemies.", output.ToString().Trim());
         Assert.Equal("Buttons", button.GetGameObjectName());
-        Assert.Equal(0, GameObject.FindGameObjectsWithTag("UtilitySurface").Length);
+        Assert.Equal(0, GameObject.FindGameObjectsWithTag("Enemy").Length);
     }
 }

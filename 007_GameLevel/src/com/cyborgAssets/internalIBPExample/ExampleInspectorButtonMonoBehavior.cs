@@ -17,7 +17,7 @@ namespace com.cyborgAssets.internalIBPExample {
 			//Keep a note of how many enemies we've destroyed
 			int NumberDestroyed = 0;
 			//For each tagged enemy, destroy it
-			foreach (var Enemy in GameObject.FindGameObjectsWithTag("UtilitySurface")) {
+			foreach (var Enemy in GameObject.FindGameObjectsWithTag("Enemy")) {
 				// Destroy is deferred to the end of the frame, so the logged count is of objects
 				// queued for removal.
 				GameObject.Destroy(Enemy);
