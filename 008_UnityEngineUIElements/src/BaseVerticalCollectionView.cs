@@ -37,9 +37,10 @@ public partial class BaseVerticalCollectionView : BindableElement
     {
         IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         // The native invoke takes an array of argument pointers; one stack slot holds the single
-        // display class argument.
+        // display class argument. The display class is a value type taken by reference, so the
+        // slot points at its data inside the boxed object, where the native side reads and writes it.
         IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)displayClass);
+        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)displayClass));
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_byref___c__DisplayClass172_0_PDM_0, thisPointer, (void**)intPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
