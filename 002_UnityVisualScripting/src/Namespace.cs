@@ -27,6 +27,7 @@ namespace Unity.VisualScripting {
             // exactly. A mismatch leaves the class pointer unresolved, and every later lookup in
             // this type depends on it.
             Il2CppClassPointerStore<Namespace>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.VisualScripting.Core.dll", "Unity.VisualScripting", "Namespace");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Namespace>.NativeClassPtr);
             NativeFieldInfoPtr__Root_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Namespace>.NativeClassPtr, "<Root>k__BackingField");
             NativeFieldInfoPtr__Parent_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Namespace>.NativeClassPtr, "<Parent>k__BackingField");
             NativeFieldInfoPtr__FullName_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Namespace>.NativeClassPtr, "<FullName>k__BackingField");
