@@ -71,6 +71,7 @@ public abstract class GodEvolution : Il2CppSystem.Object
         // Looked up by assembly, empty namespace and class name; if the game renames the class,
         // every handle below stays unusable.
         Il2CppClassPointerStore<GodEvolution>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GodEvolution");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GodEvolution>.NativeClassPtr);
         GodEvolution.NativeFieldInfoPtr_currentPlantEvolutions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GodEvolution>.NativeClassPtr, "currentPlantEvolutions");
         GodEvolution.NativeFieldInfoPtr_originalPlantEvolutions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GodEvolution>.NativeClassPtr, "originalPlantEvolutions");
         // Methods are resolved by metadata token, so these numbers are only valid for the exact
