@@ -23,6 +23,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
   static unsafe _PrivateImplementationDetails_()
   {
     Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.2D.Common.Runtime.dll", "", "<PrivateImplementationDetails>");
+    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
     _PrivateImplementationDetails_.NativeFieldInfoPtr_5B90B9C49B9AA3A8A7FD22D3ABE85E44D5F9D1902DFCBCF85E3CA1B06DEBA4CD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "5B90B9C49B9AA3A8A7FD22D3ABE85E44D5F9D1902DFCBCF85E3CA1B06DEBA4CD");
     _PrivateImplementationDetails_.NativeFieldInfoPtr_DFFA79D36DA983EC5128DCFAF5029D38C713A44345A4EEAA3880F56ACAC63AD9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "DFFA79D36DA983EC5128DCFAF5029D38C713A44345A4EEAA3880F56ACAC63AD9");
   }
