@@ -1,6 +1,6 @@
 // The handles of Board and of its BoardTag that Board's files resolve in their static
 // constructors and read, declared once here; the fields and methods that other files of the game
-// call, resolved by name as they are declared (Board's static constructor is in Board.3.cs).
+// call, resolved by name as they are declared (Board's static constructor is in Board.StaticConstructor.cs).
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
