@@ -1,5 +1,5 @@
-// The handles that RuntimeNodeUI.3.cs resolves in its static constructor, declared once here, and
-// the native side of the WaitSettingKey state machine that RuntimeNodeUI.5.cs reads.
+// The handles that RuntimeNodeUI.UIFieldsAndInit.cs resolves in its static constructor, declared once here, and
+// the native side of the WaitSettingKey state machine that RuntimeNodeUI.WaitSettingKeyAwaiter.cs reads.
 using System;
 using Il2CppInterop.Runtime;
 using UnityEngine;
