@@ -131,7 +131,7 @@ public class Bullet : MonoBehaviour
     public void CannonBulletUpdate() { }
     public void RightFreeUpdate() { }
     public void ConvoluteUpdate() { }
-    // Bullet.2.cs: where the bullet was, which Bullet_snowPea heads its trail away from.
+    // Bullet_smallSun_snowBall_snowPea.cs: where the bullet was, which Bullet_snowPea heads its trail away from.
     public Vector3 lastPos { get; set; }
     // Bullet_melon_small.cs: the sound of a hit, what rides along with a hit, and the bullet's end.
     public AudioClip audioClipHit { get; set; }

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using UnityEngine;
 
-// One area of the lawn (InitBoard.2.cs), and the game's lookup of the zombies in a range.
+// One area of the lawn (InitBoard.Opening.cs), and the game's lookup of the zombies in a range.
 public class Grid : MonoBehaviour
 {
     private static readonly IntPtr NativeMethodInfoPtr_GetInRangeZombiesWithoutGroundChecking_Public_Static_Void_List_1_Zombie_Single_Single_Single_Single_0;

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// The level's manager as Bullet.2.cs calls it: r is the running one; times is the game speed
+/// The level's manager as Bullet_smallSun_snowBall_snowPea.cs calls it: r is the running one; times is the game speed
 /// (1 is normal), which scales every per-step move; statTracker names the statistics that
 /// StatTrackManager counts.
 /// </summary>

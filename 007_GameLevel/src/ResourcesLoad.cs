@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.U2D;
 
 /// <summary>
-/// The loaded resources by name, as Bullet.2.cs reads them: audioClips gives a sound's index
+/// The loaded resources by name, as Bullet_smallSun_snowBall_snowPea.cs reads them: audioClips gives a sound's index
 /// among audioSources, the sources that play it; spriteShapes the shapes that trails are drawn
 /// with.
 /// </summary>

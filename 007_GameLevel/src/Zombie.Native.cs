@@ -268,7 +268,7 @@ public partial class Zombie
         NativeFieldInfoPtr_frozenTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "frozenTimer");
         NativeMethodInfoPtr_DropDown_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "DropDown", "System.Void");
         NativeMethodInfoPtr_TakeDamage_Public_Void_Single_PlantType_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "TakeDamage", "System.Void", "System.Single", "PlantType", "System.Boolean");
-        // Bullet.2.cs
+        // Bullet_smallSun_snowBall_snowPea.cs
         NativeFieldInfoPtr_SlowTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Zombie>.NativeClassPtr, "SlowTime");
         NativeMethodInfoPtr_GetHurt_Public_Void_Single_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Zombie>.NativeClassPtr, false, "GetHurt", "System.Void", "System.Single", "System.Int32");
         // Bullet_cactus.cs
@@ -731,7 +731,7 @@ public partial class Zombie
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    // Bullet.2.cs
+    // Bullet_smallSun_snowBall_snowPea.cs
     private static readonly IntPtr NativeFieldInfoPtr_SlowTime;
     private static readonly IntPtr NativeMethodInfoPtr_GetHurt_Public_Void_Single_Int32_0;
 

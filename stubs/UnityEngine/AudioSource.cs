@@ -18,7 +18,7 @@ namespace UnityEngine
 
         public void Stop() => isPlaying = false;
 
-        // Bullet.2.cs: starts playing after delay seconds; nothing sounds, so it counts as playing.
+        // Bullet_smallSun_snowBall_snowPea.cs: starts playing after delay seconds; nothing sounds, so it counts as playing.
         public void PlayDelayed(float delay) => isPlaying = true;
 
         // FlyingDragon.cs

@@ -20,7 +20,7 @@ namespace UnityEngine
         // t is clamped to [0, 1], as in Unity.
         public static float Lerp(float a, float b, float t) => a + (b - a) * Clamp01(t);
 
-        // Bullet.2.cs
+        // Bullet_smallSun_snowBall_snowPea.cs
         public const float PI = (float)System.Math.PI;
 
         // The angle in radians of the point (x, y) from the x axis, in [-PI, PI].

@@ -15,7 +15,7 @@ namespace UnityEngine
         // Likewise set by the host: seconds since the start.
         public static float time { get; set; }
 
-        // Bullet.2.cs, MagnetNut.cs: the seconds of a physics step; Unity's default is 0.02.
+        // Bullet_smallSun_snowBall_snowPea.cs, MagnetNut.cs: the seconds of a physics step; Unity's default is 0.02.
         public static float fixedDeltaTime { get; set; } = 0.02f;
 
         // FlyingDragon.cs

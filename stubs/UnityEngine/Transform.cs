@@ -129,7 +129,7 @@ namespace UnityEngine
             return found;
         }
 
-        // Bullet.2.cs, Bullet_cactus.cs, CloneMorePlantsR5/Plants/UltimateSunNut.cs: the world rotation, this transform's angles turned by each parent's.
+        // Bullet_smallSun_snowBall_snowPea.cs, Bullet_cactus.cs, CloneMorePlantsR5/Plants/UltimateSunNut.cs: the world rotation, this transform's angles turned by each parent's.
         public Quaternion rotation
         {
             get => parentTransform == null ? Quaternion.Euler(angles.x, angles.y, angles.z) : parentTransform.rotation * Quaternion.Euler(angles.x, angles.y, angles.z);

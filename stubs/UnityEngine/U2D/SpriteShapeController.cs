@@ -9,7 +9,7 @@ namespace UnityEngine.U2D
         {
         }
 
-        // Bullet.2.cs: the shape drawn along the spline, and the spline's points.
+        // Bullet_smallSun_snowBall_snowPea.cs: the shape drawn along the spline, and the spline's points.
         public SpriteShape spriteShape { get; set; }
 
         public Spline spline { get; } = new Spline();
