@@ -277,7 +277,7 @@ public partial class Board : MonoBehaviour
 		// PVP.cs
 		NativeFieldInfoPtr_delayAfterRestrictions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "delayAfterRestrictions");
 		NativeFieldInfoPtr_expectedDuration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "expectedDuration");
-		// UpheaverOfRarity/Invest____.cs
+		// UpheaverOfRarity/Invest_绕口令.cs
 		NativeFieldInfoPtr_plants = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Board>.NativeClassPtr, "plants");
 		// LunarCabbage.cs
 		Board.NativeFieldInfoPtr_cols = IL2CPP.GetIl2CppField(classPtr, "cols");
@@ -348,7 +348,7 @@ public partial class Board : MonoBehaviour
 		}
 	}
 
-	// UpheaverOfRarity/Invest____.cs
+	// UpheaverOfRarity/Invest_绕口令.cs
 	private static readonly IntPtr NativeFieldInfoPtr_plants;
 
 	public unsafe Il2CppSystem.Collections.Generic.List<Plant> plants

@@ -341,7 +341,7 @@ public partial class Plant
         NativeFieldInfoPtr_bulletType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "bulletType");
         NativeMethodInfoPtr_GetRow_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetRow", "System.Int32");
         NativeMethodInfoPtr_GetColumn_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "GetColumn", "System.Int32");
-        // UpheaverOfRarity/Invest____.cs
+        // UpheaverOfRarity/Invest_绕口令.cs
         NativeFieldInfoPtr_health = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Plant>.NativeClassPtr, "health");
         NativeMethodInfoPtr_IsDie_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "IsDie", "System.Boolean");
         NativeMethodInfoPtr_UpPlantHealth_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Plant>.NativeClassPtr, false, "UpPlantHealth", "System.Void", "System.Int32");
@@ -1408,7 +1408,7 @@ public partial class Plant
         return *(int*)IL2CPP.il2cpp_object_unbox(result);
     }
 
-    // UpheaverOfRarity/Invest____.cs
+    // UpheaverOfRarity/Invest_绕口令.cs
     private static readonly IntPtr NativeFieldInfoPtr_health;
     private static readonly IntPtr NativeMethodInfoPtr_IsDie_Public_Boolean_0;
     private static readonly IntPtr NativeMethodInfoPtr_UpPlantHealth_Public_Void_Int32_0;
