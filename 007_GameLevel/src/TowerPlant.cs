@@ -82,9 +82,8 @@ public class TowerPlant : Plant
         if (this.towards == Towards.Left)
         {
             Transform transform = base.transform.Find("Attack/Left");
-            Vector3 halfExtents = transform.localScale;
             // Mask 4096 matches layer 12 only; the first hit is returned.
-            Collider2D[] array = Physics2D.OverlapBoxAll(transform.position, halfExtents, 0f, 4096);
+            Collider2D[] array = Physics2D.OverlapBoxAll(transform.position, transform.localScale, 0f, 4096);
             if (array.Length != 0)
             {
                 return array[0].gameObject;
@@ -93,16 +92,14 @@ public class TowerPlant : Plant
         else if (this.towards == Towards.Right)
         {
             Transform transform2 = base.transform.Find("Attack/Right");
-            Vector3 halfExtents2 = transform2.localScale;
-            Collider2D[] array2 = Physics2D.OverlapBoxAll(transform2.position, halfExtents2, 0f, 4096);
+            Collider2D[] array2 = Physics2D.OverlapBoxAll(transform2.position, transform2.localScale, 0f, 4096);
             if (array2.Length != 0)
             {
                 return array2[0].gameObject;
             }
         }
         Transform transform3 = base.transform.Find("Attack/FrontWardTrigger");
-        Vector3 halfExtents3 = transform3.localScale;
-        Collider2D[] array3 = Physics2D.OverlapBoxAll(transform3.position, halfExtents3, 0f, 4096);
+        Collider2D[] array3 = Physics2D.OverlapBoxAll(transform3.position, transform3.localScale, 0f, 4096);
         if (array3.Length != 0)
         {
             return array3[0].gameObject;
