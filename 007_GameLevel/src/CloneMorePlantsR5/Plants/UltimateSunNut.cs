@@ -43,8 +43,7 @@ namespace CloneMorePlantsR5.Plants
         public override void SummonAndRecover()
         {
             base.SummonAndRecover();
-            GameObject textObject = this.InitText();
-            energyTextShadow = textObject.GetComponent<TextMeshPro>();
+            this.InitText();
         }
         [HideFromIl2Cpp]
         public override GameObject InitText()
