@@ -61,9 +61,10 @@ public partial class BoardHealthSlider : MonoBehaviour
 
     public void SetZombieType()
     {
+        zombieType = ZombieType.Max;
         foreach (var z in CalcZombieDistance((int)TheBoard.boardDeadly))
         {
-            z.SetGoner();
+            zombieType = z.theZombieType;
         }
     }
 }
