@@ -16,7 +16,7 @@ public class PoisonEffect : ZombieEffect
     public float duration = 5f;
     public float timer;
 
-    public override EffectType EffectType => EffectType.Slow;
+    public override EffectType EffectType => EffectType.Poison;
 
     public override void OnStart()
     {
