@@ -16,7 +16,7 @@ public class SeaFume : FumeShroom
 
     public override void Attack(Zombie zombie)
     {
-        throw new Exception("我obj没zombie!干啥呢!");
+        base.Attack(zombie);
     }
 
     public override Bullet Shoot1()
