@@ -775,13 +775,13 @@ public partial class CustomMenu_page3 : CustomMenu_page
 
         Debug.Log($"本人想尝试把{sampleCard.gameObject.name}放入块{sampleCard.cardType.ToString()}");
 
-        // Stops at the first slot whose GameObject is null. If none is found, index equals Count
+        // Stops at the first slot whose GameObject is inactive. If none is found, index equals Count
         // and a new slot is made below.
         int index = 0;
         List<RectTransform>.Enumerator enumerator = this.selectPlantHeads.GetEnumerator();
         while (enumerator.MoveNext())
         {
-            if (enumerator.Current.gameObject == null)
+            if (!enumerator.Current.gameObject.activeSelf)
             {
                 break;
             }
