@@ -88,5 +88,5 @@ public class AbyssBuffMenu : BaseMenu
 
 	private bool hasFavorite;
 
-	private TextMeshProUGUI favoriteText;
+	public TextMeshProUGUI favoriteText;
 }
