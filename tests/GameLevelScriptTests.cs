@@ -84,4 +84,57 @@ public class GameLevelScriptTests
 
         Assert.False(garden.framing);
     }
+
+    [Fact]
+    public void TheHealthSliderTakesTheTypeOfAZombieAtTheDeadlyLine()
+    {
+        Board board = new(NewObject("Board")) { boardDeadly = 3f, zombieArray = new Il2CppSystem.Collections.Generic.List<Zombie>() };
+        Zombie zombie = new(NewObject("Zombie")) { theZombieType = (ZombieType)5 };
+        zombie.transform.position = new Vector3(2f, 0f, 0f);
+        board.zombieArray.Add(zombie);
+        BoardHealthSlider slider = new();
+        Board.Instance = board;
+        try
+        {
+            slider.SetZombieType();
+            Assert.Equal((ZombieType)5, slider.zombieType);
+
+            zombie.transform.position = new Vector3(5f, 0f, 0f);
+            slider.SetZombieType();
+            Assert.Equal(ZombieType.Max, slider.zombieType);
+        }
+        finally
+        {
+            Board.Instance = null;
+        }
+    }
+
+    [Fact]
+    public void ASeaFumeAttacksTheZombieItIsGiven()
+    {
+        SeaFume seaFume = new();
+
+        Assert.Null(Record.Exception(() => seaFume.Attack(new Zombie(NewObject("Zombie")))));
+    }
+
+    [Fact]
+    public void AnInactivePreSelectSlotIsReusedForTheNextCard()
+    {
+        GameObject slotObject = new("slot", typeof(RectTransform), typeof(UnityEngine.UI.Image));
+        RectTransform slot = slotObject.GetComponent<RectTransform>();
+        TheCard slotCard = slotObject.AddComponent<TheCard>();
+        slotCard.cardType = TheCard.CardType.Default;
+        slotCard.plantType = PlantType.Carrot;
+        slotObject.SetActive(false);
+        TheCard sample = new GameObject("sample").AddComponent<TheCard>();
+        sample.cardType = TheCard.CardType.Default;
+        sample.plantType = PlantType.Carrot;
+        CustomMenu_page3 menu = new(NewObject("CustomMenu_page3")) { selectPlantHeads = new() { slot } };
+        menu.cardsDic[PlantType.Carrot] = new() { slotCard };
+
+        typeof(CustomMenu_page3).GetMethod("TryAddToPreSelect", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(menu, new object[] { sample, null });
+
+        Assert.True(slotObject.activeSelf);
+        Assert.True(slotCard.vanish);
+    }
 }
